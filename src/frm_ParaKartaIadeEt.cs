@@ -1,0 +1,206 @@
+using DevExpress.XtraBars;
+using DevExpress.XtraLayout;
+using System;
+using System.Windows.Forms;
+using TORTEVIA.UYGULAMALAR;
+
+namespace TORTEVIA
+{
+    public partial class frm_ParaKartaIadeEt : Form
+    {
+        public frm_ParaKartaIadeEt()
+        {
+            InitializeComponent();
+        }
+
+        dal_perakende D = new dal_perakende();
+        /// <summary>
+        /// "0" means no registered card has been scanned yet, and confirming is refused while it
+        /// holds.
+        /// </summary>
+        string KartID = "0";
+        private void frm_ParaKartOdemeKaydet_Load(object sender, EventArgs e)
+        {
+            // The remaining amount is computed once, when the dialog opens.
+            KalanOdemeTutariHesapla();
+        }
+
+        private void KalanOdemeTutariHesapla()
+        {
+            cs_metodDonen odenenTutar = D.StokFisiOdemeToplamOdenenTutarGetir(dal_perakende.ReferansNo);            
+            if (odenenTutar.durum)
+            {
+                cs_metodDonen toplam = D.StokFisiTempDipToplamGetir(dal_perakende.ReferansNo);
+                if (toplam.durum)
+                {
+                    cs_FisDipToplam cs_FisDipToplam = (cs_FisDipToplam)toplam.deger;
+                    // Remaining balance is the sale's net total minus what is already paid, e.g.
+                    // 150.00 net and 120.00 paid puts 30.00 on the card.
+                    decimal kalan = cs_FisDipToplam.netTutar - decimal.Parse(odenenTutar.deger.ToString());
+                    txt_IadeTutari.Text = kalan.ToString();
+                }
+            }
+        }
+
+        private void txt_KartNo_KeyDown(object sender, KeyEventArgs e)
+        {
+            // The lookup runs only on Enter with a non-empty card number.
+            if (e.KeyData == Keys.Return && txt_KartNo.Text != string.Empty)
+            {
+                cs_metodDonen kart = D.ParaKartKayitliMi(txt_KartNo.Text);
+                if (bool.Parse(kart.deger.ToString()))
+                {
+                    KartID = D.ParaKartIDGetir(txt_KartNo.Text).deger.ToString();
+                    cs_metodDonen bakiye = D.ParaKartSonBakiyeGetir(KartID);
+                    if (bakiye.durum)
+                    {
+                        txt_KartBakiyesi.Text = bakiye.deger.ToString();
+                    }
+                    else
+                    {
+                        System.Windows.Forms.MessageBox.Show("ParaKartSonBakiyeGetir() Hata:" + bakiye.deger.ToString());
+                    }
+                }
+                else
+                {
+                    // Reset so a card found by an earlier scan cannot be charged after an
+                    // unregistered number is entered.
+                    KartID = "0";
+                    DialogResult soru4 = System.Windows.Forms.MessageBox.Show("Kart Kayıtlı Değil!", "Soru",
+                           MessageBoxButtons.OK,
+                           MessageBoxIcon.Question);
+                    txt_KartNo.SelectAll();
+                    txt_KartNo.Focus();
+                }
+            }
+        }
+
+        private void btn_Sec_Click(object sender, EventArgs e)
+        {
+            // With no active sale reference, the button does nothing and shows no message.
+            if (dal_perakende.ReferansNo != string.Empty)
+            {
+                if (KartID != "0")
+                {
+                    cs_OdemeSatiriTemp cs_OdemeSatiriTemp = new cs_OdemeSatiriTemp();
+                    cs_OdemeSatiriTemp.ReferansNo = dal_perakende.ReferansNo;
+                    cs_OdemeSatiriTemp.DepoKodu = dal_perakende.DepoKodu;
+                    cs_OdemeSatiriTemp.KasaKodu = dal_perakende.KasaKodu;
+                    cs_OdemeSatiriTemp.KasiyerKodu = dal_perakende.KasiyerKodu;
+                    cs_OdemeSatiriTemp.OdemeSekli = dal_perakende.csDepoParametre.paraKartOdemeSekli;
+                    cs_OdemeSatiriTemp.OdemeTarihi = dal_perakende.FisTarihi;
+                    cs_OdemeSatiriTemp.Id = "-1";
+                    cs_OdemeSatiriTemp.IadeCekiReferansNo = string.Empty;
+                    // The amount comes from the read-only field, so only the remainder computed on
+                    // load is recorded.
+                    cs_OdemeSatiriTemp.OdemeTutar = decimal.Parse(txt_IadeTutari.EditValue.ToString());
+                    cs_metodDonen temp = D.StokFisiTempOdemeKaydetGuncelle(cs_OdemeSatiriTemp);
+                    if (temp.durum)
+                    {
+                        // The same invoice number and purchase ID go to every later save and to
+                        // the rollback, so fetch them once.
+                        string FaturaNo = D.tbAlisverisSonFaturaNoGetir(dal_perakende.DepoKodu).deger.ToString();
+                        string AlisverisID = D.tbAlisverisSonAlisveriIDGetir(dal_perakende.DepoKodu).deger.ToString();
+
+                        // Saves run as header, then lines, then payments, and each failure removes
+                        // what this purchase ID already wrote.
+                        cs_metodDonen Alisveris = D.tbAlisverisKaydet(Convert.ToDateTime(dal_perakende.FisTarihi), dal_perakende.ReferansNo, FaturaNo, AlisverisID, dal_perakende.HareketTipi);
+                        if (Alisveris.durum)
+                        {
+                            cs_metodDonen Stok = D.tbStokFisiDetayiKaydet(Convert.ToDateTime(dal_perakende.FisTarihi), dal_perakende.ReferansNo, FaturaNo, AlisverisID);
+                            if (Stok.durum)
+                            {
+                                cs_metodDonen Odeme = D.tbOdemeKaydet(dal_perakende.ReferansNo, FaturaNo, AlisverisID,true);
+                                if (Odeme.durum)
+                                {
+                                    D.IadeCekiKullanildiYap(dal_perakende.ReferansNo, AlisverisID);
+
+                                    if (Odeme.durum)
+                                    {
+                                        // Recorded under the reference number first, because the
+                                        // call two steps below rewrites that reference to the
+                                        // purchase ID.
+                                        D.ParaKartIslemKaydet(new cs_ParaKartHareketDetayi
+                                        {
+                                            AlacakTutar = 0,
+                                            AlisverisID = dal_perakende.ReferansNo,
+                                            BorcTutar = decimal.Parse(txt_IadeTutari.Text),
+                                            IslemTipi = "Alışveriş",
+                                            KartID = int.Parse(KartID),
+                                        });
+                                    }
+                                    // Temporary rows are removed only after every save succeeded,
+                                    // so the failure branches leave them in place for another
+                                    // attempt.
+                                    D.StokFisiTempTumunuSil(dal_perakende.ReferansNo);
+                                    D.ParaKartHareketiReferansNoyuAlisverisIDIleDegistir(dal_perakende.ReferansNo,AlisverisID);
+
+                                    // Looked up by form name, which must match the sales form's
+                                    // Name.
+                                    frm_pesinSatis pesinSatisForm = (frm_pesinSatis)Application.OpenForms["frm_PesinSatis"];
+                                    pesinSatisForm.EkraniTemizle();
+                                    // The receipt dialog is modal, so the return screen and this
+                                    // dialog close only after it is dismissed.
+                                    frm_formYazdir yazdir = new frm_formYazdir(AlisverisID,this.Name);
+                                    yazdir.ShowDialog();
+
+                                    //Iade ekranı Açık ise kapatır.
+                                    if(Application.OpenForms["frm_Iade"] != null)
+                                    {
+                                        Application.OpenForms["frm_Iade"].Close();
+                                    }
+
+                                    this.Close();
+
+                                }
+                                else
+                                {
+                                    System.Windows.Forms.MessageBox.Show("tbOdemeKaydet() Hata:" + Odeme.deger.ToString(), "Hata",
+                                        MessageBoxButtons.OK,
+                                        MessageBoxIcon.Error);
+                                    D.WinnerdanFisSil(AlisverisID);
+                                }
+                            }
+                            else
+                            {
+                                System.Windows.Forms.MessageBox.Show("tbStokFisiKaydet() Hata:" + Stok.deger.ToString(), "Hata",
+                                    MessageBoxButtons.OK,
+                                    MessageBoxIcon.Error);
+                                D.WinnerdanFisSil(AlisverisID);
+                            }
+
+                        }
+                        else
+                        {
+                            System.Windows.Forms.MessageBox.Show("tbAlisverisKaydet() Hata:" + Alisveris.deger.ToString(), "Hata",
+                                MessageBoxButtons.OK,
+                                MessageBoxIcon.Error);
+                            D.WinnerdanFisSil(AlisverisID);
+                        }
+                    }
+                    else
+                    {
+                        // Nothing has reached the final tables yet, so there is nothing to roll
+                        // back here.
+                        System.Windows.Forms.MessageBox.Show("tbOdemeTemoKaydet() Hata:" + temp.deger.ToString(), "Hata",
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Error);
+                    }
+                }
+                else
+                {
+                    System.Windows.Forms.MessageBox.Show("Önce PARA Kart Okutun!", "Uyarı!",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Information);
+                    txt_KartNo.Focus();
+                }
+            }
+        }
+
+        private void btn_Cikis_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+    }
+}
