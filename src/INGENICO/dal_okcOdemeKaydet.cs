@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Linq;
-using TORTEVIA.BLL;
 using TORTEVIA.MODELS;
 using System.Data;
 

@@ -1,10 +1,8 @@
-using DevExpress.XtraGrid.Views.Layout.Drawing;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using TORTEVIA.MODELS;
-using TORTEVIA.UTILITIES;
 
 namespace TORTEVIA.UYGULAMALAR.magazaSevk
 {
