@@ -929,6 +929,20 @@ else
                 return sonuc;
             }
         }
+        /// <summary>
+        /// This machine's identity, the kayitId of its seat: the machine name and the lowest hardware address
+        /// among its network cards that are up (loopback left out).
+        /// </summary>
+        public static string makineKimligiGetir()
+        {
+            string adres = NetworkInterface.GetAllNetworkInterfaces()
+                .Where(x => x.OperationalStatus == OperationalStatus.Up && x.NetworkInterfaceType != NetworkInterfaceType.Loopback)
+                .Select(x => x.GetPhysicalAddress().ToString())
+                .Where(x => x != "")
+                .OrderBy(x => x)
+                .FirstOrDefault();
+            return Environment.MachineName + "-" + adres;
+        }
         public cs_metodDonen kullaniciKayitliGirisSayisiGetir()
         {
             cs_metodDonen sonuc = new cs_metodDonen();

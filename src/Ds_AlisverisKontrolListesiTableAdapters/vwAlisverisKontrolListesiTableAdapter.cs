@@ -367,8 +367,8 @@ namespace TORTEVIA.Ds_AlisverisKontrolListesiTableAdapters {
             // taken from the current clock matches nothing unless stored dates hold that same
             // minute.
             this._commandCollection[0].CommandText = "select vwParekendeFatura.*,tbTorteVia_ModelResim.Resim from vwParekendeFatura\r\nleft" +
-                " outer join tbTorteVia_ModelResim on vwParekendeFatura.Satir_Stok_Model_Kodu=tbTa" +
-                "sPos_ModelResim.ModelKodu\r\nwhere Fis_dteFaturaTarihi=@RaporTarihi and Satir_D" +
+                " outer join tbTorteVia_ModelResim on vwParekendeFatura.Satir_Stok_Model_Kodu=tbTo" +
+                "rteVia_ModelResim.ModelKodu\r\nwhere Fis_dteFaturaTarihi=@RaporTarihi and Satir_D" +
                 "epo=@DepoKodu";
             // CommandType.Text runs the string as a batch of SQL, with the date and warehouse code
             // passed as parameters rather than built into the text.
