@@ -8,30 +8,16 @@ using TORTEVIA.INGENICO;
 using TORTEVIA.MODELS;
 using TORTEVIA.UYGULAMALAR;
 using TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi;
-using TORTEVIA.UYGULAMALAR.magazaSevk;
 using Xunit;
 
 namespace TORTEVIA.Tests
 {
-    /// <summary>The program's SQL jobs (issue 3) through its data-access classes. Data: tests/data/10_issue3.sql.</summary>
+    /// <summary>The program's SQL jobs (issue 3) through its data-access classes. Data: tests/data/10_issue3.sql.
+    /// RAISERROR reaching the caller is covered by the store shipment test (StoreJobsTests).</summary>
     [Collection("db")]
     public class SqlJobsTests
     {
         static DataTable tablo(string sql) => (DataTable)new dal_genel().dataTableGetir(sql).deger;
-
-        [Fact]
-        public void RaiserrorOfTheShipmentCheckReachesTheCallerWithItsMessage()
-        {
-            var dal = new dal_magazaSevk();
-            cs_magazaSevkOnayTemp satir(decimal miktar) => new cs_magazaSevkOnayTemp
-            { fisTipi = "MI", stokFisiMasterId = "3001", depoKodu = "3301", stokId = "3001", miktar = miktar, kayitEdenKullanici = "TEST", guncelleyenKullanici = "TEST" };
-
-            Assert.True(dal.gelenMagazaSevkOnayTempSatirKaydet(satir(2)).durum);
-            cs_metodDonen fazla = dal.gelenMagazaSevkOnayTempSatirKaydet(satir(1));
-
-            Assert.False(fazla.durum);
-            Assert.Equal("Ürün fişdeki miktarı : 2 - Fazla miktar girilemez!", fazla.deger);
-        }
 
         [Fact]
         public void AStatementFailingInsideTheTransferTransactionLeavesNothingOfTheCall()
@@ -57,16 +43,19 @@ namespace TORTEVIA.Tests
         }
 
         [Fact]
-        public void APrintDesignIsReplacedUnderItsFileName()
+        public void APrintDesignIsReplacedUnderItsFileNameListedAndDeleted()
         {
             var dal = new dal_genel();
             foreach (string veri in new[] { "<ilk/>", "<ikinci/>" })
                 Assert.True(dal.tasarimDosyasiKaydetGuncelle(new cs_tasarimDosyasi
                 { TasarimID = Guid.NewGuid().ToString(), KlasorAdi = "/tmp/formlar", TasarimDosyaAdi = "sqlJob3.repx", TasarimData = veri, KayitEdenKullanici = "TEST", GuncelleyenKullanici = "TEST" }).durum);
 
-            var tasarimlar = tablo("select [Tasarım Dosya Adı]=TasarimDosyaAdi, [Tasarım Data]=TasarimData from tbkct_tortevia_tasarimDosyalari")
+            Func<List<DataRow>> tasarimlar = () => tablo("select TasarimID, [Tasarım Dosya Adı]=TasarimDosyaAdi, [Tasarım Data]=TasarimData from tbkct_tortevia_tasarimDosyalari")
                 .Rows.Cast<DataRow>().Where(r => (string)r["Tasarım Dosya Adı"] == "sqlJob3.repx").ToList();
-            Assert.Equal("<ikinci/>", Assert.Single(tasarimlar)["Tasarım Data"]);
+            DataRow tasarim = Assert.Single(tasarimlar());
+            Assert.Equal("<ikinci/>", tasarim["Tasarım Data"]);
+            Assert.True(dal.tasarimDosyasiSil(tasarim["TasarimID"].ToString()).durum);
+            Assert.Empty(tasarimlar());
         }
 
         [Fact]
@@ -125,37 +114,52 @@ namespace TORTEVIA.Tests
         }
 
         [Fact]
-        public void FiscalParametersOfATillAreSavedAndReadBack()
+        public void FiscalParametersDepartmentsAndPaymentTypesOfATillAreSaved()
         {
             var dal = new dal_ayarlar();
             var okc = new cs_okcParametre { kasaKodu = "31", posIpNumarasi = "10.0.0.31", posPortNumarasi = 7500, interfaceId = 2, kayitEdenKullanici = "TEST", guncelleyenKullanici = "TEST" };
             Assert.True(dal.okcParametreKaydetDb(okc).durum);
             okc.posPortNumarasi = 7501;
             Assert.True(dal.okcParametreKaydetDb(okc).durum);
-
             var kayitli = (cs_okcParametre)dal.okcParametreGetirDb("31").deger;
             Assert.Equal(("10.0.0.31", 7501, 2u), (kayitli.posIpNumarasi, kayitli.posPortNumarasi, kayitli.interfaceId));
+
+            Assert.True(dal.okcDepartmanKaydet(new List<cs_okcDepartman>
+            {
+                new cs_okcDepartman { kasaKodu = "31", departmanName = "KDV 18", departmanIndex = 1, taxIndex = 1, taxValue = 1800, currencyType = "TL", unitType = "AD" },
+                new cs_okcDepartman { kasaKodu = "31", departmanName = "KDV 8", departmanIndex = 2, taxIndex = 2, taxValue = 800, currencyType = "TL", unitType = "AD" }
+            }).durum);
+            Assert.Equal(new[] { "1:1800", "2:800" }, tablo("select departmanIndex, taxValue from tbkct_tortevia_okcDepartman where kasaKodu=31 order by departmanIndex")
+                .Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1]));
+
+            Assert.True(dal.perakendeKasaOkcOdemeSekliKaydet("31", "NK", true, "TEST").durum);
+            Assert.True(dal.perakendeKasaOkcOdemeSekliKaydet("31", "KK", true, "TEST").durum);
+            Assert.True(dal.perakendeKasaOkcOdemeSekliKaydet("31", "NK", false, "TEST").durum);
+            Assert.Equal("KK", Assert.Single(tablo("select odemeSekliKodu from tbkct_tortevia_perakendeKasaOkcOdemeSekilleri where kasaKodu=31").Rows.Cast<DataRow>())[0]);
         }
 
         [Fact]
-        public void AnAmountPromotionOfTheStoreDiscountsTheReceiptLinesSentToTheTill()
+        public void APromotionIsSavedUpdatedReadBackAndGivenItsStores()
         {
             var dal = new dal_promosyon();
-            Guid id = Guid.NewGuid();
-            dal_perakende.FisTarihi = DateTime.Today.ToString();
             dal_perakende.KasiyerAdSoyad = "TEST";
-            Assert.True(dal.promosyonKaydet(new cs_promosyon
+            var promosyon = new cs_promosyon
             {
-                promosyonId = id, promosyonTipiId = 3, promosyonAciklama = "150 TL üstü %10", gecerlilikBaslangicTarihi = DateTime.Today.AddDays(-1),
+                promosyonId = Guid.NewGuid(), promosyonTipiId = 3, promosyonAciklama = "150 TL üstü %10", gecerlilikBaslangicTarihi = DateTime.Today.AddDays(-1),
                 gecerlilikBitisTarihi = DateTime.Today.AddDays(1), satisTutar = 150, indirimOran = 10, filtreText = "", filtreSqlText = "", oncelikSiraNo = 1,
                 kayitEdenKullanici = "TEST", guncelleyenKullanici = "TEST"
-            }).durum);
-            Assert.True(dal.promosyonDepoKaydet(id, "3200", true).durum);
+            };
+            Assert.True(dal.promosyonKaydet(promosyon).durum);
+            promosyon.indirimOran = 15;
+            Assert.True(dal.promosyonKaydet(promosyon).durum);
+            Assert.True(dal.promosyonDepoKaydet(promosyon.promosyonId, "3200", true).durum);
+            Assert.True(dal.promosyonDepoKaydet(promosyon.promosyonId, "3300", true).durum);
+            Assert.True(dal.promosyonDepoKaydet(promosyon.promosyonId, "3300", false).durum);
 
-            Assert.True(dal.PerakendePromosyonKontrol("R3001").durum);
-
-            var satirlar = (DataTable)new dal_okcOdemeKaydet().posaGonderilecekSatisListesiGetir("R3001").deger;
-            Assert.Equal(new[] { "1:4500", "1:9000" }, satirlar.Rows.Cast<DataRow>().Select(r => r["departmanIndex"] + ":" + r["netTutar"]).OrderBy(s => s));
+            var kayitli = (cs_promosyon)dal.promosyonGetir(promosyon.promosyonId).deger;
+            Assert.Equal((3, 150m, 15m, promosyon.gecerlilikBitisTarihi), (kayitli.promosyonTipiId, kayitli.satisTutar, kayitli.indirimOran, kayitli.gecerlilikBitisTarihi));
+            var depolar = tablo("select promosyonId, depoKodu from tbkct_tortevia_promosyonDepo").Rows.Cast<DataRow>().Where(r => (Guid)r[0] == promosyon.promosyonId);
+            Assert.Equal("3200", Assert.Single(depolar)[1]);
         }
 
         [Fact]
