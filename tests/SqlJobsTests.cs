@@ -63,11 +63,14 @@ namespace TORTEVIA.Tests
         {
             var dal = new dal_genel();
             string rapor = Guid.NewGuid().ToString();
-            Assert.True(dal.RaporKaydetGuncelle(new cs_Rapor
+            var tanim = new cs_Rapor
             {
-                RaporID = rapor, RaporAciklama = "Depolar", SqlText = "Select * from tbDepo", IsGridRapor = "True", IsPivotRapor = "False",
+                RaporID = rapor, RaporAciklama = "Depolar", SqlText = "Select * from tbDepo", IsGridRapor = "False", IsPivotRapor = "False",
                 IsFormRapor = "False", IsGrafikRapor = "True", Sira = "3", IsSilinemez = "False", KayitEdenKullanici = "TEST", GuncelleyenKullanici = "TEST"
-            }).durum);
+            };
+            Assert.True(dal.RaporKaydetGuncelle(tanim).durum);
+            tanim.IsGridRapor = "True";
+            Assert.True(dal.RaporKaydetGuncelle(tanim).durum);
             var alanlar = new[] { "sDepo", "sAciklama", "sSube" }.Select(ad => new cs_RaporAlani
             {
                 AlanID = Guid.NewGuid().ToString(), RaporID = rapor, GorunenAciklama = ad, AlanAciklama = ad, AramaEkranindanIstenenBaslikAciklama = "",
@@ -81,6 +84,7 @@ namespace TORTEVIA.Tests
             Assert.Equal(new[] { "True", "False", "True", "3" }, new[] { kayitli.IsGridRapor, kayitli.IsFormRapor, kayitli.IsGrafikRapor, kayitli.Sira });
             var kalan = ((List<cs_RaporAlani>)dal.RaporAlanlariGetir(rapor).deger).OrderBy(a => a.Sira).ToList();
             Assert.Equal(new[] { "sDepo:1", "sSube:3" }, kalan.Select(a => a.AlanAciklama + ":" + a.Sira));
+            Assert.Equal("sSube", ((cs_RaporAlani)dal.RaporAlaniGetir(alanlar[2].AlanID).deger).AlanAciklama);
         }
 
         [Fact]
