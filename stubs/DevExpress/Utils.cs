@@ -42,10 +42,10 @@ namespace DevExpress.Utils
     /// <summary>Serialized image list of a form's .resx; the stand-in .resx files hold none, so it stays null.</summary>
     public class ImageCollectionStreamer { }
 
+    /// <summary>The images by index; their key names are not kept, since nothing here looks an image up by name.</summary>
     public class ImageCollectionImages : List<Image>
     {
-        readonly Dictionary<int, string> keys = new Dictionary<int, string>();
-        public void SetKeyName(int index, string name) { keys[index] = name; }
+        public void SetKeyName(int index, string name) { }
     }
 
     public class ImageCollection : Component, ISupportInitialize
@@ -56,7 +56,6 @@ namespace DevExpress.Utils
         public void InsertImage(Image image, string name, Type resourceType, int index)
         {
             Images.Insert(index, image);
-            Images.SetKeyName(index, name);
         }
         public void BeginInit() { }
         public void EndInit() { }

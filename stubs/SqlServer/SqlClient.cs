@@ -69,7 +69,6 @@ namespace System.Data.SqlClient
     public sealed class SqlTransaction : DbTransaction
     {
         SqlTransaction() { }
-        public new SqlConnection Connection => null;
         protected override DbConnection DbConnection => null;
         public override IsolationLevel IsolationLevel => IsolationLevel.ReadCommitted;
         public override void Commit() => throw new NotSupportedException();
@@ -232,7 +231,6 @@ namespace System.Data.SqlClient
     {
         public SqlDataAdapter() { }
         public SqlDataAdapter(SqlCommand selectCommand) { SelectCommand = selectCommand; }
-        public SqlDataAdapter(string selectCommandText, SqlConnection selectConnection) { SelectCommand = new SqlCommand(selectCommandText, selectConnection); }
         public new SqlCommand SelectCommand { get => (SqlCommand)base.SelectCommand; set => base.SelectCommand = value; }
         public new SqlCommand InsertCommand { get => (SqlCommand)base.InsertCommand; set => base.InsertCommand = value; }
         public new SqlCommand UpdateCommand { get => (SqlCommand)base.UpdateCommand; set => base.UpdateCommand = value; }
