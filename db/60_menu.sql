@@ -39,24 +39,16 @@ CREATE TABLE tbkct_tortevia_kullanici (
 )
 GO
 
--- Fiş Tipi: T = inter-warehouse transfer slip, MI = store shipment slip (the slip list opens
--- frm_depolarArasiTransferFisiKaydet with it).
+-- Fiş Tipi: T = inter-warehouse transfer slip, MI = store shipment slip; the screen opens a new slip of that type.
 INSERT INTO tbkct_tortevia_menuUygulamalar (anaMenuId, altMenuId, anaMenuAciklama, altMenuAciklama, formAdi, iconIndex, fisTipi, sira) VALUES
 ('CE6034AB-6216-494E-BCC4-97EEA038BC12', '1A11C05A-DE44-4232-BCFA-C4678A4951C6', N'Satış', N'Peşin Satış', N'UYGULAMALAR.frm_pesinSatis', 6, NULL, 10),
-('7F84A10D-EFF0-43CB-9AE0-150907081771', '7CC8CC34-0822-483C-8A38-D60E3C9AC57D', N'Stok', N'Depolar Arası Transfer Fişleri', N'UYGULAMALAR.depolarArasiTransferFisi.frm_satisYonetimiFisListesi', 9, N'T', 20),
-('7F84A10D-EFF0-43CB-9AE0-150907081771', '89B6D956-88BA-465E-8293-1DE0F2EDAAE7', N'Stok', N'Mağaza Sevk Fişleri', N'UYGULAMALAR.depolarArasiTransferFisi.frm_satisYonetimiFisListesi', 9, N'MI', 30),
-('7F84A10D-EFF0-43CB-9AE0-150907081771', '71274055-8DF5-4577-ABD7-CD67E9444C3F', N'Stok', N'Mağaza Sevk Onayı', N'UYGULAMALAR.magazaSevk.frm_magazaSevkOnay', 8, NULL, 40),
-('7F84A10D-EFF0-43CB-9AE0-150907081771', '2E1C88DA-02B7-4B80-B972-BAE28DDAE458', N'Stok', N'Ürün Etiketi Hazırla', N'UYGULAMALAR.urunEtiketi.frm_urunEtiketiHazirla', 10, NULL, 50),
-('B2CC696E-95F3-45A2-B4B0-1575EEF224DF', 'AE184238-FE98-4E8E-B88E-C611C781EFD7', N'Raporlar', N'Ürün Envanter Raporu', N'RAPORLAR.frm_urunEnvanterRaporu', 4, NULL, 60),
-('B2CC696E-95F3-45A2-B4B0-1575EEF224DF', 'B547FB1E-3A68-4B22-9016-3383A6807D31', N'Raporlar', N'Alışveriş Kontrol Listesi', N'RAPORLAR.frm_alisverisKontrolListesi', 7, NULL, 70),
-('B2CC696E-95F3-45A2-B4B0-1575EEF224DF', 'F0DD185E-A449-4090-BDD8-2EF75B1067AA', N'Raporlar', N'Tanımlı Raporlar', N'RAPORLAR.frm_raporlar', 4, NULL, 80)
+('7F84A10D-EFF0-43CB-9AE0-150907081771', '7CC8CC34-0822-483C-8A38-D60E3C9AC57D', N'Stok', N'Depolar Arası Transfer Fişi', N'UYGULAMALAR.depolarArasiTransferFisi.frm_depolarArasiTransferFisiKaydet', 9, N'T', 20),
+('7F84A10D-EFF0-43CB-9AE0-150907081771', '89B6D956-88BA-465E-8293-1DE0F2EDAAE7', N'Stok', N'Mağaza Sevk Fişi', N'UYGULAMALAR.depolarArasiTransferFisi.frm_depolarArasiTransferFisiKaydet', 9, N'MI', 30),
+('B2CC696E-95F3-45A2-B4B0-1575EEF224DF', 'AE184238-FE98-4E8E-B88E-C611C781EFD7', N'Raporlar', N'Ürün Envanter Raporu', N'RAPORLAR.frm_urunEnvanterRaporu', 4, NULL, 60)
 GO
 
 INSERT INTO tbkct_tortevia_menuAyarlar (anaMenuId, altMenuId, anaMenuAciklama, altMenuAciklama, formAdi, iconIndex, sira) VALUES
-('A9F6773A-D73C-4A62-8F7C-44E4E8E3306A', '2B1499CF-7396-4711-A802-CAB55135BAF7', N'Tanımlar', N'Perakende Kasa Tanımları', N'AYARLAR.frm_perakendeKasaListesi', 3, 10),
-('A9F6773A-D73C-4A62-8F7C-44E4E8E3306A', '5ABD7600-A444-453E-BEF8-9CE0C4822E76', N'Tanımlar', N'Depo Parametreleri', N'AYARLAR.frm_depoParametreTanim', 3, 20),
-('A9F6773A-D73C-4A62-8F7C-44E4E8E3306A', '210D4F62-8ECE-473D-AF6F-C535D75F5525', N'Tanımlar', N'Kasiyer Menü Yetkileri', N'AYARLAR.frm_kasiyerMenuYetki', 3, 30),
-('A9F6773A-D73C-4A62-8F7C-44E4E8E3306A', 'CF5391B7-2FF1-4E97-9993-8A9C50AA038C', N'Tanımlar', N'Promosyonlar', N'AYARLAR.promosyon.frm_promosyonListesi', 1, 40),
-('15EA1EE9-6E56-4AA1-B53E-7D5ACFB7625B', 'B98446C3-15B6-4496-AAF2-25F1C0738B7D', N'Tasarım', N'Rapor Tanımları', N'GENEL.frm_raporTanimSorguDuzenleyici', 4, 50),
-('15EA1EE9-6E56-4AA1-B53E-7D5ACFB7625B', '74DDBCCA-39EC-4831-B226-16FF34717A93', N'Tasarım', N'Form Tasarımları', N'GENEL.frm_tasarimDosyalari', 11, 60)
+('A9F6773A-D73C-4A62-8F7C-44E4E8E3306A', '2B1499CF-7396-4711-A802-CAB55135BAF7', N'Tanımlar', N'Perakende Kasa Tanımı', N'AYARLAR.frm_perakendeKasaTanim', 3, 10),
+('A9F6773A-D73C-4A62-8F7C-44E4E8E3306A', 'CF5391B7-2FF1-4E97-9993-8A9C50AA038C', N'Tanımlar', N'Promosyon Tanımı', N'AYARLAR.promosyon.frm_promosyonTanim', 1, 40),
+('15EA1EE9-6E56-4AA1-B53E-7D5ACFB7625B', 'B98446C3-15B6-4496-AAF2-25F1C0738B7D', N'Tasarım', N'Rapor Tanımları', N'GENEL.frm_raporTanimSorguDuzenleyici', 4, 50)
 GO

@@ -16,10 +16,10 @@ VALUES ('5A5A5A5A-0000-4000-8000-000000000001', '5A5A5A5A-0000-4000-8000-0000000
 GO
 
 -- 5001 may open the sale, the inventory report and the tests' missing screen; the transfer slips right is
--- switched off; 5002 alone may open the shopping check list.
+-- switched off; 5002 alone may open the store shipment slip.
 INSERT INTO tbkct_tortevia_kasiyerMenu (anaMenuId, altMenuId, kasiyerRumuzu, isAktif) VALUES ('CE6034AB-6216-494E-BCC4-97EEA038BC12', '1A11C05A-DE44-4232-BCFA-C4678A4951C6', '5001', 1)
 INSERT INTO tbkct_tortevia_kasiyerMenu (anaMenuId, altMenuId, kasiyerRumuzu, isAktif) VALUES ('B2CC696E-95F3-45A2-B4B0-1575EEF224DF', 'AE184238-FE98-4E8E-B88E-C611C781EFD7', '5001', 1)
 INSERT INTO tbkct_tortevia_kasiyerMenu (anaMenuId, altMenuId, kasiyerRumuzu, isAktif) VALUES ('5A5A5A5A-0000-4000-8000-000000000001', '5A5A5A5A-0000-4000-8000-000000000003', '5001', 1)
 INSERT INTO tbkct_tortevia_kasiyerMenu (anaMenuId, altMenuId, kasiyerRumuzu, isAktif) VALUES ('7F84A10D-EFF0-43CB-9AE0-150907081771', '7CC8CC34-0822-483C-8A38-D60E3C9AC57D', '5001', 0)
-INSERT INTO tbkct_tortevia_kasiyerMenu (anaMenuId, altMenuId, kasiyerRumuzu, isAktif) VALUES ('B2CC696E-95F3-45A2-B4B0-1575EEF224DF', 'B547FB1E-3A68-4B22-9016-3383A6807D31', '5002', 1)
+INSERT INTO tbkct_tortevia_kasiyerMenu (anaMenuId, altMenuId, kasiyerRumuzu, isAktif) VALUES ('7F84A10D-EFF0-43CB-9AE0-150907081771', '89B6D956-88BA-465E-8293-1DE0F2EDAAE7', '5002', 1)
 GO
