@@ -270,6 +270,40 @@ CREATE TABLE tbkct_tortevia_perakendeOdemeTemp (
 )
 GO
 
+-- Return vouchers issued for a return receipt (cs_iadeCeki); referansNo is the return receipt's ReferansNo, the
+-- number the customer pays with later; kullanilanStokFisId is the purchase id that used it.
+CREATE TABLE tbkct_tortevia_iadeCeki (
+    id uniqueidentifier NOT NULL PRIMARY KEY,
+    referansNo nvarchar(50) NOT NULL UNIQUE,
+    tutar decimal(18,2) NOT NULL DEFAULT 0,
+    cekTarihi datetime NOT NULL,
+    depoKodu nvarchar(4) NOT NULL,
+    kasiyerRumuzu nvarchar(10) NULL,
+    kasaKodu int NULL,
+    isKullanildi bit NOT NULL DEFAULT 0,
+    kullanmaTarihi datetime NULL,
+    kullanilanStokFisId int NULL
+)
+GO
+
+-- Money cards (stored-value cards) and their movements (cs_ParaKartHareketDetayi); balance = AlacakTutar - BorcTutar.
+CREATE TABLE tbkct_tortevia_paraKart (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    KartNo nvarchar(50) NOT NULL UNIQUE
+)
+GO
+
+CREATE TABLE tbkct_tortevia_paraKartHareketDetayi (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    KartID int NOT NULL,
+    BorcTutar decimal(18,2) NOT NULL DEFAULT 0,
+    AlacakTutar decimal(18,2) NOT NULL DEFAULT 0,
+    IslemTipi nvarchar(50) NULL,
+    AlisverisID nvarchar(50) NULL,
+    KayitTarihi datetime NOT NULL
+)
+GO
+
 -- Display order of sizes (tbStok.sBeden) in the colour-by-size grids.
 CREATE TABLE tbkct_tortevia_bedenSira (
     beden nvarchar(3) NOT NULL PRIMARY KEY,

@@ -238,6 +238,23 @@ CREATE TABLE tbAlisveris (
 )
 GO
 
+-- Payments of a posted purchase, numbered per purchase; a return's refunds are negative.
+CREATE TABLE tbOdeme (
+    nAlisverisID int NOT NULL,
+    nSiraNo int NOT NULL,
+    sDepo varchar(4) NOT NULL,
+    nKasaNo int NOT NULL DEFAULT 0,
+    sKasiyerRumuzu varchar(4) NOT NULL,
+    dteOdemeTarihi datetime NOT NULL,
+    lFaturaNo decimal(18,0) NOT NULL,
+    sOdemeSekli varchar(4) NOT NULL,
+    lOdemeTutar decimal(18,2) NOT NULL DEFAULT 0,
+    sIadeCekiReferansNo nvarchar(50) NULL,
+    dteKayitTarihi datetime NOT NULL DEFAULT GETDATE(),
+    PRIMARY KEY (nAlisverisID, nSiraNo)
+)
+GO
+
 CREATE TABLE tbStokFisiMaster (
     nStokFisiID int NOT NULL PRIMARY KEY,
     sFisTipi varchar(3) NOT NULL,

@@ -1,0 +1,140 @@
+using DevExpress.XtraEditors;
+using System;
+using System.Windows.Forms;
+using TORTEVIA.MODELS;
+
+namespace TORTEVIA.UYGULAMALAR
+{
+    /// <summary>
+    /// What is done with a return receipt (F9 in return mode; form Name "frm_Iade", which the money-card
+    /// refund closes): cash back, a return voucher, a refund to a money card, or an exchange, whose
+    /// new purchase is scanned next and paid with the return set against it.
+    /// </summary>
+    public partial class frm_pesinSatisIadeSecenekleri : XtraForm
+    {
+        dal_perakende D = new dal_perakende();
+        decimal kalan;
+        public frm_pesinSatisIadeSecenekleri()
+        {
+            InitializeComponent();
+        }
+
+        private void frm_pesinSatisIadeSecenekleri_Load(object sender, EventArgs e)
+        {
+            cs_metodDonen odenen = D.StokFisiOdemeToplamOdenenTutarGetir(dal_perakende.ReferansNo);
+            cs_metodDonen toplam = D.StokFisiTempDipToplamGetir(dal_perakende.ReferansNo);
+            if (odenen.durum && toplam.durum)
+            {
+                kalan = ((cs_FisDipToplam)toplam.deger).netTutar - decimal.Parse(odenen.deger.ToString());
+                txt_iadeTutari.Text = kalan.ToString("n2");
+            }
+        }
+
+        private void btn_nakitIade_Click(object sender, EventArgs e)
+        {
+            iadeKaydet(dal_perakende.csDepoParametre.iadeOdemeSekli, false);
+        }
+
+        private void btn_iadeCeki_Click(object sender, EventArgs e)
+        {
+            iadeKaydet(dal_perakende.csDepoParametre.iadeCekiOdemeSekli, true);
+        }
+
+        private void btn_paraKartaIade_Click(object sender, EventArgs e)
+        {
+            frm_ParaKartaIadeEt paraKart = new frm_ParaKartaIadeEt();
+            paraKart.ShowDialog();
+        }
+
+        private void btn_urunDegisim_Click(object sender, EventArgs e)
+        {
+            frm_pesinSatis pesinSatisForm = Application.OpenForms["frm_pesinSatis"] as frm_pesinSatis;
+            if (pesinSatisForm != null)
+                pesinSatisForm.EkraniTemizleUrunDegisim();
+            Close();
+        }
+
+        /// <summary>
+        /// Saves the return with the sequence and rollback of the money-card refund
+        /// (frm_ParaKartaIadeEt.btn_Sec_Click): the refund as a payment line, then header, lines,
+        /// payments; a voucher is recorded under the return's reference and printed after the return.
+        /// </summary>
+        private void iadeKaydet(string _odemeSekli, bool _isIadeCeki)
+        {
+            if (dal_perakende.ReferansNo == string.Empty)
+                return;
+            cs_metodDonen temp = D.StokFisiTempOdemeKaydetGuncelle(new cs_OdemeSatiriTemp
+            {
+                Id = "-1",
+                ReferansNo = dal_perakende.ReferansNo,
+                DepoKodu = dal_perakende.DepoKodu,
+                KasaKodu = dal_perakende.KasaKodu,
+                KasiyerKodu = dal_perakende.KasiyerKodu,
+                OdemeSekli = _odemeSekli,
+                OdemeTarihi = dal_perakende.FisTarihi,
+                IadeCekiReferansNo = string.Empty,
+                OdemeTutar = kalan,
+            });
+            if (!temp.durum)
+            {
+                XtraMessageBox.Show("tbOdemeTempKaydet() Hata:" + temp.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            string FaturaNo = D.tbAlisverisSonFaturaNoGetir(dal_perakende.DepoKodu).deger.ToString();
+            string AlisverisID = D.tbAlisverisSonAlisveriIDGetir(dal_perakende.DepoKodu).deger.ToString();
+            DateTime fisTarihi = Convert.ToDateTime(dal_perakende.FisTarihi);
+
+            cs_metodDonen adim = D.tbAlisverisKaydet(fisTarihi, dal_perakende.ReferansNo, FaturaNo, AlisverisID, dal_perakende.HareketTipi);
+            string hataYeri = "tbAlisverisKaydet";
+            if (adim.durum)
+            {
+                adim = D.tbStokFisiDetayiKaydet(fisTarihi, dal_perakende.ReferansNo, FaturaNo, AlisverisID);
+                hataYeri = "tbStokFisiKaydet";
+            }
+            if (adim.durum)
+            {
+                adim = D.tbOdemeKaydet(dal_perakende.ReferansNo, FaturaNo, AlisverisID, true);
+                hataYeri = "tbOdemeKaydet";
+            }
+            if (adim.durum && _isIadeCeki)
+            {
+                adim = D.IadeCekiKaydet(new cs_iadeCeki
+                {
+                    id = Guid.NewGuid().ToString(),
+                    referansNo = dal_perakende.ReferansNo,
+                    tutar = kalan,
+                    depoKodu = dal_perakende.DepoKodu,
+                    kasiyerRumuzu = dal_perakende.KasiyerKodu,
+                    kasaKodu = dal_perakende.KasaKodu,
+                });
+                hataYeri = "IadeCekiKaydet";
+            }
+            if (!adim.durum)
+            {
+                XtraMessageBox.Show(hataYeri + "() Hata:" + adim.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                D.WinnerdanFisSil(AlisverisID);
+                return;
+            }
+            D.IadeCekiKullanildiYap(dal_perakende.ReferansNo, AlisverisID);
+            string iadeReferansNo = dal_perakende.ReferansNo;
+            D.StokFisiTempTumunuSil(dal_perakende.ReferansNo);
+
+            frm_pesinSatis pesinSatisForm = Application.OpenForms["frm_pesinSatis"] as frm_pesinSatis;
+            if (pesinSatisForm != null)
+                pesinSatisForm.EkraniTemizle();
+            dal_perakende.ReferansNo = string.Empty;
+
+            frm_formYazdir yazdir = new frm_formYazdir(AlisverisID, this.Name);
+            yazdir.ShowDialog();
+            if (_isIadeCeki)
+                iadeCekiYazdir(iadeReferansNo);
+            Close();
+        }
+
+        /// <summary>Prints the voucher with the store's voucher layout (iadeCekiFormYolu).</summary>
+        private void iadeCekiYazdir(string _referansNo)
+        {
+            // TODO after w9: print through the report stand-in
+        }
+    }
+}
