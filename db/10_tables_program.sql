@@ -321,9 +321,11 @@ CREATE TABLE tbkct_tortevia_urunEtiketiTemp (
 )
 GO
 
+-- ResimAdi: the model's picture file under the store parameter urunResimKlasorYolu (a folder or an http address).
 CREATE TABLE tbTorteVia_ModelResim (
     ModelKodu varchar(20) NOT NULL PRIMARY KEY,
-    Resim varbinary(max) NULL
+    Resim varbinary(max) NULL,
+    ResimAdi nvarchar(260) NULL
 )
 GO
 
