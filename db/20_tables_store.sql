@@ -290,6 +290,20 @@ CREATE TABLE tbStokFisiDetayi (
 )
 GO
 
+-- Movement types of slips and sales (sHareketTipi of tbStokFisiMaster and tbAlisveris).
+CREATE TABLE tbHareketTipi (
+    sHareketTipi varchar(20) NOT NULL PRIMARY KEY,
+    sAciklama varchar(60) NOT NULL
+)
+GO
+
+-- Stock operation codes of slip lines (sStokIslem of tbStokFisiDetayi).
+CREATE TABLE tbStokIslem (
+    sStokIslem varchar(4) NOT NULL PRIMARY KEY,
+    sAciklama varchar(60) NOT NULL
+)
+GO
+
 CREATE TABLE tbStokFisiAciklamasi (
     nStokFisiID int NOT NULL PRIMARY KEY,
     sAciklama1 varchar(60) NOT NULL DEFAULT '',
