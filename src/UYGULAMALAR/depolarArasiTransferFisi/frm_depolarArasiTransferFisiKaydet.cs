@@ -41,6 +41,11 @@ namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi
            
         }
 
+        /// <summary>The menu rows open a new slip of their "Fiş Tipi" (T or MI).</summary>
+        public frm_depolarArasiTransferFisiKaydet(cs_winformAcilisParametresi _parametre) : this(_parametre.fisTipi, null)
+        {
+        }
+
         private void frm_depolarArasiTransferFisiKaydet_Load(object sender, EventArgs e)
         {
             fisTipiAciklamaGetir();
