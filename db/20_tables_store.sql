@@ -162,13 +162,6 @@ CREATE TABLE tbSatici (
 )
 GO
 
--- Movement types of slips and receipts (sHareketTipi of tbAlisveris and tbStokFisiMaster).
-CREATE TABLE tbHareketTipi (
-    sHareketTipi varchar(20) NOT NULL PRIMARY KEY,
-    sAciklama varchar(60) NOT NULL
-)
-GO
-
 CREATE TABLE tbMusteri (
     nMusteriID int NOT NULL PRIMARY KEY,
     lKodu decimal(18,0) NOT NULL,
