@@ -1,0 +1,79 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using DevExpress.DataAccess.ConnectionParameters;
+using DevExpress.DataAccess.Sql;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraReports.UI;
+
+namespace TORTEVIA.GENEL
+{
+    /// <summary>
+    /// Print preview of a layout file filled from the given SQL (e.g. the transfer slip's procedure call). A missing
+    /// layout file shows its message and the window closes; the design button opens the design editor with the same
+    /// path and SQL.
+    /// </summary>
+    public partial class frm_formRaporOnizle : XtraForm
+    {
+        string raporDosyaYolu;
+        string sql;
+
+        public frm_formRaporOnizle(string _raporDosyaYolu, string _sql)
+        {
+            InitializeComponent();
+            raporDosyaYolu = _raporDosyaYolu;
+            sql = _sql;
+            this.Text = _raporDosyaYolu;
+        }
+
+        private void frm_formRaporOnizle_Load(object sender, EventArgs e)
+        {
+            if (!File.Exists(raporDosyaYolu))
+            {
+                XtraMessageBox.Show("\r\nTasarım Dosya Yolu Bulunamadı!\r\nForm Yolu : " + raporDosyaYolu + "\r\n", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.Close();
+                return;
+            }
+            try
+            {
+                documentViewer1.DocumentSource = raporHazirla(raporDosyaYolu, new CustomSqlQuery("Query", sql));
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Loads the layout, points its data sources (and its subreports') at the program's database, puts the query
+        /// in place of the layout's first one and fills it.
+        /// </summary>
+        internal static XtraReport raporHazirla(string _dosyaYolu, CustomSqlQuery _sorgu)
+        {
+            XtraReport x = new XtraReport();
+            x.LoadLayout(_dosyaYolu);
+            if (x.DataSource == null)
+            {
+                x.DataSource = new SqlDataSource(new CustomStringConnectionParameters(Properties.Settings.Default.Baglanti));
+            }
+            SqlDataSource sds = (SqlDataSource)x.DataSource;
+            sds.Connection.ConnectionString = Properties.Settings.Default.Baglanti;
+            foreach (XRSubreport subReport in x.AllControls<XRSubreport>())
+            {
+                if (subReport.Report != null && subReport.Report.DataSource is SqlDataSource altKaynak)
+                    altKaynak.Connection.ConnectionString = Properties.Settings.Default.Baglanti;
+            }
+            if (sds.Queries.Count > 0) sds.Queries[0] = _sorgu;
+            else sds.Queries.Add(_sorgu);
+            sds.Fill();
+            return x;
+        }
+
+        private void btn_tasarla_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            frm_formRaporTasarim frmFormRaporTasarim = new frm_formRaporTasarim(raporDosyaYolu, sql);
+            frmFormRaporTasarim.ShowDialog();
+        }
+    }
+}

@@ -1,0 +1,190 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraPrinting.Preview;
+using TORTEVIA.GENEL;
+using TORTEVIA.MODELS;
+using TORTEVIA.UYGULAMALAR;
+using Xunit;
+
+namespace TORTEVIA.Tests
+{
+    /// <summary>Print designs (issue 9): the preview, the design editor and the receipt print. Data: tests/data/90_issue9.sql.</summary>
+    [Collection("db")]
+    public class ReportTests : IDisposable
+    {
+        static readonly string klasor = Path.Combine(Path.GetTempPath(), "tortevia9", "formlar");
+        const string transferSql = "exec dranoto_tortevia_formTransferFisi 'T','9101'";
+
+        public ReportTests()
+        {
+            XtraMessageBox.AutoAnswer = DialogResult.OK;
+            XtraMessageBox.LastText = null;
+            if (Directory.Exists(Path.GetDirectoryName(klasor))) Directory.Delete(Path.GetDirectoryName(klasor), true);
+            Directory.CreateDirectory(klasor);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            XtraMessageBox.AutoAnswer = null;
+            dal_perakende.csDepoParametre = new cs_depoParametre();
+        }
+
+        static string tasarimYaz(string ad, string govde)
+        {
+            string yol = Path.Combine(klasor, ad);
+            File.WriteAllText(yol, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Report Name=\"" + ad + "\">" + govde + "</Report>");
+            return yol;
+        }
+
+        static T bul<T>(Control kok, string ad) where T : Control => (T)kok.Controls.Find(ad, true)[0];
+
+        static System.Collections.Generic.IEnumerable<Control> tumu(Control kok) =>
+            kok.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(tumu(c)));
+
+        static string onizleme(Form f) => bul<DocumentViewer>(f, "documentViewer1").Text;
+
+        static void tikla(Form f, string ad)
+        {
+            ToolStripItem dugme = tumu(f).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Name == ad);
+            dugme.PerformClick();
+        }
+
+        /// <summary>Runs the user's part in the next modal form of type T once it is shown, then closes it.</summary>
+        static void modaldaYap<T>(Action<T> yap) where T : Form
+        {
+            System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
+                if (form == null) return;
+                zamanlayici.Dispose();
+                try { yap(form); } finally { form.Close(); }
+            };
+            zamanlayici.Start();
+        }
+
+        static void kasiyerGirisiYap()
+        {
+            frm_kasiyerGirisi giris = new frm_kasiyerGirisi();
+            giris.Show();
+            Application.DoEvents();
+            bul<TextBox>(giris, "txt_kasiyerKodu").Text = "9001";
+            bul<TextBox>(giris, "txt_sifre").Text = "9999";
+            ComboBox kasalar = bul<ComboBox>(giris, "cmb_kasa");
+            kasalar.SelectedIndex = Enumerable.Range(0, kasalar.Items.Count).First(i => kasalar.GetItemText(kasalar.Items[i]) == "Kasa 91");
+            bul<Button>(giris, "btn_giris").PerformClick();
+            Assert.Equal("Deniz Kaya", dal_perakende.KasiyerAdSoyad);
+        }
+
+        static DataTable tasarimlar() => (DataTable)new dal_genel().dataTableGetir(
+            "select KlasorAdi, TasarimDosyaAdi, TasarimData, GuncelleyenKullanici from tbkct_tortevia_tasarimDosyalari where TasarimDosyaAdi like '%9.repx' order by TasarimDosyaAdi").deger;
+
+        [Fact]
+        public void DesignAPrintFormFromThePreviewSaveItAndGetItBackAtTheNextStart()
+        {
+            kasiyerGirisiYap();
+            string alt = tasarimYaz("alt9.repx", "<DataSource><Query Name=\"Query\">select sAciklama from tbDepo where sDepo='9100'</Query></DataSource><Detail><Field Caption=\"Depo\" DataField=\"sAciklama\"/></Detail>");
+            string yol = tasarimYaz("liste9.repx", "<Detail><Field Caption=\"Kod\" DataField=\"sKodu\"/></Detail><Subreport Name=\"alt\" ReportSourceUrl=\"" + alt + "\"/>");
+            string sql = "select sKodu from tbStok where sModel='P9-1' order by sKodu";
+            frm_formRaporOnizle onizle = new frm_formRaporOnizle(yol, sql);
+            onizle.Show();
+            Application.DoEvents();
+            Assert.Contains("P9-1-M", onizleme(onizle));
+            Assert.Contains("Depo 91", onizleme(onizle));
+
+            modaldaYap<frm_formRaporTasarim>(tasarim =>
+            {
+                TextBox metin = bul<TextBox>(tasarim, "txt_tasarim");
+                Assert.Contains(sql, metin.Text);
+                metin.Text = metin.Text.Replace("Caption=\"Kod\"", "Caption=\"Ürün Kodu\"");
+                tikla(tasarim, "btn_formTasarimiDatabaseKaydet");
+                Assert.Equal("Tasarım Database Yükleme Başarılı!", XtraMessageBox.LastText);
+                metin.Text = metin.Text.Replace("Ürün Kodu", "Ürün Kodu 9");
+                tikla(tasarim, "btn_formTasarimiDatabaseKaydet");
+            });
+            tikla(onizle, "btn_tasarla");
+
+            DataTable kayitlar = tasarimlar();
+            Assert.Equal(new[] { "alt9.repx", "liste9.repx" }, kayitlar.Rows.Cast<DataRow>().Select(r => r["TasarimDosyaAdi"].ToString()));
+            Assert.All(kayitlar.Rows.Cast<DataRow>(), r => Assert.Equal(klasor, r["KlasorAdi"].ToString()));
+            Assert.Contains("<Query Name=\"Query\">select sAciklama from tbDepo where sDepo='9100'</Query>", kayitlar.Rows[0]["TasarimData"].ToString());
+            string kayitli = kayitlar.Rows[1]["TasarimData"].ToString();
+            Assert.Contains("Caption=\"Ürün Kodu 9\"", kayitli);
+            Assert.Contains(sql, kayitli);
+            Assert.Equal("Deniz Kaya", kayitlar.Rows[1]["GuncelleyenKullanici"].ToString());
+
+            // The next start writes the stored designs back, as folder + "\" + name.
+            onizle.Dispose();
+            frm_anaForm ana = new frm_anaForm();
+            ana.Show();
+            string geriYazilan = klasor + "\\" + "liste9.repx";
+            for (int i = 0; i < 200 && !File.Exists(geriYazilan); i++) { Application.DoEvents(); Thread.Sleep(25); }
+            Assert.Equal(kayitli, File.ReadAllText(geriYazilan));
+
+            // A missing layout file shows its message and opens nothing.
+            frm_formRaporOnizle yok = new frm_formRaporOnizle(Path.Combine(klasor, "yok9.repx"), sql);
+            yok.Show();
+            Application.DoEvents();
+            Assert.Equal("\r\nTasarım Dosya Yolu Bulunamadı!\r\nForm Yolu : " + Path.Combine(klasor, "yok9.repx") + "\r\n", XtraMessageBox.LastText);
+            Assert.True(yok.IsDisposed);
+        }
+
+        [Fact]
+        public void TransferSlipPreviewShowsTheProceduresRowsUnderTheLayoutsFields()
+        {
+            string yol = tasarimYaz("transfer9.repx",
+                "<ReportHeader><Label Text=\"TRANSFER FİŞİ\"/><Field Caption=\"Fiş No\" DataField=\"fisNumarasi\"/><Field Caption=\"Çıkan\" DataField=\"cikanDepoAciklama\"/><Field Caption=\"Giren\" DataField=\"girenDepoAciklama\"/></ReportHeader>" +
+                "<Detail><Field Caption=\"Ürün\" DataField=\"urunKodu\" Width=\"8\"/><Field Caption=\"Renk\" DataField=\"renkAciklama\" Width=\"10\"/><Field Caption=\"Beden\" DataField=\"beden\" Width=\"5\"/><Field Caption=\"Miktar\" DataField=\"miktar\" Format=\"{0:0}\" Width=\"6\"/></Detail>" +
+                "<ReportFooter><Field Caption=\"Toplam\" DataField=\"toplamMiktar\" Format=\"{0:0}\"/></ReportFooter>");
+            frm_formRaporOnizle onizle = new frm_formRaporOnizle(yol, transferSql);
+            onizle.Show();
+            Application.DoEvents();
+
+            string[] satirlar = onizleme(onizle).Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            Assert.Equal(new[]
+            {
+                "transfer9.repx", "TRANSFER FİŞİ", "Fiş No: 9101", "Çıkan: Depo 91", "Giren: Mağaza 92",
+                "Ürün     Renk       Beden Miktar",
+                "-------- ---------- ----- ------",
+                "P9-1     Kırmızı 9  S          2",
+                "P9-1     Kırmızı 9  M          1",
+                "Toplam: 3",
+            }, satirlar.Take(10));
+            Assert.Null(XtraMessageBox.LastText);
+        }
+
+        [Fact]
+        public void PrintAPurchasesReceiptAtOnceOrAfterThePreview()
+        {
+            string govde = "<ReportHeader><Field Caption=\"Fiş No\" DataField=\"Fis_No\"/></ReportHeader>" +
+                "<Detail><Field Caption=\"Ürün\" DataField=\"Satir_Stok_Kodu\"/><Field Caption=\"Tutar\" DataField=\"Satir_lCikis_Tutar\" Format=\"{0:0.00}\"/></Detail>" +
+                "<ReportFooter><Field Caption=\"Net Tutar\" DataField=\"Fis_Net_Tutari\" Format=\"{0:0.00}\"/><Field Caption=\"KDV\" DataField=\"Fis_KDV1\" Format=\"{0:0.00}\"/><Field Caption=\"Kasiyer Adı\" DataField=\"Fis_KasiyerAdi\"/><Field Caption=\"Kasiyer Soyadı\" DataField=\"Fis_KasiyerSoyadi\"/></ReportFooter>";
+            string satis = tasarimYaz("satis9.repx", govde), iade = tasarimYaz("iade9.repx", "<ReportHeader><Label Text=\"İADE\"/></ReportHeader>" + govde);
+            dal_perakende.csDepoParametre = new cs_depoParametre { pesinSatisFormYolu = satis, pesinSatisIadeFormYolu = iade };
+
+            new frm_formYazdir("9101", "frm_pesinSatisOdeme").ShowDialog();
+            string basilan = File.ReadAllText(satis + ".print.txt");
+            foreach (string beklenen in new[] { "Fiş No: 9101", "P9-1-S 100.00", "P9-1-M 150.00", "Net Tutar: 250.00", "KDV: 41.67", "Kasiyer Adı: Deniz", "Kasiyer Soyadı: Kaya", "\f" })
+                Assert.Contains(beklenen, basilan);
+            Assert.False(File.Exists(iade + ".print.txt"));
+
+            // A return screen prints with the return layout; with the preview setting nothing prints before its button.
+            dal_perakende.csDepoParametre.isYazdirilmaEkraniGelsin = true;
+            modaldaYap<frm_formYazdir>(yazdir =>
+            {
+                Assert.Contains("İADE", onizleme(yazdir));
+                Assert.Contains("P9-1-M 150.00", onizleme(yazdir));
+                Assert.False(File.Exists(iade + ".print.txt"));
+                tikla(yazdir, "btn_yazdir");
+            });
+            new frm_formYazdir("9101", "frm_ParaKartaIadeEt").ShowDialog();
+            Assert.Contains("Net Tutar: 250.00", File.ReadAllText(iade + ".print.txt"));
+        }
+    }
+}
