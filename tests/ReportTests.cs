@@ -136,6 +136,26 @@ namespace TORTEVIA.Tests
         }
 
         [Fact]
+        public void DesignEditorSwapsInOnlyASelectAndShowsNothingWhenASubreportIsMissing()
+        {
+            string yol = tasarimYaz("depo9.repx", "<DataSource><Query Name=\"Query\">select sAciklama from tbDepo where sDepo='9200'</Query></DataSource><Detail><Field Caption=\"Depo\" DataField=\"sAciklama\"/></Detail>");
+            frm_formRaporTasarim tasarim = new frm_formRaporTasarim(yol, transferSql);
+            tasarim.Show();
+            Application.DoEvents();
+            Assert.Contains("sDepo='9200'", bul<TextBox>(tasarim, "txt_tasarim").Text);
+            Assert.DoesNotContain("dranoto", bul<TextBox>(tasarim, "txt_tasarim").Text);
+            Assert.Equal(new object[] { "sAciklama" }, bul<ListBox>(tasarim, "lst_alanlar").Items.Cast<object>());
+            Assert.Null(XtraMessageBox.LastText);
+
+            string eksik = tasarimYaz("eksik9.repx", "<Subreport Name=\"alt\" ReportSourceUrl=\"" + Path.Combine(klasor, "yok9.repx") + "\"/>");
+            frm_formRaporTasarim bos = new frm_formRaporTasarim(eksik, "select 1 as bir");
+            bos.Show();
+            Application.DoEvents();
+            Assert.NotNull(XtraMessageBox.LastText);
+            Assert.Empty(bos.Controls.Find("txt_tasarim", true));
+        }
+
+        [Fact]
         public void TransferSlipPreviewShowsTheProceduresRowsUnderTheLayoutsFields()
         {
             string yol = tasarimYaz("transfer9.repx",

@@ -135,6 +135,7 @@ namespace DevExpress.XtraReports.UI
         internal DataTable Satirlar()
         {
             if (DataSource is DataTable tablo) return tablo;
+            if (DataSource is DataView gorunum) return gorunum.ToTable();
             if (DataSource is SqlDataSource sds)
             {
                 if (!sds.Dolduruldu) sds.Fill();
@@ -144,7 +145,7 @@ namespace DevExpress.XtraReports.UI
         }
 
         /// <summary>The rendered pages: each ends with its page number and a form feed.</summary>
-        public string CreateDocument()
+        internal string Belge()
         {
             List<string> satirlar = Ciz();
             const int sayfaBoyu = 60;
@@ -210,11 +211,10 @@ namespace DevExpress.XtraReports.UI
         internal string YaziciDosyasi => (kaynakYolu ?? (string.IsNullOrEmpty(DisplayName) ? "report" : DisplayName)) + ".print.txt";
 
         /// <summary>No printer here: appends the rendered pages to the text file beside the layout.</summary>
-        public void Print() => File.AppendAllText(YaziciDosyasi, CreateDocument(), Encoding.UTF8);
+        public void Print() => File.AppendAllText(YaziciDosyasi, Belge(), Encoding.UTF8);
 
+        /// <summary>Shows the preview window (PrintPreviewFormEx); a report with a DataTable and no layout shows the table's columns.</summary>
         public void ShowPreview() => new PrintPreviewFormEx(this).Show();
-
-        public DialogResult ShowPreviewDialog() => new PrintPreviewFormEx(this).ShowDialog();
     }
 }
 
@@ -300,16 +300,14 @@ namespace DevExpress.XtraPrinting.Preview
             ToolStrip arac = new ToolStrip { Dock = DockStyle.Top };
             arac.Items.Add(yazdir);
             Controls.Add(arac);
-            yazdir.Click += (s, e) => Print();
+            yazdir.Click += (s, e) => (kaynak as XtraReport)?.Print();
         }
 
         public object DocumentSource
         {
             get => kaynak;
-            set { kaynak = value; Text = sayfalar.Text = (value as XtraReport)?.CreateDocument()?.Replace("\f", "") ?? ""; }
+            set { kaynak = value; Text = sayfalar.Text = (value as XtraReport)?.Belge().Replace("\f", "") ?? ""; }
         }
-
-        public void Print() => (kaynak as XtraReport)?.Print();
     }
 
     public class PrintPreviewFormEx : DevExpress.XtraEditors.XtraForm
