@@ -44,7 +44,7 @@ namespace DevExpress.XtraReports.UI
     public class XRSubreport : XRControl
     {
         public string ReportSourceUrl { get; set; }
-        public XtraReport Report { get; set; }
+        public XtraReport Report { get; internal set; }
     }
 
     public class XtraReport : Component
