@@ -750,5 +750,49 @@ namespace TORTEVIA.AYARLAR
             }
         }
         
+        /// <summary>
+        /// Reads the departments of a till's fiscal device in index order, as a List&lt;cs_okcDepartman&gt;.
+        /// </summary>
+        internal cs_metodDonen okcDepartmanGetirDb(string _kasaKodu)
+        {
+            cs_metodDonen metod = new cs_metodDonen();
+            try
+            {
+                using (SqlConnection cn = new SqlConnection(Settings.Default.Baglanti))
+                {
+                    SqlCommand cmdokcDepartmanGetir = new SqlCommand(@"
+select * from tbkct_tortevia_okcDepartman where kasaKodu=@kasaKodu order by departmanIndex", cn);
+                    cmdokcDepartmanGetir.Parameters.Add(new SqlParameter("@kasaKodu", _kasaKodu));
+                    cn.Open();
+                    SqlDataReader dr = cmdokcDepartmanGetir.ExecuteReader();
+                    List<cs_okcDepartman> listOkcDepartman = new List<cs_okcDepartman>();
+                    while (dr.Read())
+                    {
+                        listOkcDepartman.Add(new cs_okcDepartman
+                        {
+                            kasaKodu = dr["kasaKodu"].ToString(),
+                            departmanName = dr["departmanName"].ToString(),
+                            departmanIndex = Convert.ToInt32(dr["departmanIndex"]),
+                            taxIndex = Convert.ToInt32(dr["taxIndex"]),
+                            taxValue = Convert.ToInt32(dr["taxValue"]),
+                            currencyType = dr["currencyType"].ToString(),
+                            unitType = dr["unitType"].ToString(),
+                            limit = Convert.ToInt32(dr["limit"]),
+                            price = Convert.ToInt32(dr["price"])
+                        });
+                    }
+                    dr.Close();
+                    metod.durum = true;
+                    metod.deger = listOkcDepartman;
+                    return metod;
+                }
+            }
+            catch (Exception ex)
+            {
+                metod.durum = false;
+                metod.deger = ex.Message;
+                return metod;
+            }
+        }
     }
 }

@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraWaitForm;
+using GMP.Smart;
 using TORTEVIA.AYARLAR;
 using TORTEVIA.MODELS;
 
