@@ -1,6 +1,9 @@
+using DevExpress.DataAccess.Sql;
 using DevExpress.XtraEditors;
 using System;
+using System.IO;
 using System.Windows.Forms;
+using TORTEVIA.GENEL;
 using TORTEVIA.MODELS;
 
 namespace TORTEVIA.UYGULAMALAR
@@ -134,7 +137,15 @@ namespace TORTEVIA.UYGULAMALAR
         /// <summary>Prints the voucher with the store's voucher layout (iadeCekiFormYolu).</summary>
         private void iadeCekiYazdir(string _referansNo)
         {
-            // TODO after w9: print through the report stand-in
+            string formYolu = dal_perakende.csDepoParametre.iadeCekiFormYolu;
+            if (!File.Exists(formYolu))
+            {
+                XtraMessageBox.Show("\r\nTasarım Dosya Yolu Bulunamadı!\r\nForm Yolu : " + formYolu + "\r\n", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            CustomSqlQuery sorgu = new CustomSqlQuery("Query", @"select * from tbkct_tortevia_iadeCeki where referansNo=@referansNo");
+            sorgu.Parameters.Add(new QueryParameter("referansNo", typeof(string), _referansNo));
+            frm_formRaporOnizle.raporHazirla(formYolu, sorgu).Print();
         }
     }
 }

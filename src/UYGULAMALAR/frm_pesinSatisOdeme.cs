@@ -26,8 +26,8 @@ namespace TORTEVIA.UYGULAMALAR
         {
             TORTEVIA.DATASETS.ds_perakendeKasaOkcOdemeSekilleri ds = new TORTEVIA.DATASETS.ds_perakendeKasaOkcOdemeSekilleri();
             new TORTEVIA.DATASETS.ds_perakendeKasaOkcOdemeSekilleriTableAdapters.tbperakendeKasaOkcOdemeSekilleriTableAdapter().Fill(ds.tbperakendeKasaOkcOdemeSekilleri, dal_perakende.KasaKodu);
-            cmb_odemeSekli.DisplayMember = "Aciklama";
-            cmb_odemeSekli.ValueMember = "OdemeSekliKodu";
+            cmb_odemeSekli.DisplayMember = "Ödeme Şekli Açıklama";
+            cmb_odemeSekli.ValueMember = "Ödeme Şekli Kodu";
             cmb_odemeSekli.DataSource = new DataView(ds.tbperakendeKasaOkcOdemeSekilleri, "Aktif = true", "", DataViewRowState.CurrentRows);
             tutarlariHesapla();
         }
