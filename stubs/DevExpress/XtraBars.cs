@@ -1,9 +1,11 @@
 // Stand-in for the UI suite's DevExpress.XtraBars namespaces: bar items, the ribbon (form, control, pages, status bar),
-// docking panels and the skin gallery helper. Items are shown as plain controls: labels, a toggle button, a list of skins.
+// docking panels, the bar manager with its toolbars and popup menu, and the skin gallery helper. Items are shown as
+// plain controls: labels, buttons, a toggle button, a list of skins.
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
@@ -18,21 +20,35 @@ namespace DevExpress.XtraBars
     {
         readonly List<Control> links = new List<Control>();
         string caption;
+        bool enabled = true;
 
         public string Caption
         {
             get => caption;
             set { caption = value; foreach (Control link in links) link.Text = value; }
         }
+        public bool Enabled
+        {
+            get => enabled;
+            set { enabled = value; foreach (Control link in links) link.Enabled = value; }
+        }
         public int Id { get; set; }
         public string Name { get; set; }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
+        public event ItemClickEventHandler ItemClick;
 
-        /// <summary>A control showing this item where a group or status bar links it; it follows Caption.</summary>
+        /// <summary>Raises ItemClick, as a click on a link of the item does; nothing while the item is disabled.</summary>
+        public void PerformClick()
+        {
+            if (enabled) ItemClick?.Invoke(this, new ItemClickEventArgs());
+        }
+
+        /// <summary>A control showing this item where a group, bar or status bar links it; it follows Caption and Enabled.</summary>
         internal Control CreateLink()
         {
             Control link = CreateLinkControl();
             link.Text = caption;
+            link.Enabled = enabled;
             links.Add(link);
             return link;
         }
@@ -41,6 +57,126 @@ namespace DevExpress.XtraBars
     }
 
     public class BarStaticItem : BarItem { }
+
+    public class BarShortcut
+    {
+        public BarShortcut(Keys key) { Key = key; }
+        public Keys Key { get; }
+    }
+
+    /// <summary>A button; a click raises ItemClick.</summary>
+    public class BarButtonItem : BarItem
+    {
+        public BarShortcut ItemShortcut { get; set; }
+
+        protected override Control CreateLinkControl()
+        {
+            Button button = new Button { AutoSize = true, Image = ImageOptions.Image, TextImageRelation = TextImageRelation.ImageBeforeText };
+            button.Click += (s, e) => PerformClick();
+            return button;
+        }
+    }
+
+    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
+
+    [Flags]
+    public enum BarCanDockStyle { None = 0, Floating = 1, Left = 2, Top = 4, Right = 8, Bottom = 16, Standalone = 32, All = 63 }
+
+    public class LinkPersistInfo
+    {
+        public LinkPersistInfo(BarItem item) { Item = item; }
+        public BarItem Item { get; }
+    }
+
+    public class BarOptions
+    {
+        public bool AllowQuickCustomization { get; set; } = true;
+        public bool DrawBorder { get; set; } = true;
+        public bool DrawDragBorder { get; set; } = true;
+        public bool MultiLine { get; set; }
+        public bool UseWholeRow { get; set; }
+    }
+
+    /// <summary>A toolbar: its links are shown in the bar manager's dock control on its DockStyle side.</summary>
+    public class Bar
+    {
+        public string BarName { get; set; }
+        public BarCanDockStyle CanDockStyle { get; set; } = BarCanDockStyle.All;
+        public int DockCol { get; set; }
+        public int DockRow { get; set; }
+        public BarDockStyle DockStyle { get; set; }
+        public OwnedCollection<LinkPersistInfo> LinksPersistInfo { get; } = new OwnedCollection<LinkPersistInfo>();
+        public BarOptions OptionsBar { get; } = new BarOptions();
+        public string Text { get; set; }
+    }
+
+    /// <summary>A side of the form that shows the bars docked there, their items side by side.</summary>
+    public class BarDockControl : FlowLayoutPanel
+    {
+        public BarManager Manager { get; set; }
+    }
+
+    /// <summary>Shows each bar's items in the dock control of its side when initialised; the items' ItemShortcut keys
+    /// pressed anywhere on the form click them.</summary>
+    public class BarManager : Component, ISupportInitialize, IDXMenuManager
+    {
+        public BarManager(IContainer container) { container?.Add(this); }
+        public OwnedCollection<Bar> Bars { get; } = new OwnedCollection<Bar>();
+        public OwnedCollection<BarDockControl> DockControls { get; } = new OwnedCollection<BarDockControl>();
+        public ContainerControl Form { get; set; }
+        public OwnedCollection<BarItem> Items { get; } = new OwnedCollection<BarItem>();
+        public Bar MainMenu { get; set; }
+        public int MaxItemId { get; set; }
+        public Bar StatusBar { get; set; }
+
+        public void BeginInit() { }
+
+        public void EndInit()
+        {
+            foreach (Bar bar in Bars)
+            {
+                BarDockControl dock = DockControls.FirstOrDefault(d => d.Dock.ToString() == bar.DockStyle.ToString());
+                if (dock == null || bar.LinksPersistInfo.Count == 0) continue;
+                foreach (LinkPersistInfo link in bar.LinksPersistInfo) dock.Controls.Add(link.Item.CreateLink());
+                dock.Height = Math.Max(dock.Height, 32);
+            }
+            List<BarButtonItem> shortcuts = Items.OfType<BarButtonItem>().Where(i => i.ItemShortcut != null).ToList();
+            if (Form is Form form && shortcuts.Count > 0)
+            {
+                form.KeyPreview = true;
+                form.KeyDown += (s, e) =>
+                {
+                    BarButtonItem item = shortcuts.FirstOrDefault(i => i.ItemShortcut.Key == e.KeyData);
+                    if (item == null) return;
+                    e.Handled = true;
+                    item.PerformClick();
+                };
+            }
+        }
+    }
+
+    /// <summary>A context menu of the linked items; choosing one clicks it.</summary>
+    public class PopupMenu : Component, ISupportInitialize
+    {
+        public PopupMenu(IContainer container) { container?.Add(this); }
+        public OwnedCollection<LinkPersistInfo> LinksPersistInfo { get; } = new OwnedCollection<LinkPersistInfo>();
+        public BarManager Manager { get; set; }
+        public string Name { get; set; }
+
+        public void ShowPopup(Point position)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            foreach (LinkPersistInfo link in LinksPersistInfo)
+            {
+                BarItem item = link.Item;
+                menu.Items.Add(new ToolStripMenuItem(item.Caption, item.ImageOptions.Image, (s, e) => item.PerformClick()) { Enabled = item.Enabled });
+            }
+            menu.Show(position);
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
 
     /// <summary>A toggle button; each toggle raises CheckedChanged.</summary>
     public class BarCheckItem : BarItem
