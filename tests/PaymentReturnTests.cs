@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using GMP.Smart;
+using TORTEVIA.GENEL;
+using TORTEVIA.MODELS;
+using TORTEVIA.UYGULAMALAR;
+using Xunit;
+
+namespace TORTEVIA.Tests
+{
+    /// <summary>
+    /// Payment and completion of a sale (issue 12), returns and exchanges (issue 13), run from the sale screen opened
+    /// through its menu row. Data: tests/data/120_issue12.sql (store 1200, till 121, cashier 1201, customer 120001;
+    /// store 1210 with the fiscal device on, till 122, cashier 1202).
+    /// </summary>
+    [Collection("db")]
+    public class PaymentReturnTests : IDisposable
+    {
+        const string ceket = "8690000012001", sort = "8690000012002";
+        static readonly string okcDosyasi = Path.Combine(Path.GetTempPath(), "tortevia12_okc.txt");
+        readonly List<System.Windows.Forms.Timer> zamanlayicilar = new List<System.Windows.Forms.Timer>();
+        readonly List<string> kutular = new List<string>();
+        Exception zamanlayiciHatasi;
+
+        public PaymentReturnTests()
+        {
+            XtraMessageBox.AutoAnswer = DialogResult.OK;
+            XtraMessageBox.LastText = null;
+            // The store parameters name these layouts (relative paths, as the program opens them).
+            Directory.CreateDirectory("issue12");
+            string govde = "<Detail><Field Caption=\"Ürün\" DataField=\"Satir_Stok_Kodu\"/><Field Caption=\"Miktar\" DataField=\"Satir_Miktar\" Format=\"{0:0}\"/>" +
+                "<Field Caption=\"Tutar\" DataField=\"Satir_lCikis_Tutar\" Format=\"{0:0.00}\"/></Detail><ReportFooter><Field Caption=\"Net Tutar\" DataField=\"Fis_Net_Tutari\" Format=\"{0:0.00}\"/></ReportFooter>";
+            tasarimYaz("satis.repx", "<ReportHeader><Field Caption=\"Fiş No\" DataField=\"Fis_No\"/></ReportHeader>" + govde);
+            tasarimYaz("iade.repx", "<ReportHeader><Label Text=\"İADE\"/><Field Caption=\"Fiş No\" DataField=\"Fis_No\"/></ReportHeader>" + govde);
+            tasarimYaz("iadeCeki.repx", "<Detail><Field Caption=\"İade Çeki\" DataField=\"referansNo\"/><Field Caption=\"Tutar\" DataField=\"tutar\" Format=\"{0:0.00}\"/></Detail>");
+            OkcCihazi.FisDosyasi = okcDosyasi;
+            File.Delete(okcDosyasi);
+            // System message boxes (the money-card refund uses them) are answered and their texts kept.
+            zamanla(() =>
+            {
+                foreach (Form kutu in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    kutular.Add((string)kutu.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(kutu));
+                    kutu.Close();
+                }
+                return false;
+            });
+        }
+
+        public void Dispose()
+        {
+            foreach (var z in zamanlayicilar) z.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            XtraMessageBox.AutoAnswer = null;
+            dal_perakende.FisTarihi = null;
+            OkcCihazi.BankaReddeder = false;
+            if (zamanlayiciHatasi != null) throw new Exception("In a dialog: " + zamanlayiciHatasi.Message, zamanlayiciHatasi);
+        }
+
+        static void tasarimYaz(string ad, string govde)
+        {
+            string yol = Path.Combine("issue12", ad);
+            File.WriteAllText(yol, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Report Name=\"" + ad + "\">" + govde + "</Report>");
+            File.Delete(yol + ".print.txt");
+        }
+
+        static string basilan(string ad) => File.Exists(Path.Combine("issue12", ad + ".print.txt")) ? File.ReadAllText(Path.Combine("issue12", ad + ".print.txt")) : "";
+
+        static T bul<T>(Control kok, string ad) where T : Control => (T)kok.Controls.Find(ad, true)[0];
+
+        static DataTable sorgu(string sql, params object[] degerler)
+        {
+            var komut = dal_genel.Baglanti.CreateCommand();
+            komut.CommandText = sql;
+            for (int i = 0; i < degerler.Length; i++)
+                komut.Parameters.AddWithValue("@p" + i, degerler[i]);
+            cs_metodDonen donen = new dal_genel().dataTableGetir(komut);
+            Assert.True(donen.durum, donen.deger as string);
+            return (DataTable)donen.deger;
+        }
+
+        static object deger(string sql, params object[] degerler) => sorgu(sql, degerler).Rows[0][0];
+
+        /// <summary>Runs adim on every tick until it returns true (a dialog's part done); errors are kept for Dispose.</summary>
+        void zamanla(Func<bool> adim)
+        {
+            System.Windows.Forms.Timer z = new System.Windows.Forms.Timer { Interval = 50 };
+            z.Tick += (s, e) =>
+            {
+                try { if (adim()) { z.Stop(); } }
+                catch (Exception h) { z.Stop(); zamanlayiciHatasi = zamanlayiciHatasi ?? h; foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); }
+            };
+            zamanlayicilar.Add(z);
+            z.Start();
+        }
+
+        /// <summary>Does the user's part in the next modal form of type T once it is shown.</summary>
+        void modalda<T>(Action<T> yap) where T : Form
+        {
+            zamanla(() =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (form == null) return false;
+                yap(form);
+                return true;
+            });
+        }
+
+        static void tus(Form form, Keys tus)
+        {
+            Message mesaj = new Message();
+            typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { mesaj, tus });
+        }
+
+        static void tikla(Control kok, string ad) => bul<Control>(kok, ad).GetType().GetMethod("PerformClick").Invoke(bul<Control>(kok, ad), null);
+
+        /// <summary>Logs the cashier in, opens the main window and the sale screen from its menu row, answering the receipt date.</summary>
+        frm_pesinSatis satisEkraniAc(string kasiyer = "1201", string sifre = "1212", string kasa = "Kasa 121")
+        {
+            dal_perakende.FisTarihi = null;
+            frm_kasiyerGirisi giris = new frm_kasiyerGirisi();
+            giris.Show();
+            Application.DoEvents();
+            bul<TextBox>(giris, "txt_kasiyerKodu").Text = kasiyer;
+            bul<TextBox>(giris, "txt_sifre").Text = sifre;
+            ComboBox kasalar = bul<ComboBox>(giris, "cmb_kasa");
+            kasalar.SelectedIndex = Enumerable.Range(0, kasalar.Items.Count).First(i => kasalar.GetItemText(kasalar.Items[i]) == kasa);
+            bul<Button>(giris, "btn_giris").PerformClick();
+            frm_anaForm ana = new frm_anaForm();
+            ana.Show();
+            Application.DoEvents();
+            modalda<frm_perakendeTarihSec>(f => bul<Button>(f, "btn_tamam").PerformClick());
+            ListBox satirlar = (ListBox)bul<Control>(ana, "trLst_uygulamalar").Controls[0];
+            satirlar.SelectedIndex = Enumerable.Range(0, satirlar.Items.Count).First(i => satirlar.GetItemText(satirlar.Items[i]) == "Peşin Satış");
+            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(satirlar, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
+            Application.DoEvents();
+            return (frm_pesinSatis)ana.MdiChildren.Single();
+        }
+
+        static void okut(frm_pesinSatis satis, string barkod)
+        {
+            Control kutu = bul<Control>(satis, "txt_Barkod");
+            kutu.Text = barkod;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kutu, new object[] { new KeyEventArgs(Keys.Enter) });
+        }
+
+        /// <summary>Adds a payment line on the payment form: the payment type by its text, the amount as typed.</summary>
+        static void ode(frm_pesinSatisOdeme odeme, string odemeSekli, string tutar)
+        {
+            ComboBox sekiller = bul<ComboBox>(odeme, "cmb_odemeSekli");
+            sekiller.SelectedIndex = Enumerable.Range(0, sekiller.Items.Count).First(i => sekiller.GetItemText(sekiller.Items[i]) == odemeSekli);
+            bul<TextBox>(odeme, "txt_tutar").Text = tutar;
+            bul<Button>(odeme, "btn_ekle").PerformClick();
+        }
+
+        static string sonAlisverisId() => deger("select max(nAlisverisID) from tbAlisveris").ToString();
+
+        static int fisSatirSayisi(string referansNo) =>
+            Convert.ToInt32(deger("select count(*) from tbkct_tortevia_perakendeSatisTemp where ReferansNo=@p0", referansNo)) +
+            Convert.ToInt32(deger("select count(*) from tbkct_tortevia_perakendeOdemeTemp where ReferansNo=@p0", referansNo));
+
+        [Fact]
+        public void PayingAReceiptOfTwoProductsInCashPostsItUnderTheNextInvoiceNumberClearsTheScreenAndPrints()
+        {
+            frm_pesinSatis satis = satisEkraniAc();
+            okut(satis, ceket);
+            okut(satis, sort);
+            string referansNo = dal_perakende.ReferansNo;
+            decimal faturaNo = Convert.ToDecimal(deger("select isnull(max(lFaturaNo),0)+1 from tbAlisveris where sDepo='1200'"));
+            string[] ekran = null;
+            modalda<frm_pesinSatisOdeme>(odeme =>
+            {
+                ekran = new[] { "txt_toplam", "txt_odenen", "txt_kalan" }.Select(a => bul<TextBox>(odeme, a).Text).ToArray();
+                ode(odeme, "Nakit", "140");
+                bul<Button>(odeme, "btn_tamamla").PerformClick();
+            });
+            tus(satis, Keys.F9);
+
+            Assert.Equal(new[] { 140m.ToString("n2"), 0m.ToString("n2"), 140m.ToString("n2") }, ekran);
+            string id = sonAlisverisId();
+            DataRow alisveris = sorgu("select * from tbAlisveris where nAlisverisID=@p0", int.Parse(id)).Rows[0];
+            Assert.Equal(new object[] { referansNo, faturaNo, 12001, 150m, 10m, 140m, 2m },
+                new[] { "sReferansNo", "lFaturaNo", "nMusteriID", "lMalBedeli", "lMalIskontoTutari", "lNetTutar", "lToplamMiktar" }.Select(k => alisveris[k]).ToArray());
+            Assert.Equal(new[] { "12001 1.00 10.00 90.00", "12002 1.00 0.00 50.00" }, sorgu(
+                "select nStokID, lCikisMiktar1, lIskontoTutari, lCikisTutar from tbStokFisiDetayi where nAlisverisID=@p0 order by nStokID", int.Parse(id))
+                .Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+            Assert.Equal(new[] { "12NK 140.00" }, sorgu("select sOdemeSekli, lOdemeTutar from tbOdeme where nAlisverisID=@p0", int.Parse(id))
+                .Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+            Assert.Equal(0, fisSatirSayisi(referansNo));
+            Assert.Equal("", dal_perakende.ReferansNo);
+            Assert.Equal(0, ((DevExpress.XtraGrid.Views.Grid.GridView)bul<DevExpress.XtraGrid.GridControl>(satis, "grd_FisDetayi").MainView).DataRowCount);
+            Assert.Contains("Fiş No: " + faturaNo, basilan("satis.repx"));
+            Assert.Contains("Net Tutar: 140.00", basilan("satis.repx"));
+        }
+    }
+}
