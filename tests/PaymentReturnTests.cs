@@ -199,5 +199,84 @@ namespace TORTEVIA.Tests
             Assert.Contains("Fiş No: " + faturaNo, basilan("satis.repx"));
             Assert.Contains("Net Tutar: 140.00", basilan("satis.repx"));
         }
+
+        [Fact]
+        public void PartByCardTheRestInCashAShortPaymentDoesNotCompleteAnEmptyAmountIsRefusedALineCanBeRemoved()
+        {
+            frm_pesinSatis satis = satisEkraniAc();
+            okut(satis, sort);
+            okut(satis, sort);
+            string referansNo = dal_perakende.ReferansNo;
+            string onceki = sonAlisverisId();
+            var mesajlar = new List<string>();
+            string[] odemeler = null;
+            modalda<frm_pesinSatisOdeme>(odeme =>
+            {
+                foreach (string tutar in new[] { "", "abc" })
+                {
+                    ode(odeme, "Nakit", tutar);
+                    mesajlar.Add(XtraMessageBox.LastText);
+                }
+                ode(odeme, "Kredi Kartı", "30");
+                ode(odeme, "Nakit", "80");
+                mesajlar.Add(XtraMessageBox.LastText);
+                bul<Button>(odeme, "btn_tamamla").PerformClick();
+                mesajlar.Add(XtraMessageBox.LastText);
+                ode(odeme, "Nakit", "20");
+                DataGridView satirlar = bul<DataGridView>(odeme, "grd_odemeler");
+                satirlar.CurrentCell = satirlar.Rows[1].Cells[1];
+                bul<Button>(odeme, "btn_sil").PerformClick();
+                odemeler = satirlar.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Açıklama"].Value + " " + r.Cells["Tutar"].Value).ToArray();
+                ode(odeme, "Nakit", "70");
+                bul<Button>(odeme, "btn_tamamla").PerformClick();
+            });
+            tus(satis, Keys.F9);
+
+            Assert.Equal(new[] { "Geçerli bir tutar giriniz!", "Geçerli bir tutar giriniz!", "Ödeme tutarı kalan tutardan büyük olamaz!",
+                "Kalan Tutar :" + 70m.ToString("n2") + "\r\nÖdeme tamamlanmadan satış kaydedilemez!" }, mesajlar);
+            Assert.Equal(new[] { "Kredi Kartı 30.00" }, odemeler);
+            string id = sonAlisverisId();
+            Assert.NotEqual(onceki, id);
+            Assert.Equal(new[] { "12KK 30.00", "12NK 70.00" }, sorgu("select sOdemeSekli, lOdemeTutar from tbOdeme where nAlisverisID=@p0 order by nSiraNo", int.Parse(id))
+                .Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+            Assert.Equal(100m, deger("select lNetTutar from tbAlisveris where nAlisverisID=@p0", int.Parse(id)));
+            Assert.Equal(0, fisSatirSayisi(referansNo));
+        }
+
+        [Fact]
+        public void WithTheFiscalDeviceActiveTheDeviceFormRunsFirstAndWhenItAbortsNothingIsSaved()
+        {
+            frm_pesinSatis satis = satisEkraniAc("1202", "1213", "Kasa 122");
+            okut(satis, ceket);
+            string referansNo = dal_perakende.ReferansNo;
+            zamanla(() =>
+            {
+                PaymentAppFormExtended uygulama = Application.OpenForms.OfType<PaymentAppFormExtended>().FirstOrDefault(f => f.Modal);
+                if (uygulama != null) bul<Button>(uygulama, "btn_tamam").PerformClick();
+                return false;
+            });
+            var denemeler = new List<string>();
+            Func<string> durum = () => deger("select count(*) from tbAlisveris where sReferansNo=@p0", referansNo) + " " + fisSatirSayisi(referansNo);
+            modalda<frm_pesinSatisOdeme>(odeme =>
+            {
+                ode(odeme, "Kredi Kartı", "100");
+                OkcCihazi.BankaReddeder = true;
+                bul<Button>(odeme, "btn_tamamla").PerformClick();
+                denemeler.Add(durum());
+                // The next attempt voids the receipt the declined card left open on the device, and stops too.
+                OkcCihazi.BankaReddeder = false;
+                bul<Button>(odeme, "btn_tamamla").PerformClick();
+                denemeler.Add(durum());
+                bul<Button>(odeme, "btn_tamamla").PerformClick();
+                denemeler.Add(durum());
+            });
+            tus(satis, Keys.F9);
+
+            Assert.Equal(new[] { "0 2", "0 2", "1 0" }, denemeler);
+            string[] fis = File.ReadAllLines(okcDosyasi);
+            Assert.Contains("*** FİŞ İPTAL ***", fis);
+            Assert.Equal(new[] { "Keten Ceket DPT1 *100.00", "TOPLAM *100.00", "KREDİ KARTI BANKA *100.00" }, fis.Skip(fis.Length - 5).Take(3));
+            Assert.Equal("1210", deger("select sDepo from tbAlisveris where sReferansNo=@p0", referansNo));
+        }
     }
 }
