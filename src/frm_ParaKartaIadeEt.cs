@@ -137,7 +137,7 @@ namespace TORTEVIA
 
                                     // Looked up by form name, which must match the sales form's
                                     // Name.
-                                    frm_pesinSatis pesinSatisForm = (frm_pesinSatis)Application.OpenForms["frm_PesinSatis"];
+                                    frm_pesinSatis pesinSatisForm = (frm_pesinSatis)Application.OpenForms["frm_pesinSatis"];
                                     pesinSatisForm.EkraniTemizle();
                                     // The receipt dialog is modal, so the return screen and this
                                     // dialog close only after it is dismissed.

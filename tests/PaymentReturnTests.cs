@@ -166,6 +166,59 @@ namespace TORTEVIA.Tests
             Convert.ToInt32(deger("select count(*) from tbkct_tortevia_perakendeSatisTemp where ReferansNo=@p0", referansNo)) +
             Convert.ToInt32(deger("select count(*) from tbkct_tortevia_perakendeOdemeTemp where ReferansNo=@p0", referansNo));
 
+        /// <summary>
+        /// Switches the sale screen to return mode and, in the customer's previous purchases, selects for each
+        /// product id a sold line not returned yet (oldest purchase first: the master data's, at full price), then presses Seç.
+        /// </summary>
+        void iadeAl(frm_pesinSatis satis, params int[] stokIdler)
+        {
+            modalda<frm_pesinSatisOncekiAlisverisler>(f =>
+            {
+                DevExpress.XtraGrid.GridControl grd = bul<DevExpress.XtraGrid.GridControl>(f, "grd_rapor");
+                var master = (DevExpress.XtraGrid.Views.Grid.GridView)grd.MainView;
+                List<int> kalan = stokIdler.ToList();
+                for (int m = master.DataRowCount - 1; m >= 0 && kalan.Count > 0; m--)
+                {
+                    master.FocusedRowHandle = m;
+                    object alisverisId = master.GetDataRow(m)["Alışveriş ID"];
+                    var detay = grd.Views.OfType<DevExpress.XtraGrid.Views.Grid.GridView>()
+                        .First(v => v.IsDetailView && v.DataRowCount > 0 && v.GetDataRow(0)["Alışveriş ID"].Equals(alisverisId));
+                    for (int h = 0; h < detay.DataRowCount; h++)
+                    {
+                        DataRow satir = detay.GetDataRow(h);
+                        int stokId = Convert.ToInt32(satir["Ürün ID"]);
+                        if (kalan.Contains(stokId) && Convert.ToInt32(satir["İade Miktar"]) == 0)
+                        {
+                            detay.SelectRow(h);
+                            kalan.Remove(stokId);
+                        }
+                    }
+                }
+                ((DevExpress.XtraBars.BarItem)f.GetType().GetField("btn_sec", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).PerformClick();
+            });
+            tikla(satis, "btn_iadeUrunDegisimi");
+        }
+
+        /// <summary>F9 in return mode: the return options open and the button is pressed.</summary>
+        void iadeSecenegi(frm_pesinSatis satis, string dugme, Action<frm_pesinSatisIadeSecenekleri> once = null)
+        {
+            modalda<frm_pesinSatisIadeSecenekleri>(f =>
+            {
+                once?.Invoke(f);
+                bul<Button>(f, dugme).PerformClick();
+            });
+            tus(satis, Keys.F9);
+        }
+
+        static decimal stok(int stokId) => Convert.ToDecimal(deger("select sum(lGirisMiktar1-lCikisMiktar1) from tbStokFisiDetayi where sDepo='1200' and nStokID=@p0", stokId));
+
+        static string[] satirlar(string id) => sorgu(
+            "select nStokID, nGirisCikis, lGirisMiktar1, lCikisMiktar1, lCikisTutar from tbStokFisiDetayi where nAlisverisID=@p0 order by nStokID", int.Parse(id))
+            .Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)).ToArray();
+
+        static string[] odemeler(string id) => sorgu("select sOdemeSekli, lOdemeTutar, isnull(sIadeCekiReferansNo,'') from tbOdeme where nAlisverisID=@p0 order by nSiraNo", int.Parse(id))
+            .Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray).Trim()).ToArray();
+
         [Fact]
         public void PayingAReceiptOfTwoProductsInCashPostsItUnderTheNextInvoiceNumberClearsTheScreenAndPrints()
         {
@@ -277,6 +330,169 @@ namespace TORTEVIA.Tests
             Assert.Contains("*** FİŞ İPTAL ***", fis);
             Assert.Equal(new[] { "Keten Ceket DPT1 *100.00", "TOPLAM *100.00", "KREDİ KARTI BANKA *100.00" }, fis.Skip(fis.Length - 5).Take(3));
             Assert.Equal("1210", deger("select sDepo from tbAlisveris where sReferansNo=@p0", referansNo));
+        }
+
+        [Fact]
+        public void AFailingStepRemovesWhatThatPurchaseIdWroteAndLeavesTheTempRowsForAnotherTry()
+        {
+            frm_pesinSatis satis = satisEkraniAc();
+            okut(satis, sort);
+            string referansNo = dal_perakende.ReferansNo;
+            var sonuclar = new List<string>();
+            modalda<frm_pesinSatisOdeme>(odeme =>
+            {
+                ode(odeme, "Nakit", "50");
+                // A payment row under the id the purchase will take makes the payment step fail.
+                int id = int.Parse(sonAlisverisId()) + 1;
+                sorgu("insert into tbOdeme (nAlisverisID, nSiraNo, sDepo, sKasiyerRumuzu, dteOdemeTarihi, lFaturaNo, sOdemeSekli) values (@p0, 1, '1200', '1201', getdate(), 0, '12NK')", id);
+                bul<Button>(odeme, "btn_tamamla").PerformClick();
+                sonuclar.Add(XtraMessageBox.LastText.Split(':')[0]);
+                foreach (string tablo in new[] { "tbAlisveris", "tbStokFisiMaster", "tbStokFisiDetayi", "tbOdeme" })
+                    sonuclar.Add(tablo + " " + deger("select count(*) from " + tablo + " where nAlisverisID=@p0", id));
+                sonuclar.Add(fisSatirSayisi(referansNo) + " " + odeme.Visible);
+                bul<Button>(odeme, "btn_tamamla").PerformClick();
+                sonuclar.Add(deger("select count(*) from tbAlisveris where nAlisverisID=@p0 and sReferansNo=@p1", id, referansNo) + " " + fisSatirSayisi(referansNo));
+            });
+            tus(satis, Keys.F9);
+
+            Assert.Equal(new[] { "tbOdemeKaydet() Hata", "tbAlisveris 0", "tbStokFisiMaster 0", "tbStokFisiDetayi 0", "tbOdeme 0", "2 True", "1 0" }, sonuclar);
+        }
+
+        [Fact]
+        public void ReturningTwoProductsOfAnEarlierPurchaseAsCashPostsAReturnTheStockComesBackAndItPrints()
+        {
+            frm_pesinSatis satis = satisEkraniAc();
+            decimal[] onceki = { stok(12001), stok(12002) };
+            iadeAl(satis, 12001, 12002);
+            string referansNo = dal_perakende.ReferansNo;
+            string tutar = null;
+            iadeSecenegi(satis, "btn_nakitIade", f => tutar = bul<TextBox>(f, "txt_iadeTutari").Text);
+
+            Assert.Equal(150m.ToString("n2"), tutar);
+            string id = sonAlisverisId();
+            DataRow alisveris = sorgu("select * from tbAlisveris where nAlisverisID=@p0", int.Parse(id)).Rows[0];
+            Assert.Equal(new object[] { referansNo, (short)4, 12001, 150m }, new[] { "sReferansNo", "nGirisCikis", "nMusteriID", "lNetTutar" }.Select(k => alisveris[k]).ToArray());
+            Assert.Equal(new[] { "12001 4 1.00 0.00 100.00", "12002 4 1.00 0.00 50.00" }, satirlar(id));
+            Assert.Equal(new[] { "12NK -150.00" }, odemeler(id));
+            Assert.Equal(new[] { onceki[0] + 1, onceki[1] + 1 }, new[] { stok(12001), stok(12002) });
+            Assert.Equal(0, fisSatirSayisi(referansNo));
+            Assert.Equal("", dal_perakende.ReferansNo);
+            Assert.Equal("3", dal_perakende.GirisCikis);
+            Assert.Contains("İADE", basilan("iade.repx"));
+            Assert.Contains("Net Tutar: 150.00", basilan("iade.repx"));
+            Assert.Empty(Application.OpenForms.OfType<frm_pesinSatisIadeSecenekleri>());
+        }
+
+        [Fact]
+        public void AReturnVoucherIsRecordedWithItsAmountPaysANewPurchaseOnceAndCannotPayTwice()
+        {
+            frm_pesinSatis satis = satisEkraniAc();
+            iadeAl(satis, 12002);
+            string cek = dal_perakende.ReferansNo;
+            iadeSecenegi(satis, "btn_iadeCeki");
+            Assert.Equal("50.00 False", string.Join(" ", sorgu("select tutar, isKullanildi from tbkct_tortevia_iadeCeki where referansNo=@p0", cek).Rows[0].ItemArray));
+            Assert.Contains(cek + " 50.00", basilan("iadeCeki.repx"));
+            Assert.Equal(new[] { "12IC -50.00" }, odemeler(sonAlisverisId()));
+
+            var mesajlar = new List<string>();
+            Action<frm_pesinSatisOdeme, string> cekIle = (odeme, no) =>
+            {
+                XtraMessageBox.LastText = null;
+                bul<TextBox>(odeme, "txt_iadeCekiNo").Text = no;
+                bul<Button>(odeme, "btn_iadeCekiEkle").PerformClick();
+                mesajlar.Add(XtraMessageBox.LastText);
+            };
+            okut(satis, ceket);
+            modalda<frm_pesinSatisOdeme>(odeme =>
+            {
+                cekIle(odeme, "YOK-12");
+                cekIle(odeme, cek);
+                cekIle(odeme, cek);
+                mesajlar.Add(bul<TextBox>(odeme, "txt_kalan").Text);
+                ode(odeme, "Nakit", "40");
+                bul<Button>(odeme, "btn_tamamla").PerformClick();
+            });
+            tus(satis, Keys.F9);
+            string id = sonAlisverisId();
+            Assert.Equal(new[] { "12IC 50.00 " + cek, "12NK 40.00" }, odemeler(id));
+            Assert.Equal("True " + id, string.Join(" ", sorgu("select isKullanildi, kullanilanStokFisId from tbkct_tortevia_iadeCeki where referansNo=@p0", cek).Rows[0].ItemArray));
+
+            okut(satis, ceket);
+            modalda<frm_pesinSatisOdeme>(odeme => { cekIle(odeme, cek); odeme.Close(); });
+            tus(satis, Keys.F9);
+            Assert.Equal(new[] { "İade çeki bulunamadı!", null, "İade çeki daha önce kullanılmış!", 40m.ToString("n2"), "İade çeki daha önce kullanılmış!" }, mesajlar);
+            Assert.Equal(id, sonAlisverisId());
+        }
+
+        [Fact]
+        public void RefundToAMoneyCardRefusesAnUnknownCardShowsTheBalanceWritesTheMovementAndClosesTheReturnOptions()
+        {
+            frm_pesinSatis satis = satisEkraniAc();
+            iadeAl(satis, 12001);
+            string referansNo = dal_perakende.ReferansNo;
+            string[] ekran = null;
+            modalda<frm_ParaKartaIadeEt>(f =>
+            {
+                Control kartNo = bul<Control>(f, "txt_KartNo");
+                foreach (string no in new[] { "1299999999999", "1200000000012" })
+                {
+                    kartNo.Text = no;
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kartNo, new object[] { new KeyEventArgs(Keys.Return) });
+                }
+                ekran = new[] { bul<Control>(f, "txt_KartBakiyesi").Text, bul<Control>(f, "txt_IadeTutari").Text };
+                tikla(f, "btn_Sec");
+            });
+            iadeSecenegi(satis, "btn_paraKartaIade");
+
+            Assert.Equal(new[] { "Kart Kayıtlı Değil!" }, kutular);
+            Assert.Equal(new[] { "200.00", "100.00" }, ekran);
+            string id = sonAlisverisId();
+            Assert.Equal(referansNo, deger("select sReferansNo from tbAlisveris where nAlisverisID=@p0", int.Parse(id)));
+            Assert.Equal(new[] { "12PK -100.00" }, odemeler(id));
+            Assert.Equal("100.00 0.00 Alışveriş", string.Join(" ", sorgu(
+                "select BorcTutar, AlacakTutar, IslemTipi from tbkct_tortevia_paraKartHareketDetayi where AlisverisID=@p0", id).Rows[0].ItemArray));
+            Assert.Empty(Application.OpenForms.OfType<frm_pesinSatisIadeSecenekleri>());
+            Assert.Equal("", dal_perakende.ReferansNo);
+            Assert.Contains("Net Tutar: 100.00", basilan("iade.repx"));
+        }
+
+        [Fact]
+        public void AnExchangeKeepsTheReturnAsItsReferenceIsPaidForTheDifferenceAndIsRefusedWhenTheReturnIsWorthMore()
+        {
+            frm_pesinSatis satis = satisEkraniAc();
+            iadeAl(satis, 12002);
+            string iade = dal_perakende.ReferansNo;
+            iadeSecenegi(satis, "btn_urunDegisim");
+            Assert.Equal(new[] { iade, "", "3" }, new[] { dal_perakende.IadeReferansNo, dal_perakende.ReferansNo, dal_perakende.GirisCikis });
+            Assert.Equal(1, fisSatirSayisi(iade));
+
+            okut(satis, ceket);
+            string yeni = dal_perakende.ReferansNo;
+            string toplam = null;
+            modalda<frm_pesinSatisOdeme>(odeme =>
+            {
+                toplam = bul<TextBox>(odeme, "txt_toplam").Text;
+                ode(odeme, "Nakit", "40");
+                bul<Button>(odeme, "btn_tamamla").PerformClick();
+            });
+            tus(satis, Keys.F9);
+            Assert.Equal(40m.ToString("n2"), toplam);
+            string id = sonAlisverisId();
+            Assert.Equal(new object[] { yeni, (short)3, 40m }, sorgu("select sReferansNo, nGirisCikis, lNetTutar from tbAlisveris where nAlisverisID=@p0", int.Parse(id)).Rows[0].ItemArray);
+            Assert.Equal(new[] { "12001 3 0.00 1.00 90.00", "12002 4 1.00 0.00 50.00" }, satirlar(id));
+            Assert.Equal(new[] { "12NK 40.00" }, odemeler(id));
+            Assert.Equal(0, fisSatirSayisi(iade) + fisSatirSayisi(yeni));
+
+            // The jacket back against shorts: the return is worth more, and the payment form does not open.
+            iadeAl(satis, 12001);
+            iadeSecenegi(satis, "btn_urunDegisim");
+            okut(satis, sort);
+            bool odemeAcildi = false;
+            modalda<frm_pesinSatisOdeme>(odeme => { odemeAcildi = true; odeme.Close(); });
+            tus(satis, Keys.F9);
+            Assert.False(odemeAcildi);
+            Assert.EndsWith("İade Tutarı Alışveriş Tutarından Büyük Olamaz!", XtraMessageBox.LastText);
+            Assert.Equal(id, sonAlisverisId());
         }
     }
 }

@@ -47,6 +47,10 @@ namespace TORTEVIA.UYGULAMALAR
         {
             frm_ParaKartaIadeEt paraKart = new frm_ParaKartaIadeEt();
             paraKart.ShowDialog();
+            // The refund closes this form by its Name when done; Mono ignores Close on a form under a modal
+            // dialog, so a completed refund (the sale screen cleared) closes it here.
+            if (dal_perakende.ReferansNo == string.Empty)
+                Close();
         }
 
         private void btn_urunDegisim_Click(object sender, EventArgs e)
