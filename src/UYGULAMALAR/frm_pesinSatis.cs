@@ -625,8 +625,8 @@ namespace TORTEVIA.UYGULAMALAR
 
         /// <summary>
         /// Resets the screen to a new normal-sale receipt. Filling with an empty reference number
-        /// empties the grid. Reference numbers are cleared after the default customer is loaded, so
-        /// loading that customer does not try to move an earlier receipt to it.
+        /// empties the grid. Reference numbers are cleared before the default customer is loaded, so
+        /// loading that customer does not move an earlier (e.g. suspended) receipt to it.
         /// </summary>
         public void EkraniTemizle()
         {
@@ -649,10 +649,10 @@ namespace TORTEVIA.UYGULAMALAR
             pic_ModelResim.Image = null;
             islemTipiDegistir("3");
             txt_Barkod.Focus();
-            varsayilanMusteriGetir();
-            dal_perakende.SatisSorumlusuKodu = string.Empty;
             dal_perakende.ReferansNo = string.Empty;
             dal_perakende.IadeReferansNo = string.Empty;
+            varsayilanMusteriGetir();
+            dal_perakende.SatisSorumlusuKodu = string.Empty;
             // The movement type falls back to the depot default; if that default is empty, the
             // next added line forces the movement type picker.
             dal_perakende.HareketTipi = dal_perakende.csDepoParametre.varsayilanHareketTipi;
@@ -1056,9 +1056,8 @@ namespace TORTEVIA.UYGULAMALAR
                 }
 
             }
-            // The stock figure is refreshed only when images are enabled, though it is shown under
-            // the inventory setting.
-            if (dal_perakende.csDepoParametre.isStokResimGosterilsin && dal_perakende.ReferansNo != string.Empty)
+            // The stock figure is refreshed under the inventory setting that shows it.
+            if (dal_perakende.csDepoParametre.isEnvanterGosterilsin && dal_perakende.ReferansNo != string.Empty)
             {
                 if (gw_FisDetayi.GetFocusedRowCellValue(colStokId) != null)
                 {
