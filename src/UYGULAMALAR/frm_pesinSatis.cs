@@ -32,7 +32,7 @@ namespace TORTEVIA.UYGULAMALAR
         /// <summary>
         /// Form-wide shortcuts: F9 pay, F4 customer search, F5 save customer, F6 product search,
         /// Esc cancel receipt. The key is still passed to the base, so handlers such as
-        /// txt_Barkod_KeyDown may see it too.
+        /// txt_Barkod_KeyDown see it too; that one leaves F6 and F9 to this method.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
@@ -218,7 +218,7 @@ namespace TORTEVIA.UYGULAMALAR
             }
             else if (e.KeyData == Keys.F9)
             {
-                btn_OdemeEkraniAc.PerformClick();
+                return;
             }
         }
         /// <summary>
