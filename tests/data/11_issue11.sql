@@ -22,7 +22,7 @@ INSERT INTO tbkct_tortevia_depoParametre (depoKodu, aktifFiyatTipleri, varsayila
 VALUES ('1100', '11A,11B', '11A', '1100', 'S11', 1, 1, 1, 1, 1, GETDATE(), GETDATE())
 GO
 
--- P11-1 (1101) 100 / 80, P11-2 (1102) 50 / 40, P11-3 (1103) priced in 11B only.
+-- P11-1 (1101) 100 / 80 with a picture, P11-2 (1102) 50 / 40, P11-3 (1103) priced in 11B only.
 INSERT INTO tbRenk (sRenk, sRenkAdi) VALUES ('111', 'Lacivert')
 INSERT INTO tbStok (nStokID, sKodu, sAciklama, sModel, sRenk, sBeden, nKdvOrani) VALUES (1101, 'P11-1', N'Gömlek 11', 'M1101', '111', 'M', 20)
 INSERT INTO tbStok (nStokID, sKodu, sAciklama, sModel, sRenk, sBeden, nKdvOrani) VALUES (1102, 'P11-2', N'Kemer 11', 'M1102', '111', 'L', 10)
@@ -35,10 +35,11 @@ INSERT INTO tbStokFiyati (nStokID, sFiyatTipi, lFiyat) VALUES (1101, '11B', 80)
 INSERT INTO tbStokFiyati (nStokID, sFiyatTipi, lFiyat) VALUES (1102, '11A', 50)
 INSERT INTO tbStokFiyati (nStokID, sFiyatTipi, lFiyat) VALUES (1102, '11B', 40)
 INSERT INTO tbStokFiyati (nStokID, sFiyatTipi, lFiyat) VALUES (1103, '11B', 30)
+INSERT INTO tbTorteVia_ModelResim (ModelKodu, ResimAdi) VALUES ('M1101', 'm1101.png')
 GO
 
 INSERT INTO tbMusteri (nMusteriID, lKodu, sAdi, sSoyadi, sDepo) VALUES (1100, 1100, 'Perakende', N'Müşteri', '1100')
-INSERT INTO tbMusteri (nMusteriID, lKodu, sAdi, sSoyadi, sGSM, sEvIl, sDepo) VALUES (1101, 1101, 'Elif', 'Arslan', '05321100001', N'İzmir', '1100')
+INSERT INTO tbMusteri (nMusteriID, lKodu, sAdi, sSoyadi, sGSM, sEvIl, sDepo, nPesinIskontoOrani) VALUES (1101, 1101, 'Elif', 'Arslan', '05321100001', N'İzmir', '1100', 5)
 GO
 
 -- Stock of store 1100: 5 of P11-1 and 3 of P11-3 in; then customer 1101 bought P11-1 (90 after discount) and
