@@ -32,6 +32,7 @@ namespace TORTEVIA.UYGULAMALAR
 
         static object deger(string _deger) => (object)_deger ?? DBNull.Value;
 
+        /// <summary>Runs the command on a connection of its own; deger is the first value of the first result row (null when none).</summary>
         cs_metodDonen komutCalistir(SqlCommand _komut)
         {
             cs_metodDonen sonuc = new cs_metodDonen();
