@@ -2,11 +2,16 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList;
 using DevExpress.XtraWaitForm;
 using GMP.Smart;
 using TORTEVIA.AYARLAR;
+using TORTEVIA.GENEL;
 using TORTEVIA.INGENICO;
 using TORTEVIA.MODELS;
 using Xunit;
@@ -25,17 +30,105 @@ namespace TORTEVIA.Tests
         public TillDeviceTests()
         {
             XtraMessageBox.AutoAnswer = DialogResult.OK;
+            dal_genel.isYoneticiGirisiYapildi = false;
             OkcCihazi.FisDosyasi = fisDosyasi;
             File.Delete(fisDosyasi);
         }
 
         public void Dispose()
         {
+            foreach (System.Windows.Forms.Timer t in zamanlayicilar) t.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is frm_anaForm || f.GetType().Namespace == "TORTEVIA.GENEL" || f is frm_okcParametreTanim).ToList())
+                f.Dispose();
             XtraMessageBox.AutoAnswer = null;
             OkcCihazi.BankaReddeder = false;
         }
 
+        readonly System.Collections.Generic.List<System.Windows.Forms.Timer> zamanlayicilar = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
+
         static T bul<T>(Control kok, string ad) where T : Control => (T)kok.Controls.Find(ad, true)[0];
+
+        /// <summary>Runs the user's part in the next modal dialog of type T once it is shown.</summary>
+        void dialogdaYap<T>(Action<T> yap) where T : Form
+        {
+            System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
+            zamanlayicilar.Add(zamanlayici);
+            zamanlayici.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null) return;
+                zamanlayici.Dispose();
+                yap(dialog);
+                if (dialog.Visible) dialog.Close();
+            };
+            zamanlayici.Start();
+        }
+
+        /// <summary>The till screen from its settings menu row, behind the cashier and manager logins.</summary>
+        frm_perakendeKasaTanim kasaTanimiAc()
+        {
+            frm_kasiyerGirisi giris = new frm_kasiyerGirisi();
+            giris.Show();
+            Application.DoEvents();
+            bul<TextBox>(giris, "txt_kasiyerKodu").Text = "1001";
+            bul<TextBox>(giris, "txt_sifre").Text = "1010";
+            ComboBox kasalar = bul<ComboBox>(giris, "cmb_kasa");
+            kasalar.SelectedIndex = Enumerable.Range(0, kasalar.Items.Count).First(i => kasalar.GetItemText(kasalar.Items[i]) == "Kasa 101");
+            bul<Button>(giris, "btn_giris").PerformClick();
+            frm_anaForm ana = new frm_anaForm();
+            ana.Show();
+            Application.DoEvents();
+
+            if (!dal_genel.isYoneticiGirisiYapildi) dialogdaYap<frm_yoneticiGirisiYap>(yonetici =>
+            {
+                bul<TextBox>(yonetici, "txt_kullaniciAdi").Text = "yonetici10";
+                bul<TextBox>(yonetici, "txt_parola").Text = "Yn.1010";
+                bul<Button>(yonetici, "btn_giris").PerformClick();
+            });
+            ListBox satirlar = (ListBox)bul<TreeList>(ana, "trLst_ayarlar").Controls[0];
+            satirlar.SelectedIndex = Enumerable.Range(0, satirlar.Items.Count).First(i => satirlar.GetItemText(satirlar.Items[i]) == "Perakende Kasa Tanımı");
+            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(satirlar, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
+            Application.DoEvents();
+            return Assert.IsType<frm_perakendeKasaTanim>(Assert.Single(ana.MdiChildren));
+        }
+
+        /// <summary>Types a till code and leaves the box.</summary>
+        static void kasaKoduYaz(Form kasa, string kod)
+        {
+            TextEdit kutu = bul<TextEdit>(kasa, "txt_kasaKodu");
+            kutu.Text = kod;
+            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kutu, new object[] { EventArgs.Empty });
+        }
+
+        static Button dugme(Form form, string baslik) => tumu(form).OfType<Button>().Single(b => b.Text == baslik);
+
+        static System.Collections.Generic.IEnumerable<Control> tumu(Control kok) =>
+            kok.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(tumu(c)));
+
+        static GridView odemeSekilleriGrid(Form kasa) => (GridView)bul<DevExpress.XtraGrid.GridControl>(kasa, "grd_okcOdemeSekilleri").MainView;
+
+        /// <summary>The issue's payment types the grid shows, ticked ones marked with +.</summary>
+        static string[] odemeSekilleri(Form kasa)
+        {
+            GridView gw = odemeSekilleriGrid(kasa);
+            return Enumerable.Range(0, gw.DataRowCount).Select(gw.GetDataRow).Where(r => r["Ödeme Şekli Kodu"].ToString().StartsWith("10"))
+                .Select(r => r["Ödeme Şekli Kodu"] + ((bool)r["Aktif"] ? "+" : "")).ToArray();
+        }
+
+        /// <summary>Clicks the check box of a payment type's row.</summary>
+        static void odemeSekliTikla(Form kasa, string kod)
+        {
+            GridView gw = odemeSekilleriGrid(kasa);
+            int satir = Enumerable.Range(0, gw.DataRowCount).First(i => gw.GetDataRow(i)["Ödeme Şekli Kodu"].ToString() == kod);
+            DataGridView tablo = gw.Table;
+            int kolon = tablo.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == null).Index;
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(tablo, new object[] { new DataGridViewCellEventArgs(kolon, satir) });
+            Application.DoEvents();
+        }
+
+        static DataTable kasaSatiri(string kod) => sorgu("select sAciklama from tbParekendeKasa where nKasaNo=@p0", kod);
 
         static DataTable sorgu(string sql, params object[] degerler)
         {
@@ -134,13 +227,73 @@ StokId, KdvOrani, Miktar, Fiyat, Tutar, NetFiyat, NetTutar) values (@p0, 'P', 3,
         }
 
         [Fact]
-        public void DeviceParametersAndDepartmentsOfATillAreSavedAndReadBack()
+        public void ATillDefinedFromTheSettingsMenuIsSavedAndOnReopeningItsTickedFiscalPaymentTypesAreSaved()
         {
-            UYGULAMALAR.dal_perakende.KasiyerAdSoyad = "Deniz Kaya";
-            using (frm_okcParametreTanim tanim = new frm_okcParametreTanim("101"))
+            frm_perakendeKasaTanim kasa = kasaTanimiAc();
+            bul<TextEdit>(kasa, "txt_kasaKodu").Text = "103";
+            bul<TextEdit>(kasa, "txt_kasaAciklama").Text = "Kasa 103";
+            dugme(kasa, "Kaydet").PerformClick();
+            Assert.Equal("Kayıt Başarılı!", XtraMessageBox.LastText);
+            Assert.Equal("Kasa 103", kasaSatiri("103").Rows[0][0]);
+            kasa.Close();
+
+            kasa = kasaTanimiAc();
+            kasaKoduYaz(kasa, "103");
+            Assert.Equal(new[] { "10HC", "10KK", "10NK" }, odemeSekilleri(kasa));
+            odemeSekliTikla(kasa, "10NK");
+            odemeSekliTikla(kasa, "10KK");
+            XtraMessageBox.LastText = null;
+            dugme(kasa, "Kaydet").PerformClick();
+            Assert.Equal("Kayıt Başarılı!", XtraMessageBox.LastText);
+            Assert.Equal(new[] { "10KK", "10NK" }, sorgu("select odemeSekliKodu from tbkct_tortevia_perakendeKasaOkcOdemeSekilleri where kasaKodu=103 and isAktif=1 order by odemeSekliKodu")
+                .Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+        }
+
+        [Fact]
+        public void AnEmptyCodeOrDescriptionIsRefusedAndLeavingTheCodeBoxOnAnExistingTillLoadsIt()
+        {
+            frm_perakendeKasaTanim kasa = kasaTanimiAc();
+            DXErrorProvider hatalar = (DXErrorProvider)typeof(frm_perakendeKasaTanim).GetField("erp_hataKontrol", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(kasa);
+            XtraMessageBox.LastText = null;
+            bul<TextEdit>(kasa, "txt_kasaAciklama").Text = "Adsız kasa";
+            dugme(kasa, "Kaydet").PerformClick();
+            Assert.True(hatalar.HasErrors);
+            Assert.Null(XtraMessageBox.LastText);
+            Assert.Equal(0, sorgu("select * from tbParekendeKasa where sAciklama=@p0", "Adsız kasa").Rows.Count);
+            bul<TextEdit>(kasa, "txt_kasaAciklama").Text = "";
+            bul<TextEdit>(kasa, "txt_kasaKodu").Text = "105";
+            dugme(kasa, "Kaydet").PerformClick();
+            Assert.True(hatalar.HasErrors);
+            Assert.Null(XtraMessageBox.LastText);
+            Assert.Equal(0, kasaSatiri("105").Rows.Count);
+
+            kasaKoduYaz(kasa, "101");
+            Assert.Equal("Kasa 101", bul<TextEdit>(kasa, "txt_kasaAciklama").Text);
+            Assert.False(bul<TextEdit>(kasa, "txt_kasaKodu").Enabled);
+            Assert.True(dugme(kasa, "Ökc Parametre Tanım").Enabled);
+            Assert.Equal(new[] { "10HC", "10KK", "10NK+" }, odemeSekilleri(kasa));
+        }
+
+        [Fact]
+        public void DeletingATillDeletesItWithItsDeviceParameters()
+        {
+            frm_perakendeKasaTanim kasa = kasaTanimiAc();
+            kasaKoduYaz(kasa, "104");
+            XtraMessageBox.AutoAnswer = DialogResult.Yes;
+            dugme(kasa, "Sil").PerformClick();
+            Assert.Equal("İşlem Başarılı!", XtraMessageBox.LastText);
+            Assert.True(kasa.IsDisposed || !kasa.Visible);
+            Assert.Equal(0, kasaSatiri("104").Rows.Count);
+            Assert.Equal(0, sorgu("select * from tbkct_tortevia_okcParametre where kasaKodu=104").Rows.Count);
+        }
+
+        [Fact]
+        public void DeviceParametersAndDepartmentsOfATillAreSavedFromTheTillScreenAndReadBack()
+        {
+            frm_perakendeKasaTanim kasa = kasaTanimiAc();
+            kasaKoduYaz(kasa, "101");
+            dialogdaYap<frm_okcParametreTanim>(tanim =>
             {
-                tanim.Show();
-                Application.DoEvents();
                 bul<TextBox>(tanim, "txt_posIpNumarasi").Text = "10.0.10.1";
                 bul<NumericUpDown>(tanim, "num_posPortNumarasi").Value = 7501;
                 bul<NumericUpDown>(tanim, "num_interfaceId").Value = 11;
@@ -148,18 +301,20 @@ StokId, KdvOrani, Miktar, Fiyat, Tutar, NetFiyat, NetTutar) values (@p0, 'P', 3,
                 departmanlar.Rows.Add("KDV 20", 1, 1, 2000, "TL", "AD", 0, 0);
                 departmanlar.Rows.Add("KDV 10", 2, 2, 1000, "TL", "AD", 0, 0);
                 bul<Button>(tanim, "btn_kaydet").PerformClick();
-                Assert.Equal("Kayıt Başarılı!", XtraMessageBox.LastText);
-            }
-            using (frm_okcParametreTanim tanim = new frm_okcParametreTanim("101"))
+            });
+            dugme(kasa, "Ökc Parametre Tanım").PerformClick();
+            Assert.Equal("Kayıt Başarılı!", XtraMessageBox.LastText);
+
+            string okunan = null;
+            dialogdaYap<frm_okcParametreTanim>(tanim =>
             {
-                tanim.Show();
-                Application.DoEvents();
-                Assert.Equal(("10.0.10.1", 7501m, 11m), (bul<TextBox>(tanim, "txt_posIpNumarasi").Text,
-                    bul<NumericUpDown>(tanim, "num_posPortNumarasi").Value, bul<NumericUpDown>(tanim, "num_interfaceId").Value));
                 DataTable departmanlar = (DataTable)bul<DataGridView>(tanim, "grd_departmanlar").DataSource;
-                Assert.Equal(new[] { "KDV 20 1 2000", "KDV 10 2 1000" },
-                    departmanlar.Rows.Cast<DataRow>().Select(r => $"{r["departmanName"]} {r["departmanIndex"]} {r["taxValue"]}"));
-            }
+                okunan = string.Join(" | ", new[] { bul<TextBox>(tanim, "txt_posIpNumarasi").Text, bul<NumericUpDown>(tanim, "num_posPortNumarasi").Value.ToString(),
+                    bul<NumericUpDown>(tanim, "num_interfaceId").Value.ToString() }
+                    .Concat(departmanlar.Rows.Cast<DataRow>().Select(r => $"{r["departmanName"]} {r["departmanIndex"]} {r["taxValue"]}")));
+            });
+            dugme(kasa, "Ökc Parametre Tanım").PerformClick();
+            Assert.Equal("10.0.10.1 | 7501 | 11 | KDV 20 1 2000 | KDV 10 2 1000", okunan);
         }
     }
 }

@@ -12,6 +12,10 @@ namespace TORTEVIA.AYARLAR
         dal_ayarlar dalayarlar = new dal_ayarlar();
         string kasaKodu = "";
 
+        public frm_perakendeKasaTanim() : this(string.Empty)
+        {
+        }
+
         public frm_perakendeKasaTanim(string _kasaKodu)
         {
             InitializeComponent();
