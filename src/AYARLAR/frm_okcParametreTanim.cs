@@ -39,29 +39,30 @@ namespace TORTEVIA.AYARLAR
         private void frm_okcParametreTanim_Load(object sender, EventArgs e)
         {
             Text = "ÖKC Parametreleri - Kasa " + kasaKodu;
+            cs_metodDonen parametre = dalAyarlar.okcParametreGetirDb(kasaKodu);
+            if (parametre.durum)
+            {
+                cs_okcParametre csOkcParametre = (cs_okcParametre)parametre.deger;
+                txt_posIpNumarasi.Text = csOkcParametre.posIpNumarasi;
+                num_posPortNumarasi.Value = csOkcParametre.posPortNumarasi;
+                num_interfaceId.Value = csOkcParametre.interfaceId;
+            }
+            else
+                XtraMessageBox.Show("okcParametreGetirDb\n" + parametre.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+            cs_metodDonen departmanlar = dalAyarlar.okcDepartmanGetirDb(kasaKodu);
+            if (departmanlar.durum)
+            {
+                foreach (cs_okcDepartman d in (List<cs_okcDepartman>)departmanlar.deger)
+                    dtDepartmanlar.Rows.Add(d.departmanName, d.departmanIndex, d.taxIndex, d.taxValue, d.currencyType, d.unitType, d.limit, d.price);
+            }
+            else
+                XtraMessageBox.Show("okcDepartmanGetirDb\n" + departmanlar.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+            // Bound once the stored departments are in the table, so the grid shows every one of them.
             grd_departmanlar.DataSource = dtDepartmanlar;
             foreach (DataGridViewColumn kolon in grd_departmanlar.Columns)
                 kolon.HeaderText = dtDepartmanlar.Columns[kolon.DataPropertyName].Caption;
-
-            cs_metodDonen parametre = dalAyarlar.okcParametreGetirDb(kasaKodu);
-            if (!parametre.durum)
-            {
-                XtraMessageBox.Show("okcParametreGetirDb\n" + parametre.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
-            cs_okcParametre csOkcParametre = (cs_okcParametre)parametre.deger;
-            txt_posIpNumarasi.Text = csOkcParametre.posIpNumarasi;
-            num_posPortNumarasi.Value = csOkcParametre.posPortNumarasi;
-            num_interfaceId.Value = csOkcParametre.interfaceId;
-
-            cs_metodDonen departmanlar = dalAyarlar.okcDepartmanGetirDb(kasaKodu);
-            if (!departmanlar.durum)
-            {
-                XtraMessageBox.Show("okcDepartmanGetirDb\n" + departmanlar.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
-            foreach (cs_okcDepartman d in (List<cs_okcDepartman>)departmanlar.deger)
-                dtDepartmanlar.Rows.Add(d.departmanName, d.departmanIndex, d.taxIndex, d.taxValue, d.currencyType, d.unitType, d.limit, d.price);
         }
 
         private void btn_kaydet_Click(object sender, EventArgs e)
