@@ -364,12 +364,11 @@ namespace TORTEVIA.GENEL
                         {
                             // Only non-mandatory fields are removed when they are missing from the
                             // result. Mandatory fields are query parameters and need not appear as
-                            // result columns. The check here uses Görünen Açıklama, while the
-                            // insert check above uses Alan Açıklama. Removal failures are not
-                            // reported.
+                            // result columns. Like the insert check above, it uses Alan Açıklama.
+                            // Removal failures are not reported.
                             if (alan.IsZorunlu == false.ToString())
                             {
-                                if (!dt.Columns.Contains(alan.GorunenAciklama))
+                                if (!dt.Columns.Contains(alan.AlanAciklama))
                                 {
                                     dalGenel.RaporAlaniSil(alan.RaporID, alan.AlanID);
                                 }

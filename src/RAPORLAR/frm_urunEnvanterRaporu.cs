@@ -13,7 +13,7 @@ using TORTEVIA.DATASETS.Raporlar;
 using TORTEVIA.DATASETS.Raporlar.ds_urunEnvanterRaporuTableAdapters;
 using TORTEVIA.Properties;
 using TORTEVIA.UYGULAMALAR;
-using TORTEVIA.UYGULAMALAR.dal_perakende;
+using static TORTEVIA.UYGULAMALAR.dal_perakende;
 
 namespace TORTEVIA.RAPORLAR
 {
