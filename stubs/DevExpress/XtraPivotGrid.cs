@@ -27,7 +27,7 @@ namespace DevExpress.XtraPivotGrid
 
     public class PivotGridField
     {
-        public PivotArea Area { get; set; }
+        public PivotArea Area { get; set; } = PivotArea.FilterArea;
         public int AreaIndex { get; set; }
         public string Caption { get; set; }
         public string Name { get; set; }
@@ -94,7 +94,7 @@ namespace DevExpress.XtraPivotGrid
         public void BestFitRowArea() => liste.AutoResizeColumns();
 
         /// <summary>Shows the grouped lines in the report stand-in's print preview.</summary>
-        public void ShowRibbonPrintPreview() => DevExpress.XtraReports.UI.XtraReport.TabloOnizle(OzetTablo, Text);
+        public void ShowRibbonPrintPreview() => new DevExpress.XtraReports.UI.XtraReport { DataSource = OzetTablo, DisplayName = Text }.ShowPreview();
 
         public void BeginInit() { }
         public void EndInit() { Yenile(); }
