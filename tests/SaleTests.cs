@@ -25,11 +25,9 @@ namespace TORTEVIA.Tests
     [Collection("db")]
     public class SaleTests : IDisposable
     {
-        /// <summary>Texts of the plain message boxes (MessageBox.Show) answered during the test.</summary>
+        /// <summary>Texts of the plain message boxes (MessageBox.Show), each answered with OK.</summary>
         readonly List<string> kutular = new List<string>();
-        /// <summary>The answer given to plain message boxes (the caption of the button clicked).</summary>
-        string kutuCevabi = "OK";
-        /// <summary>What the user does in each dialog the screen opens; false leaves the dialog to a later tick.</summary>
+        /// <summary>What the user does in each dialog the screen opens (by the dialog's type); the dialog is closed after.</summary>
         readonly Dictionary<Type, Action<Form>> dialogda = new Dictionary<Type, Action<Form>>();
         readonly HashSet<Form> yanitlanan = new HashSet<Form>();
         readonly System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer { Interval = 30 };
@@ -64,7 +62,7 @@ namespace TORTEVIA.Tests
             {
                 yanitlanan.Add(f);
                 kutular.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                f.Controls.OfType<Button>().First(b => b.Text == kutuCevabi).PerformClick();
+                f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
             }
             else if (dialogda.TryGetValue(f.GetType(), out Action<Form> yap))
             {
