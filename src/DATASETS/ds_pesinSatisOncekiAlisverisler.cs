@@ -66,7 +66,7 @@ namespace TORTEVIA.DATASETS.ds_pesinSatisOncekiAlisverislerTableAdapters
         }
     }
 
-    /// <summary>The customer's sale purchases, latest first.</summary>
+    /// <summary>The customer's purchases with sale lines (an exchange has return lines too), latest first.</summary>
     public class tbOncekiAlisverislerMasterTableAdapter : oncekiAlisverisAdaptoru
     {
         public int Fill(DataTable dataTable, int musteriId)
@@ -89,7 +89,8 @@ select
 from tbAlisveris a
 inner join tbMusteri m on m.nMusteriID=a.nMusteriID
 left outer join tbDepo d on d.sDepo=a.sDepo
-where a.nMusteriID=@musteriId and a.nGirisCikis=3
+where a.nMusteriID=@musteriId
+and exists(select * from tbStokFisiDetayi d where d.nAlisverisID=a.nAlisverisID and d.nGirisCikis=3)
 order by a.dteFaturaTarihi desc, a.nAlisverisID desc", musteriId);
         }
     }
@@ -133,7 +134,7 @@ from (
                  where a3.nMusteriID=@musteriId and d3.nGirisCikis=4 and d3.nStokID=d.nStokID),0)
     from tbStokFisiDetayi d
     inner join tbAlisveris a on a.nAlisverisID=d.nAlisverisID
-    where a.nMusteriID=@musteriId and a.nGirisCikis=3 and d.nGirisCikis=3
+    where a.nMusteriID=@musteriId and d.nGirisCikis=3
 ) x
 left outer join tbStok s on s.nStokID=x.nStokID
 left outer join tbRenk r on r.sRenk=s.sRenk
