@@ -38,7 +38,7 @@ namespace TORTEVIA.Tests
             dal_perakende.FisTarihi = null;
             sorgu(@"update tbkct_tortevia_depoParametre set isFisIptalEdebilir=1, isFiyatDegistirilebilir=1, isFiyatTipiDegistirilebilir=1,
                     isMiktarEksiyeDusebilir=0, isMiktarEksiyeDuserseUyariVer=0, isSatisSorumlusuZorunlu=0, isFisTarihiDegistirilebilir=0,
-                    isSatilmayanUrunIadeEdilmesin=1, isStokResimGosterilsin=0, urunResimKlasorYolu=NULL where depoKodu='1100'");
+                    isSatilmayanUrunIadeEdilmesin=1, isStokResimGosterilsin=0, urunResimKlasorYolu=NULL, varsayilanHareketTipi='S11' where depoKodu='1100'");
             sorgu("delete tbkct_tortevia_perakendeSatisTemp where DepoKodu='1100'");
             dialogda[typeof(frm_perakendeTarihSec)] = f => tikla(f, "btn_tamam");
             zamanlayici.Tick += (s, e) => modalYanitla();
@@ -404,6 +404,21 @@ namespace TORTEVIA.Tests
             Assert.Equal(new[] { "1101 Elif Bursa elif@ornek.com 5.00" }, sorgu("select * from tbMusteri where sGSM='05321100001'").Rows.Cast<DataRow>()
                 .Select(r => string.Join(" ", r["lKodu"], r["sAdi"], r["sEvIl"], r["sEmail"], r["nPesinIskontoOrani"])));
             Assert.Equal("1101", alan<ButtonEdit>(ekran, "btnEdt_MusteriKodu").Text);
+        }
+        [Fact]
+        public void TheFirstLineAsksForTheSalespersonAndMovementTypeTheStoreRequires()
+        {
+            sorgu("update tbkct_tortevia_depoParametre set isSatisSorumlusuZorunlu=1, varsayilanHareketTipi='' where depoKodu='1100'");
+            frm_pesinSatis ekran = satisEkraniAc();
+            int soruldu = 0;
+            dialogda[typeof(frm_satisSorumlulari)] = f => { if (++soruldu == 2) listedenSec(f, "SATIŞ SORUMLUSU KODU", "1102"); };
+            dialogda[typeof(frm_hareketTipleri)] = f => listedenSec(f, "HAREKET TİPİ", "K11");
+            okut(ekran, "1100000000011");   // the salesperson list is closed without a choice: no line
+            Assert.Equal("", dal_perakende.ReferansNo);
+            okut(ekran, "1100000000011");
+            okut(ekran, "1100000000011");
+            Assert.Equal(2, soruldu);
+            Assert.Equal(new[] { "1102 K11", "1102 K11" }, tempSatirlari().Rows.Cast<DataRow>().Select(r => r["SatisSorumlusuKodu"] + " " + r["HareketTipi"]));
         }
     }
 }
