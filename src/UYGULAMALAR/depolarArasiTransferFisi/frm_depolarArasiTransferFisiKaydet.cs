@@ -86,7 +86,7 @@ namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi
             {
                 // Fields that a saved slip would load are set to defaults here instead.
                 txt_fisNumarasi.EditValue = 0;//sql fonksiyonunda 0 gönderirsek otomatik numara alıyoruz.
-                dtp_fisTarihi.EditValue = DateTime.Now;                
+                dtp_fisTarihi.EditValue = DateTime.Today;                
                 btnEdt_cikanDepo.EditValue = dal_perakende.csDepoParametre.depoKodu;
                 srcLkp_hareketTipi.EditValue = dal_perakende.csDepoParametre.varsayilanHareketTipi;
             }
@@ -142,7 +142,7 @@ namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi
 
         private void btnEdt_girenDepo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            TORTEVIA.GENEL.frm_depolar frmDepolar = new TORTEVIA.GENEL.frm_depolar(new cs_winformAcilisParametresi { aramaEkraniIstenenField = "Depo Kodu", gelenDeger = "0002" });//aktif depo hariç diğer depoları getiriyor.
+            TORTEVIA.GENEL.frm_depolar frmDepolar = new TORTEVIA.GENEL.frm_depolar(new cs_winformAcilisParametresi { aramaEkraniIstenenField = "Depo Kodu", gelenDeger = dal_perakende.csDepoParametre.depoKodu });//aktif depo hariç diğer depoları getiriyor.
             frmDepolar.ShowDialog();
 
             // The search screen returns its choice through this shared static. Clearing it right
