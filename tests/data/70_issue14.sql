@@ -38,7 +38,7 @@ SELECT 14000, 'A', '2026-01-02', 14000, 1, '1401', nStokID, CASE sModel WHEN 'P1
 GO
 
 INSERT INTO tbParekendeKasa (nKasaNo, sAciklama) VALUES (141, 'Kasa 141')
-INSERT INTO tbKasiyer (sKasiyerRumuzu, sAdi, sSoyadi, sSifresi, sDepo) VALUES ('1401', N'Deniz', 'Kaya', '1414', '1401')
+INSERT INTO tbKasiyer (sKasiyerRumuzu, sAdi, sSoyadi, sSifresi, sDepo) VALUES ('1401', N'Ece', 'Tan', '1414', '1401')
 INSERT INTO tbkct_tortevia_kasiyerMenu (anaMenuId, altMenuId, kasiyerRumuzu, isAktif) VALUES ('7F84A10D-EFF0-43CB-9AE0-150907081771', '7CC8CC34-0822-483C-8A38-D60E3C9AC57D', '1401', 1)
 INSERT INTO tbkct_tortevia_kasiyerMenu (anaMenuId, altMenuId, kasiyerRumuzu, isAktif) VALUES ('7F84A10D-EFF0-43CB-9AE0-150907081771', '89B6D956-88BA-465E-8293-1DE0F2EDAAE7', '1401', 1)
 INSERT INTO tbkct_tortevia_depoParametre (depoKodu, varsayilanHareketTipi, transferFisiFormYolu, magazaSevkFisiFormYolu,

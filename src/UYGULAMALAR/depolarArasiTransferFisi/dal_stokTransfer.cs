@@ -90,8 +90,8 @@ Error_Handler:
                 {
 
 
-                    // Only transfer slips (sFisTipi 'T', nGirisCikis '3') match; another id yields
-                    // no rows.
+                    // Only the out slips of transfers and store shipments (sFisTipi 'T' or 'MI',
+                    // nGirisCikis '3') match; another id yields no rows.
                     string sorguCumlesi = @"
 select 
 [stokFisiMasterId]=tbstokFisiMaster.nStokFisiId,
@@ -100,7 +100,7 @@ select
 [girenDepoKodu]=tbStokFisiMaster.sTransferDepo,
 [hareketTipi]=tbStokFisiMaster.sHareketTipi,
 [fisNumarasi]=tbstokFisiMaster.lFisNo
-from tbStokFisiMaster where sFisTipi='T' and nGirisCikis='3' and nStokFisiID=@stokFisiMasterId
+from tbStokFisiMaster where sFisTipi in ('T','MI') and nGirisCikis='3' and nStokFisiID=@stokFisiMasterId
 ";
 
                     SqlCommand cmd = new SqlCommand(sorguCumlesi, conn);
