@@ -161,7 +161,7 @@ namespace TORTEVIA.Tests
         [Fact]
         public void ScanningAddsLinesAtThePriceOfThePriceTypeAndRefusesUnknownUnpricedAndStockBelowZero()
         {
-            string resimler = Path.Combine(Path.GetTempPath(), "tortevia11");
+            string resimler = Path.Combine(Path.GetTempPath(), "tortevia11-" + Guid.NewGuid().ToString("N"));   // this run's own folder
             Directory.CreateDirectory(resimler);
             using (Bitmap resim = new Bitmap(20, 10)) resim.Save(Path.Combine(resimler, "m1101.png"));
             sorgu("update tbkct_tortevia_depoParametre set isStokResimGosterilsin=1, urunResimKlasorYolu=@p0 where depoKodu='1100'", resimler);
