@@ -167,7 +167,12 @@ namespace TORTEVIA.Tests
             sorgu("update tbkct_tortevia_depoParametre set isStokResimGosterilsin=1, urunResimKlasorYolu=@p0 where depoKodu='1100'", resimler);
             frm_pesinSatis ekran = satisEkraniAc();
             okut(ekran, "1100000000011");
-            Assert.Equal(new Size(20, 10), ((Image)alan<PictureEdit>(ekran, "pic_ModelResim").EditValue).Size);
+            PictureEdit resimKutusu = alan<PictureEdit>(ekran, "pic_ModelResim");
+            Assert.Equal(new Size(20, 10), ((Image)resimKutusu.EditValue).Size);
+            Size? buyukResim = null;
+            dialogda[typeof(frm_resimGosterBuyuk)] = f => buyukResim = f.Controls.OfType<PictureBox>().Single().Image.Size;
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(resimKutusu, new object[] { EventArgs.Empty });
+            Assert.Equal(new Size(20, 10), buyukResim);
             okut(ekran, "1100000000011");
             Assert.Equal(new[] { "1101:100.00", "1101:100.00" }, satirlar(ekran).Rows.Cast<DataRow>().Select(r => r["StokId"] + ":" + r["Fiyat"]));
             Assert.Equal(new[] { "1101 100.00 11A S11 1100 1101 1101 3", "1101 100.00 11A S11 1100 1101 1101 3" }, tempSatirlari().Rows.Cast<DataRow>()
