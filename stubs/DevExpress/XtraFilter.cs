@@ -257,9 +257,10 @@ namespace DevExpress.XtraEditors.Filtering
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>Edits a filter over FilterColumns. FilterString is read into the tree of rows (rows are made anew
-    /// after the caller is done, on the next message); editing a row changes the tree, which FilterString and
-    /// FilterCriteria write out. ActiveEditor is the value editor of the condition row last added or entered.</summary>
+    /// <summary>Edits a filter over FilterColumns. FilterString is read into a tree of conditions; editing a row
+    /// changes the tree, which FilterString and FilterCriteria write out. The rows are made anew from the tree on the
+    /// next message after a change (so a row's own event never disposes it). ActiveEditor is the value editor of the
+    /// condition row last added or entered.</summary>
     public class FilterControl : Panel
     {
         KosulGrubu kok = new KosulGrubu();
@@ -327,12 +328,6 @@ namespace DevExpress.XtraEditors
             ResumeLayout();
         }
 
-        void Yenile()
-        {
-            bekleyen = true;
-            SatirlariKur();
-        }
-
         T Ekle<T>(T kontrol, int x, int y, int genislik) where T : Control
         {
             kontrol.SetBounds(x, y, genislik, 22);
@@ -364,11 +359,11 @@ namespace DevExpress.XtraEditors
             {
                 odak = new Kosul { Alan = FilterColumns.FirstOrDefault()?.FieldName };
                 grup.Ogeler.Add(odak);
-                Yenile();
+                SatirlariYenile();
             });
-            Dugme("Add Group", "btn_grupEkle", x + 168, y, 80, () => { grup.Ogeler.Add(new KosulGrubu()); Yenile(); });
+            Dugme("Add Group", "btn_grupEkle", x + 168, y, 80, () => { grup.Ogeler.Add(new KosulGrubu()); SatirlariYenile(); });
             if (ust != null)
-                Dugme("Remove", "btn_sil", x + 252, y, 60, () => { ust.Ogeler.Remove(grup); Yenile(); });
+                Dugme("Remove", "btn_sil", x + 252, y, 60, () => { ust.Ogeler.Remove(grup); SatirlariYenile(); });
             y += 24 + NodeSeparatorHeight;
             foreach (CriteriaOperator oge in grup.Ogeler)
             {
@@ -381,29 +376,29 @@ namespace DevExpress.XtraEditors
         {
             int x = 2 + girinti * 20, ilkKontrol = Controls.Count;
             FilterColumn sutun = FilterColumns[kosul.Alan];
-            Secim(FilterColumns.ToArray(), sutun, x, y, 150, s =>
+            Secim(FilterColumns.ToArray(), sutun, x, y, 140, s =>
             {
                 kosul.Alan = ((FilterColumn)s).FieldName;
                 kosul.Degerler.Clear();
                 odak = kosul;
-                Yenile();
+                SatirlariYenile();
             });
-            Secim(Kosul.Islemler, kosul.Islem, x + 154, y, 90, s =>
+            Secim(Kosul.Islemler, kosul.Islem, x + 144, y, 80, s =>
             {
                 if (kosul.DegerYok || kosul.Islem == "In" || (string)s == "In" || ((string)s).StartsWith("Is")) kosul.Degerler.Clear();
                 kosul.Islem = (string)s;
                 odak = kosul;
-                Yenile();
+                SatirlariYenile();
             });
             BaseEdit editor = null;
             if (!kosul.DegerYok)
             {
                 editor = kosul.Islem == "In" || sutun?.ColumnEditor == null ? new TextEdit() : sutun.ColumnEditor.CreateEditor();
-                Ekle(editor, x + 248, y, 150);
+                Ekle(editor, x + 228, y, 140);
                 editor.EditValue = kosul.Islem == "In" ? string.Join(", ", kosul.Degerler) : kosul.Degerler.FirstOrDefault();
                 editor.EditValueChanged += (s, e) => kosul.Degerler = Degerler(kosul, sutun, editor);
             }
-            Dugme("Remove", "btn_sil", x + 402, y, 60, () => { ust.Ogeler.Remove(kosul); Yenile(); });
+            Dugme("Remove", "btn_sil", x + 372, y, 60, () => { ust.Ogeler.Remove(kosul); SatirlariYenile(); });
             foreach (Control kontrol in Controls.Cast<Control>().Skip(ilkKontrol))
                 kontrol.Enter += (s, e) => { odak = kosul; odakEditoru = editor; };
             if (odak == kosul) odakEditoru = editor;

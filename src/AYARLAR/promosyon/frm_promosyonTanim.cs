@@ -16,6 +16,13 @@ namespace TORTEVIA.AYARLAR.promosyon
         dal_promosyon dalpromosyon = new dal_promosyon();
 
         /// <summary>
+        /// The settings menu opens the screen with no argument: a new promotion under a new id.
+        /// </summary>
+        public frm_promosyonTanim() : this(Guid.NewGuid())
+        {
+        }
+
+        /// <summary>
         /// This id is kept for the form's life. The promotion, its store rows and the store list
         /// all use it.
         /// </summary>
