@@ -395,7 +395,8 @@ namespace DevExpress.XtraEditors
             {
                 editor = kosul.Islem == "In" || sutun?.ColumnEditor == null ? new TextEdit() : sutun.ColumnEditor.CreateEditor();
                 Ekle(editor, x + 228, y, 140);
-                editor.EditValue = kosul.Islem == "In" ? string.Join(", ", kosul.Degerler) : kosul.Degerler.FirstOrDefault();
+                editor.EditValue = kosul.Islem == "In" ? string.Join(", ", kosul.Degerler.Select(d => Convert.ToString(d, CultureInfo.InvariantCulture)))
+                    : kosul.Degerler.FirstOrDefault();
                 editor.EditValueChanged += (s, e) => kosul.Degerler = Degerler(kosul, sutun, editor);
             }
             Dugme("Remove", "btn_sil", x + 372, y, 60, () => { ust.Ogeler.Remove(kosul); SatirlariYenile(); });
