@@ -36,6 +36,8 @@ namespace TORTEVIA.Tests
 
         static T bul<T>(Control kok, string ad) where T : Control => (T)kok.Controls.Find(ad, true)[0];
 
+        static IEnumerable<Control> tumu(Control kok) => kok.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(tumu(c)));
+
         static void bekle()
         {
             for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(10); }
@@ -77,10 +79,11 @@ namespace TORTEVIA.Tests
             return ekran;
         }
 
-        /// <summary>Adds a condition to the filter's top group: field (by caption), operator and value as typed.</summary>
-        static void kosulEkle(FilterControl filtre, string alan, string islem, string deger)
+        /// <summary>Adds a condition to a group of the filter (0 = the top group, in the order shown): field (by caption),
+        /// operator and value as typed. The group must be the last one shown.</summary>
+        static void kosulEkle(FilterControl filtre, string alan, string islem, string deger, int grup = 0)
         {
-            filtre.Controls.OfType<Button>().First(b => b.Name == "btn_kosulEkle").PerformClick();
+            filtre.Controls.OfType<Button>().Where(b => b.Name == "btn_kosulEkle").ElementAt(grup).PerformClick();
             bekle();
             ComboBox alanKutusu = filtre.Controls.OfType<ComboBox>().Reverse().Skip(1).First();
             alanKutusu.SelectedIndex = Enumerable.Range(0, alanKutusu.Items.Count).First(i => alanKutusu.GetItemText(alanKutusu.Items[i]) == alan);
@@ -91,19 +94,20 @@ namespace TORTEVIA.Tests
         }
 
         /// <summary>Fills the screen as the user does: description, dates, type, the rule editors of its page
-        /// ("name=value ..."), the product filter and the ticked stores.</summary>
-        static void doldur(frm_promosyonTanim ekran, string aciklama, DateTime baslangic, int? tip, string kurallar, params string[] depolar)
+        /// ("name=value ..."), the ticked stores and (unless filtreYok) the product filter M1501 in sizes S to XL.</summary>
+        static void doldur(frm_promosyonTanim ekran, string aciklama, DateTime baslangic, int tip, string kurallar, string[] depolar, bool filtreYok = false)
         {
+            foreach (string depo in depolar) depoSec(ekran, depo);
             bul<TextEdit>(ekran, "txt_promosyonAciklama").Text = aciklama;
             bul<DateEdit>(ekran, "dtp_baslangicTarihi").EditValue = baslangic;
             bul<DateEdit>(ekran, "dtp_bitisTarihi").EditValue = baslangic.AddMonths(1).AddDays(-1);
-            if (tip != null) bul<GridLookUpEdit>(ekran, "grdLkp_promosyonTipi").EditValue = tip;
+            bul<GridLookUpEdit>(ekran, "grdLkp_promosyonTipi").EditValue = tip;
             foreach (string kural in kurallar.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
                 bul<TextEdit>(ekran, kural.Split('=')[0]).Text = kural.Split('=')[1];
+            if (filtreYok) return;
             FilterControl filtre = bul<FilterControl>(ekran, "fltrCntrl_Filtre");
             kosulEkle(filtre, "Ürün Kodu", "=", "M1501");
             kosulEkle(filtre, "Beden", "In", "S, M, L, XL");
-            foreach (string depo in depolar) depoSec(ekran, depo);
         }
 
         static GridView depolar(frm_promosyonTanim ekran) => (GridView)bul<GridControl>(ekran, "grd_gecerliOlduguDepolar").MainView;
@@ -127,7 +131,7 @@ namespace TORTEVIA.Tests
 
         static void kaydet(frm_promosyonTanim ekran)
         {
-            ((DevExpress.XtraBars.BarButtonItem)typeof(frm_promosyonTanim).GetField("btn_kaydet", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ekran)).PerformClick();
+            tumu(ekran).OfType<Button>().Single(b => b.Text == "Kaydet").PerformClick();
             bekle();
         }
 
@@ -153,6 +157,11 @@ values (@p0, 'P', 3, @p1, 151, '1501', @p2, 20, 1, @p3, @p3, @p3, @p3, @p4)", re
             return referansNo;
         }
 
+        /// <summary>Discount and net amount of each line of the receipt.</summary>
+        static string indirimler(string fis) =>
+            string.Join(" ", sorgu("select SatirIskontoTutari, NetTutar from tbkct_tortevia_perakendeSatisTemp where ReferansNo=@p0 order by Id", fis)
+                .Rows.Cast<DataRow>().Select(r => FormattableString.Invariant($"{r[0]:0.00}/{r[1]:0.00}")));
+
         [Theory]
         [InlineData(0, "txt_satisMiktar_1=3 txt_uygulanacakUrunSayisi_1=1", "0.00/100.00 30.00/60.00 26.67/53.33 23.33/46.67 0.00/50.00")]
         [InlineData(1, "txt_satisMiktar_2=2 txt_uygulanacakUrunSayisi_2=1 txt_indirimOran_2=10", "10.00/90.00 9.00/81.00 8.00/72.00 7.00/63.00 0.00/50.00")]
@@ -163,7 +172,7 @@ values (@p0, 'P', 3, @p1, 151, '1501', @p2, 20, 1, @p3, @p3, @p3, @p3, @p4)", re
         {
             frm_promosyonTanim ekran = menudenAc();
             string depo = "151" + tip;
-            doldur(ekran, "Issue 15 tip " + tip, new DateTime(2026, 6, 1), tip, kurallar, depo);
+            doldur(ekran, "Issue 15 tip " + tip, new DateTime(2026, 6, 1), tip, kurallar, new[] { depo });
             kaydet(ekran);
             Assert.Equal("Kayıt başarılı.", XtraMessageBox.LastText);
             Assert.True(ekran.IsDisposed);
@@ -173,8 +182,34 @@ values (@p0, 'P', 3, @p1, 151, '1501', @p2, 20, 1, @p3, @p3, @p3, @p3, @p4)", re
             string fis = satisFisi(depo);
             cs_metodDonen donen = new dal_promosyon().PerakendePromosyonKontrol(fis);
             Assert.True(donen.durum, donen.deger as string);
-            Assert.Equal(beklenen, string.Join(" ", sorgu("select SatirIskontoTutari, NetTutar from tbkct_tortevia_perakendeSatisTemp where ReferansNo=@p0 order by Id", fis)
-                .Rows.Cast<DataRow>().Select(r => FormattableString.Invariant($"{r[0]:0.00}/{r[1]:0.00}"))));
+            Assert.Equal(beklenen, indirimler(fis));
+        }
+
+        /// <summary>
+        /// Who gets the discount is what DataTable.Select takes from the saved filter: here a pattern And a group of
+        /// Or-ed conditions, one of them on the numeric price.
+        /// </summary>
+        [Fact]
+        public void AFilterWithAnOrGroupAndAPatternTakesOnlyTheLinesItDescribes()
+        {
+            frm_promosyonTanim ekran = menudenAc();
+            doldur(ekran, "Issue 15 grup", new DateTime(2026, 6, 1), 3, "txt_satisTutar_4=100 txt_indirimOran_4=10", new[] { "1515" }, filtreYok: true);
+            FilterControl filtre = bul<FilterControl>(ekran, "fltrCntrl_Filtre");
+            kosulEkle(filtre, "Ürün Kodu", "Like", "M15%");
+            filtre.Controls.OfType<Button>().First(b => b.Name == "btn_grupEkle").PerformClick();
+            bekle();
+            filtre.Controls.OfType<ComboBox>().Where(c => c.Items.Contains("Or")).Last().SelectedItem = "Or";
+            kosulEkle(filtre, "Brüt Fiyat", ">", "85", grup: 1);
+            kosulEkle(filtre, "Beden", "=", "XL", grup: 1);
+            kaydet(ekran);
+            Assert.Equal("[Ürün Kodu] Like 'M15%' And ([Brüt Fiyat] > 85 Or [Beden] = 'XL')",
+                sorgu("select filtreText from tbkct_tortevia_promosyon where promosyonAciklama=@p0", "Issue 15 grup").Rows[0][0]);
+
+            dal_perakende.FisTarihi = "2026-06-15";
+            string fis = satisFisi("1515");
+            cs_metodDonen donen = new dal_promosyon().PerakendePromosyonKontrol(fis);
+            Assert.True(donen.durum, donen.deger as string);
+            Assert.Equal("10.00/90.00 9.00/81.00 0.00/80.00 7.00/63.00 0.00/50.00", indirimler(fis));
         }
 
         [Fact]
@@ -218,7 +253,7 @@ values (@p0, 'P', 3, @p1, 151, '1501', @p2, 20, 1, @p3, @p3, @p3, @p3, @p4)", re
         {
             frm_promosyonTanim ekran = menudenAc();
             Form ana = ekran.MdiParent;
-            doldur(ekran, "Issue 15 geri oku", new DateTime(2026, 7, 1), 3, "txt_satisTutar_4=250 txt_indirimOran_4=15 txt_oncelikSiraNo=7", "1519", "1512");
+            doldur(ekran, "Issue 15 geri oku", new DateTime(2026, 7, 1), 3, "txt_satisTutar_4=250 txt_indirimOran_4=15 txt_oncelikSiraNo=7", new[] { "1519", "1512" });
             bul<CheckEdit>(ekran, "chk_isPasif").Checked = true;
             kaydet(ekran);
             DataRow kayit = sorgu("select promosyonId, filtreSqlText from tbkct_tortevia_promosyon where promosyonAciklama=@p0", "Issue 15 geri oku").Rows[0];

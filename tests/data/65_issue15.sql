@@ -1,6 +1,6 @@
 -- Master rows for the promotion screen tests (PromotionTests): a till, a cashier and a manager for the login,
--- one store per promotion type and one that no promotion ticks, and a model in four variants that the
--- promotions' filter takes and one it leaves out. Codes begin with 15. No licence row.
+-- one store per promotion type, one for the grouped filter and one for the reopened promotion, and a model in
+-- four sizes that the promotions' filter takes and a belt it leaves out. Codes begin with 15. No licence row.
 
 INSERT INTO tbParekendeKasa (nKasaNo, sAciklama) VALUES (151, 'Kasa 151')
 INSERT INTO tbKasiyer (sKasiyerRumuzu, sAdi, sSoyadi, sSifresi, sDepo) VALUES ('1501', N'Elif', N'Şahin', '1515', '1510')
@@ -12,7 +12,8 @@ INSERT INTO tbDepo (sDepo, nFirmaID, sSube, sDepoTipi, sAciklama) VALUES ('1511'
 INSERT INTO tbDepo (sDepo, nFirmaID, sSube, sDepoTipi, sAciklama) VALUES ('1512', 1, '15', 'S', N'Tip 2 Mağaza')
 INSERT INTO tbDepo (sDepo, nFirmaID, sSube, sDepoTipi, sAciklama) VALUES ('1513', 1, '15', 'S', N'Tip 3 Mağaza')
 INSERT INTO tbDepo (sDepo, nFirmaID, sSube, sDepoTipi, sAciklama) VALUES ('1514', 1, '15', 'S', N'Tip 4 Mağaza')
-INSERT INTO tbDepo (sDepo, nFirmaID, sSube, sDepoTipi, sAciklama) VALUES ('1519', 1, '15', 'S', N'Promosyonsuz Mağaza')
+INSERT INTO tbDepo (sDepo, nFirmaID, sSube, sDepoTipi, sAciklama) VALUES ('1515', 1, '15', 'S', N'Grup Filtre Mağaza')
+INSERT INTO tbDepo (sDepo, nFirmaID, sSube, sDepoTipi, sAciklama) VALUES ('1519', 1, '15', 'S', N'Pasif Promosyon Mağaza')
 GO
 
 -- M1501: a shirt in four sizes (taken by the filter); M1502: a belt (outside it).
