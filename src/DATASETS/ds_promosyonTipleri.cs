@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
