@@ -49,10 +49,12 @@ namespace TORTEVIA.Tests
 
         static string onizleme(Form f) => bul<DocumentViewer>(f, "documentViewer1").Text;
 
-        static void tikla(Form f, string ad)
+        /// <summary>Clicks the preview's print button or a bar button by its caption, as the user does.</summary>
+        static void tikla(Form f, string yazi)
         {
-            ToolStripItem dugme = tumu(f).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Name == ad);
-            dugme.PerformClick();
+            ToolStripItem yazdir = tumu(f).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).FirstOrDefault(i => i.Text == yazi);
+            if (yazdir != null) yazdir.PerformClick();
+            else tumu(f).OfType<Button>().First(b => b.Text == yazi).PerformClick();
         }
 
         /// <summary>Runs the user's part in the next modal form of type T once it is shown, then closes it.</summary>
@@ -103,12 +105,12 @@ namespace TORTEVIA.Tests
                 TextBox metin = bul<TextBox>(tasarim, "txt_tasarim");
                 Assert.Contains(sql, metin.Text);
                 metin.Text = metin.Text.Replace("Caption=\"Kod\"", "Caption=\"Ürün Kodu\"");
-                tikla(tasarim, "btn_formTasarimiDatabaseKaydet");
+                tikla(tasarim, "Form Tasarımını Database'e Kaydet");
                 Assert.Equal("Tasarım Database Yükleme Başarılı!", XtraMessageBox.LastText);
                 metin.Text = metin.Text.Replace("Ürün Kodu", "Ürün Kodu 9");
-                tikla(tasarim, "btn_formTasarimiDatabaseKaydet");
+                tikla(tasarim, "Form Tasarımını Database'e Kaydet");
             });
-            tikla(onizle, "btn_tasarla");
+            tikla(onizle, "Tasarla");
 
             DataTable kayitlar = tasarimlar();
             Assert.Equal(new[] { "alt9.repx", "liste9.repx" }, kayitlar.Rows.Cast<DataRow>().Select(r => r["TasarimDosyaAdi"].ToString()));
@@ -201,7 +203,7 @@ namespace TORTEVIA.Tests
                 Assert.Contains("İADE", onizleme(yazdir));
                 Assert.Contains("P9-1-M 150.00", onizleme(yazdir));
                 Assert.False(File.Exists(iade + ".print.txt"));
-                tikla(yazdir, "btn_yazdir");
+                tikla(yazdir, "Yazdır");
             });
             new frm_formYazdir("9101", "frm_ParaKartaIadeEt").ShowDialog();
             Assert.Contains("Net Tutar: 250.00", File.ReadAllText(iade + ".print.txt"));
