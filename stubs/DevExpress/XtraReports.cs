@@ -242,7 +242,8 @@ namespace DevExpress.XtraReports.UserDesigner
         }
     }
 
-    /// <summary>The layout as editable XML text, with the data's fields listed beside it; Report takes the edited text.</summary>
+    /// <summary>The layout as editable XML text, with the data's fields listed beside it; Report takes the edited text
+    /// (null, after a message, while the text is not a layout).</summary>
     public class XRDesignPanel : Panel
     {
         readonly TextBox tasarim = new TextBox { Name = "txt_tasarim", Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9) };
@@ -266,7 +267,7 @@ namespace DevExpress.XtraReports.UserDesigner
                 if (rapor != null && tasarim.Text != acilanMetin)
                 {
                     try { rapor.Yukle(tasarim.Text); acilanMetin = tasarim.Text; }
-                    catch (Exception ex) { DevExpress.XtraEditors.XtraMessageBox.Show("Tasarım okunamadı: " + ex.Message); }
+                    catch (Exception ex) { DevExpress.XtraEditors.XtraMessageBox.Show("Tasarım okunamadı: " + ex.Message); return null; }
                 }
                 return rapor;
             }
