@@ -25,14 +25,14 @@ namespace TORTEVIA.Tests
     [Collection("db")]
     public class TillDeviceTests : IDisposable
     {
-        static readonly string fisDosyasi = Path.Combine(Path.GetTempPath(), "tortevia10_okc.txt");
+        /// <summary>This test's own receipt roll: test runs of other trees on this machine print at the same time.</summary>
+        readonly string fisDosyasi = Path.Combine(Path.GetTempPath(), "tortevia10_okc_" + Guid.NewGuid().ToString("N") + ".txt");
 
         public TillDeviceTests()
         {
             XtraMessageBox.AutoAnswer = DialogResult.OK;
             dal_genel.isYoneticiGirisiYapildi = false;
             OkcCihazi.FisDosyasi = fisDosyasi;
-            File.Delete(fisDosyasi);
         }
 
         public void Dispose()
@@ -42,6 +42,7 @@ namespace TORTEVIA.Tests
                 f.Dispose();
             XtraMessageBox.AutoAnswer = null;
             OkcCihazi.BankaReddeder = false;
+            File.Delete(fisDosyasi);
         }
 
         readonly System.Collections.Generic.List<System.Windows.Forms.Timer> zamanlayicilar = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
@@ -158,22 +159,21 @@ StokId, KdvOrani, Miktar, Fiyat, Tutar, NetFiyat, NetTutar) values (@p0, 'P', 3,
         /// <summary>Opens the device form as the payment form does, choosing the bank application when it asks.</summary>
         static (DialogResult sonuc, string aciklama) okcOdemeKaydet(string referansNo)
         {
-            Timer zamanlayici = new Timer { Interval = 50 };
-            zamanlayici.Tick += (s, e) =>
-            {
-                PaymentAppFormExtended uygulama = Application.OpenForms.OfType<PaymentAppFormExtended>().FirstOrDefault(f => f.Modal);
-                if (uygulama != null) bul<Button>(uygulama, "btn_tamam").PerformClick();
-            };
-            zamanlayici.Start();
+            using (Timer zamanlayici = new Timer { Interval = 50 })
             using (frm_okcOdemeKaydet okc = new frm_okcOdemeKaydet(referansNo, "102"))
             {
+                zamanlayici.Tick += (s, e) =>
+                {
+                    PaymentAppFormExtended uygulama = Application.OpenForms.OfType<PaymentAppFormExtended>().FirstOrDefault(f => f.Modal);
+                    if (uygulama != null) bul<Button>(uygulama, "btn_tamam").PerformClick();
+                };
+                zamanlayici.Start();
                 DialogResult sonuc = okc.ShowDialog();
-                zamanlayici.Dispose();
                 return (sonuc, bul<ProgressPanel>(okc, "progressPanel").Description);
             }
         }
 
-        static string[] fisSatirlari() => File.Exists(fisDosyasi) ? File.ReadAllLines(fisDosyasi) : new string[0];
+        string[] fisSatirlari() => File.Exists(fisDosyasi) ? File.ReadAllLines(fisDosyasi) : new string[0];
 
         [Fact]
         public void ASaleGoesToTheDeviceLineByLineAndItsCashAndCardPaymentsCloseTheFiscalReceipt()
