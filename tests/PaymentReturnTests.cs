@@ -241,6 +241,9 @@ namespace TORTEVIA.Tests
             DataRow alisveris = sorgu("select * from tbAlisveris where nAlisverisID=@p0", int.Parse(id)).Rows[0];
             Assert.Equal(new object[] { referansNo, faturaNo, 12001, 150m, 10m, 140m, 2m },
                 new[] { "sReferansNo", "lFaturaNo", "nMusteriID", "lMalBedeli", "lMalIskontoTutari", "lNetTutar", "lToplamMiktar" }.Select(k => alisveris[k]).ToArray());
+            // VAT groups by rate, taken out of the lines' net amounts: 50.00 at 10 %, 90.00 at 20 %.
+            Assert.Equal(new object[] { 10m, 45.45m, 4.55m, 20m, 75m, 15m, 0m },
+                new[] { "nKdvOrani1", "lKdvMatrahi1", "lKdv1", "nKdvOrani2", "lKdvMatrahi2", "lKdv2", "nKdvOrani3" }.Select(k => alisveris[k]).ToArray());
             Assert.Equal(new[] { "12001 1.00 10.00 90.00", "12002 1.00 0.00 50.00" }, sorgu(
                 "select nStokID, lCikisMiktar1, lIskontoTutari, lCikisTutar from tbStokFisiDetayi where nAlisverisID=@p0 order by nStokID", int.Parse(id))
                 .Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));

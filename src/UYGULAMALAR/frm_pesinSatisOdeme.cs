@@ -44,7 +44,9 @@ namespace TORTEVIA.UYGULAMALAR
                 XtraMessageBox.Show(new[] { fis, odenen, odemeler, iade }.First(m => !m.durum).deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            decimal toplam = ((cs_FisDipToplam)fis.deger).netTutar - (iade != fis ? ((cs_FisDipToplam)iade.deger).netTutar : 0);
+            decimal toplam = ((cs_FisDipToplam)fis.deger).netTutar;
+            if (dal_perakende.IadeReferansNo != string.Empty)
+                toplam -= ((cs_FisDipToplam)iade.deger).netTutar;
             kalan = toplam - Convert.ToDecimal(odenen.deger);
             txt_toplam.Text = toplam.ToString("n2");
             txt_odenen.Text = Convert.ToDecimal(odenen.deger).ToString("n2");
