@@ -497,5 +497,26 @@ namespace TORTEVIA.Tests
             Assert.EndsWith("İade Tutarı Alışveriş Tutarından Büyük Olamaz!", XtraMessageBox.LastText);
             Assert.Equal(id, sonAlisverisId());
         }
+
+        [Fact]
+        public void AReturnWhosePostingFailsIsRolledBackAndStaysOpenForAnotherTry()
+        {
+            frm_pesinSatis satis = satisEkraniAc();
+            iadeAl(satis, 12002);
+            string referansNo = dal_perakende.ReferansNo;
+            var sonuclar = new List<string>();
+            iadeSecenegi(satis, "btn_nakitIade", f =>
+            {
+                int id = int.Parse(sonAlisverisId()) + 1;
+                sorgu("insert into tbOdeme (nAlisverisID, nSiraNo, sDepo, sKasiyerRumuzu, dteOdemeTarihi, lFaturaNo, sOdemeSekli) values (@p0, 1, '1200', '1201', getdate(), 0, '12NK')", id);
+                bul<Button>(f, "btn_nakitIade").PerformClick();
+                sonuclar.Add(XtraMessageBox.LastText.Split(':')[0]);
+                sonuclar.Add(deger("select count(*) from tbStokFisiDetayi where nAlisverisID=@p0", id) + " " + fisSatirSayisi(referansNo) + " " + f.Visible);
+            });
+            Assert.Equal(new[] { "tbOdemeKaydet() Hata", "0 2 True" }, sonuclar);
+            // The second press posts it with the refund line the first try left.
+            Assert.Equal(new[] { "12NK -50.00" }, odemeler(sonAlisverisId()));
+            Assert.Equal(0, fisSatirSayisi(referansNo));
+        }
     }
 }

@@ -1,6 +1,7 @@
 using DevExpress.DataAccess.Sql;
 using DevExpress.XtraEditors;
 using System;
+using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using TORTEVIA.GENEL;
@@ -23,6 +24,12 @@ namespace TORTEVIA.UYGULAMALAR
         }
 
         private void frm_pesinSatisIadeSecenekleri_Load(object sender, EventArgs e)
+        {
+            kalanHesapla();
+        }
+
+        /// <summary>What is still to be paid back: the return's net total less its refund lines so far.</summary>
+        private void kalanHesapla()
         {
             cs_metodDonen odenen = D.StokFisiOdemeToplamOdenenTutarGetir(dal_perakende.ReferansNo);
             cs_metodDonen toplam = D.StokFisiTempDipToplamGetir(dal_perakende.ReferansNo);
@@ -70,7 +77,9 @@ namespace TORTEVIA.UYGULAMALAR
         {
             if (dal_perakende.ReferansNo == string.Empty)
                 return;
-            cs_metodDonen temp = D.StokFisiTempOdemeKaydetGuncelle(new cs_OdemeSatiriTemp
+            // A try that failed after this step left its refund line; then nothing remains to add.
+            kalanHesapla();
+            cs_metodDonen temp = kalan == 0 ? new cs_metodDonen { durum = true } : D.StokFisiTempOdemeKaydetGuncelle(new cs_OdemeSatiriTemp
             {
                 Id = "-1",
                 ReferansNo = dal_perakende.ReferansNo,
@@ -105,11 +114,12 @@ namespace TORTEVIA.UYGULAMALAR
             }
             if (adim.durum && _isIadeCeki)
             {
+                DataTable odemeler = (DataTable)D.StokFisiTempOdemeleriGetir(dal_perakende.ReferansNo).deger;
                 adim = D.IadeCekiKaydet(new cs_iadeCeki
                 {
                     id = Guid.NewGuid().ToString(),
                     referansNo = dal_perakende.ReferansNo,
-                    tutar = kalan,
+                    tutar = Convert.ToDecimal(odemeler.Compute("Sum(Tutar)", "[Ödeme Şekli] = '" + _odemeSekli + "'")),
                     depoKodu = dal_perakende.DepoKodu,
                     kasiyerRumuzu = dal_perakende.KasiyerKodu,
                     kasaKodu = dal_perakende.KasaKodu,
