@@ -205,7 +205,7 @@ namespace TORTEVIA.Tests
             dialogda[typeof(frm_urunler)] = f =>
             {
                 ((TextBox)f.Controls.Find("txt_ara", true)[0]).Text = "P11-1";
-                DataGridView liste = (DataGridView)f.Controls.Find("grd_urunler", true)[0];
+                DataGridView liste = (DataGridView)f.Controls.Find("grd_liste", true)[0];
                 liste.CurrentCell = liste.Rows[0].Cells[0];
                 ((Button)f.Controls.Find("btn_sec", true)[0]).PerformClick();
             };

@@ -103,7 +103,7 @@ namespace TORTEVIA.Tests
             List<string> depolar = null;
             dialogdaYap<frm_depolar>(d =>
             {
-                DataGridView g = bul<DataGridView>(d, "grd_depolar");
+                DataGridView g = bul<DataGridView>(d, "grd_liste");
                 depolar = g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Depo Kodu"].Value.ToString()).ToList();
                 satirSec(g, "Depo Kodu", depoKodu);
                 bul<Button>(d, "btn_sec").PerformClick();
