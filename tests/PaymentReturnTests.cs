@@ -23,7 +23,7 @@ namespace TORTEVIA.Tests
     public class PaymentReturnTests : IDisposable
     {
         const string ceket = "8690000012001", sort = "8690000012002";
-        static readonly string okcDosyasi = Path.Combine(Path.GetTempPath(), "tortevia12_okc.txt");
+        readonly string okcDosyasi = Path.Combine(Path.GetTempPath(), "tortevia12_okc_" + Guid.NewGuid().ToString("N") + ".txt");
         readonly List<System.Windows.Forms.Timer> zamanlayicilar = new List<System.Windows.Forms.Timer>();
         readonly List<string> kutular = new List<string>();
         Exception zamanlayiciHatasi;
@@ -60,6 +60,7 @@ namespace TORTEVIA.Tests
             XtraMessageBox.AutoAnswer = null;
             dal_perakende.FisTarihi = null;
             OkcCihazi.BankaReddeder = false;
+            File.Delete(okcDosyasi);
             if (zamanlayiciHatasi != null) throw new Exception("In a dialog: " + zamanlayiciHatasi.Message, zamanlayiciHatasi);
         }
 
