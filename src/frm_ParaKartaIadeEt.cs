@@ -122,9 +122,9 @@ namespace TORTEVIA
                                         // purchase ID.
                                         D.ParaKartIslemKaydet(new cs_ParaKartHareketDetayi
                                         {
-                                            AlacakTutar = 0,
+                                            AlacakTutar = decimal.Parse(txt_IadeTutari.Text),
                                             AlisverisID = dal_perakende.ReferansNo,
-                                            BorcTutar = decimal.Parse(txt_IadeTutari.Text),
+                                            BorcTutar = 0,
                                             IslemTipi = "Alışveriş",
                                             KartID = int.Parse(KartID),
                                         });

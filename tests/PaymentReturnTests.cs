@@ -453,7 +453,7 @@ namespace TORTEVIA.Tests
             string id = sonAlisverisId();
             Assert.Equal(referansNo, deger("select sReferansNo from tbAlisveris where nAlisverisID=@p0", int.Parse(id)));
             Assert.Equal(new[] { "12PK -100.00" }, odemeler(id));
-            Assert.Equal("100.00 0.00 Alışveriş", string.Join(" ", sorgu(
+            Assert.Equal("0.00 100.00 Alışveriş", string.Join(" ", sorgu(
                 "select BorcTutar, AlacakTutar, IslemTipi from tbkct_tortevia_paraKartHareketDetayi where AlisverisID=@p0", id).Rows[0].ItemArray));
             Assert.Empty(Application.OpenForms.OfType<frm_pesinSatisIadeSecenekleri>());
             Assert.Equal("", dal_perakende.ReferansNo);
