@@ -264,7 +264,6 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public OwnedCollection<RibbonPageGroup> Groups { get; } = new OwnedCollection<RibbonPageGroup>();
         public string Name { get; set; }
-        public string Text { get; set; }
     }
 
     /// <summary>Docked at the top; when initialised it shows each group of each page as a box with its items.</summary>

@@ -228,9 +228,7 @@ namespace DevExpress.XtraEditors.Filtering
     {
         public string ColumnCaption { get; protected set; }
         public string FieldName { get; protected set; }
-        public Type ColumnType { get; protected set; }
         public RepositoryItem ColumnEditor { get; protected set; }
-        public FilterColumnClauseClass ClauseClass { get; protected set; }
         public abstract void SetColumnCaption(string caption);
         public override string ToString() => ColumnCaption;
     }
@@ -241,9 +239,7 @@ namespace DevExpress.XtraEditors.Filtering
         {
             ColumnCaption = caption;
             FieldName = fieldName;
-            ColumnType = columnType;
             ColumnEditor = columnEdit;
-            ClauseClass = clauseClass;
         }
         public override void SetColumnCaption(string caption) { ColumnCaption = caption; }
     }

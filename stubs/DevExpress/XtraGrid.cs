@@ -219,8 +219,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CellValueChangedEventArgs : EventArgs
     {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
-        public int RowHandle { get; }
+        public CellValueChangedEventArgs(GridColumn column, object value) { Column = column; Value = value; }
         public GridColumn Column { get; }
         public object Value { get; }
     }
@@ -229,25 +228,15 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
-            FocusedRowHandle = focusedRowHandle;
-        }
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; }
         public int PrevFocusedRowHandle { get; }
-        public int FocusedRowHandle { get; }
     }
 
     public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
 
     public class FocusedColumnChangedEventArgs : EventArgs
     {
-        public FocusedColumnChangedEventArgs(GridColumn prevFocusedColumn, GridColumn focusedColumn)
-        {
-            PrevFocusedColumn = prevFocusedColumn;
-            FocusedColumn = focusedColumn;
-        }
-        public GridColumn PrevFocusedColumn { get; }
+        public FocusedColumnChangedEventArgs(GridColumn focusedColumn) { FocusedColumn = focusedColumn; }
         public GridColumn FocusedColumn { get; }
     }
 }
@@ -314,11 +303,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 
-    public class InitNewRowEventArgs : EventArgs
-    {
-        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
-        public int RowHandle { get; }
-    }
+    public class InitNewRowEventArgs : EventArgs { }
 
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 

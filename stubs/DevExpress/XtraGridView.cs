@@ -98,7 +98,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 value = row is DataRowView ? DBNull.Value : null;
             field.SetValue(row, value);
             RefreshDisplay();
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, field.GetValue(row)));
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(column, field.GetValue(row)));
         }
         public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(focused, column, value);
 
@@ -125,10 +125,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (value == focusedColumn) return;
                 CloseEditor();
-                GridColumn previous = focusedColumn;
                 focusedColumn = value;
                 ShowFocus();
-                FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(previous, value));
+                FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(value));
             }
         }
 
@@ -151,7 +150,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             focused = NewItem;
             focusedKey = Key(newRow);
             RefreshDisplay();
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(NewItem));
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs());
             if (previous != NewItem) FocusChanged(previous);
         }
 
@@ -342,7 +341,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void FocusChanged(int previous)
         {
             ShowFocus();
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focused));
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous));
             if (GridControl?.MainView == this) GridControl.ShowDetail();
         }
 

@@ -225,7 +225,6 @@ namespace DevExpress.XtraReports.UserDesigner
     /// <summary>The design controller: OpenReport shows the report in its design panel, docked to fill Form.</summary>
     public class XRDesignMdiController : Component
     {
-        public XRDesignMdiController() { }
         public XRDesignMdiController(IContainer container) { container?.Add(this); }
 
         public Form Form { get; set; }
@@ -346,9 +345,8 @@ namespace DevExpress.DataAccess.Sql
 
     public class QueryParameter
     {
-        public QueryParameter(string name, Type type, object value) { Name = name; Type = type; Value = value; }
+        public QueryParameter(string name, Type type, object value) { Name = name; Value = value; }
         public string Name { get; set; }
-        public Type Type { get; set; }
         public object Value { get; set; }
     }
 
@@ -360,7 +358,6 @@ namespace DevExpress.DataAccess.Sql
 
     public class CustomSqlQuery : SqlQuery
     {
-        public CustomSqlQuery() { }
         public CustomSqlQuery(string name, string sql) { Name = name; Sql = sql; }
         public string Sql { get; set; }
     }
