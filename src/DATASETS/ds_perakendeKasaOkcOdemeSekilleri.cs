@@ -14,29 +14,15 @@ namespace TORTEVIA.DATASETS
             Tables.Add(tbperakendeKasaOkcOdemeSekilleri);
         }
 
-        public tbperakendeKasaOkcOdemeSekilleriDataTable tbperakendeKasaOkcOdemeSekilleri { get; } = new tbperakendeKasaOkcOdemeSekilleriDataTable();
+        public DataTable tbperakendeKasaOkcOdemeSekilleri { get; } = tablo();
 
-        public class tbperakendeKasaOkcOdemeSekilleriDataTable : TypedTableBase<tbperakendeKasaOkcOdemeSekilleriRow>
+        static DataTable tablo()
         {
-            public tbperakendeKasaOkcOdemeSekilleriDataTable()
-            {
-                TableName = "tbperakendeKasaOkcOdemeSekilleri";
-                Columns.Add("Ödeme Şekli Kodu", typeof(string));
-                Columns.Add("Ödeme Şekli Açıklama", typeof(string));
-                Columns.Add("Aktif", typeof(bool));
-            }
-
-            public tbperakendeKasaOkcOdemeSekilleriRow this[int index] => (tbperakendeKasaOkcOdemeSekilleriRow)Rows[index];
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new tbperakendeKasaOkcOdemeSekilleriRow(builder);
-            protected override System.Type GetRowType() => typeof(tbperakendeKasaOkcOdemeSekilleriRow);
-        }
-
-        public class tbperakendeKasaOkcOdemeSekilleriRow : DataRow
-        {
-            internal tbperakendeKasaOkcOdemeSekilleriRow(DataRowBuilder builder) : base(builder) { }
-            public string Ödeme_Şekli_Kodu { get => (string)this["Ödeme Şekli Kodu"]; set => this["Ödeme Şekli Kodu"] = value; }
-            public string Ödeme_Şekli_Açıklama { get => (string)this["Ödeme Şekli Açıklama"]; set => this["Ödeme Şekli Açıklama"] = value; }
-            public bool Aktif { get => (bool)this["Aktif"]; set => this["Aktif"] = value; }
+            DataTable dt = new DataTable("tbperakendeKasaOkcOdemeSekilleri");
+            dt.Columns.Add("Ödeme Şekli Kodu", typeof(string));
+            dt.Columns.Add("Ödeme Şekli Açıklama", typeof(string));
+            dt.Columns.Add("Aktif", typeof(bool));
+            return dt;
         }
     }
 }
@@ -48,7 +34,7 @@ namespace TORTEVIA.DATASETS.ds_perakendeKasaOkcOdemeSekilleriTableAdapters
         public bool ClearBeforeFill { get; set; } = true;
 
         /// <summary>Every payment type of the store system; Aktif where the till keeps it as a fiscal payment type.</summary>
-        public int Fill(ds_perakendeKasaOkcOdemeSekilleri.tbperakendeKasaOkcOdemeSekilleriDataTable dataTable, string kasaKodu)
+        public int Fill(DataTable dataTable, string kasaKodu)
         {
             using (SqlConnection baglanti = new SqlConnection(Settings.Default.Baglanti))
             {

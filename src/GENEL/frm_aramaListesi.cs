@@ -15,9 +15,6 @@ namespace TORTEVIA.GENEL
         protected string istenenAlan;
         DataView liste;
 
-        /// <summary>For the designer only.</summary>
-        public frm_aramaListesi() : this("", "") { }
-
         public frm_aramaListesi(string _baslik, string _istenenAlan)
         {
             InitializeComponent();
