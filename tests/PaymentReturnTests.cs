@@ -7,10 +7,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using GMP.Smart;
-using TORTEVIA.GENEL;
-using TORTEVIA.MODELS;
 using TORTEVIA.UYGULAMALAR;
 using Xunit;
+using static TORTEVIA.Tests.EkranYardimcisi;
 
 namespace TORTEVIA.Tests
 {
@@ -24,9 +23,7 @@ namespace TORTEVIA.Tests
     {
         const string ceket = "8690000012001", sort = "8690000012002";
         readonly string okcDosyasi = Path.Combine(Path.GetTempPath(), "tortevia12_okc_" + Guid.NewGuid().ToString("N") + ".txt");
-        readonly List<System.Windows.Forms.Timer> zamanlayicilar = new List<System.Windows.Forms.Timer>();
         readonly List<string> kutular = new List<string>();
-        Exception zamanlayiciHatasi;
 
         public PaymentReturnTests()
         {
@@ -36,9 +33,10 @@ namespace TORTEVIA.Tests
             Directory.CreateDirectory("issue12");
             string govde = "<Detail><Field Caption=\"Ürün\" DataField=\"Satir_Stok_Kodu\"/><Field Caption=\"Miktar\" DataField=\"Satir_Miktar\" Format=\"{0:0}\"/>" +
                 "<Field Caption=\"Tutar\" DataField=\"Satir_lCikis_Tutar\" Format=\"{0:0.00}\"/></Detail><ReportFooter><Field Caption=\"Net Tutar\" DataField=\"Fis_Net_Tutari\" Format=\"{0:0.00}\"/></ReportFooter>";
-            tasarimYaz("satis.repx", "<ReportHeader><Field Caption=\"Fiş No\" DataField=\"Fis_No\"/></ReportHeader>" + govde);
-            tasarimYaz("iade.repx", "<ReportHeader><Label Text=\"İADE\"/><Field Caption=\"Fiş No\" DataField=\"Fis_No\"/></ReportHeader>" + govde);
-            tasarimYaz("iadeCeki.repx", "<Detail><Field Caption=\"İade Çeki\" DataField=\"referansNo\"/><Field Caption=\"Tutar\" DataField=\"tutar\" Format=\"{0:0.00}\"/></Detail>");
+            foreach (var (ad, tasarim) in new[] { ("satis.repx", "<ReportHeader><Field Caption=\"Fiş No\" DataField=\"Fis_No\"/></ReportHeader>" + govde),
+                ("iade.repx", "<ReportHeader><Label Text=\"İADE\"/><Field Caption=\"Fiş No\" DataField=\"Fis_No\"/></ReportHeader>" + govde),
+                ("iadeCeki.repx", "<Detail><Field Caption=\"İade Çeki\" DataField=\"referansNo\"/><Field Caption=\"Tutar\" DataField=\"tutar\" Format=\"{0:0.00}\"/></Detail>") })
+                File.Delete(tasarimYaz("issue12", ad, tasarim) + ".print.txt");
             OkcCihazi.FisDosyasi = okcDosyasi;
             File.Delete(okcDosyasi);
             // System message boxes (the money-card refund uses them) are answered and their texts kept.
@@ -46,7 +44,7 @@ namespace TORTEVIA.Tests
             {
                 foreach (Form kutu in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
-                    kutular.Add((string)kutu.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(kutu));
+                    kutular.Add(alan<string>(kutu, "msgbox_text"));
                     kutu.Close();
                 }
                 return false;
@@ -55,63 +53,18 @@ namespace TORTEVIA.Tests
 
         public void Dispose()
         {
-            foreach (var z in zamanlayicilar) z.Dispose();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-            XtraMessageBox.AutoAnswer = null;
             dal_perakende.FisTarihi = null;
             OkcCihazi.BankaReddeder = false;
             File.Delete(okcDosyasi);
-            if (zamanlayiciHatasi != null) throw new Exception("In a dialog: " + zamanlayiciHatasi.Message, zamanlayiciHatasi);
-        }
-
-        static void tasarimYaz(string ad, string govde)
-        {
-            string yol = Path.Combine("issue12", ad);
-            File.WriteAllText(yol, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Report Name=\"" + ad + "\">" + govde + "</Report>");
-            File.Delete(yol + ".print.txt");
+            kapat();
         }
 
         static string basilan(string ad) => File.Exists(Path.Combine("issue12", ad + ".print.txt")) ? File.ReadAllText(Path.Combine("issue12", ad + ".print.txt")) : "";
 
-        static T bul<T>(Control kok, string ad) where T : Control => (T)kok.Controls.Find(ad, true)[0];
-
-        static DataTable sorgu(string sql, params object[] degerler)
-        {
-            var komut = dal_genel.Baglanti.CreateCommand();
-            komut.CommandText = sql;
-            for (int i = 0; i < degerler.Length; i++)
-                komut.Parameters.AddWithValue("@p" + i, degerler[i]);
-            cs_metodDonen donen = new dal_genel().dataTableGetir(komut);
-            Assert.True(donen.durum, donen.deger as string);
-            return (DataTable)donen.deger;
-        }
-
         static object deger(string sql, params object[] degerler) => sorgu(sql, degerler).Rows[0][0];
 
-        /// <summary>Runs adim on every tick until it returns true (a dialog's part done); errors are kept for Dispose.</summary>
-        void zamanla(Func<bool> adim)
-        {
-            System.Windows.Forms.Timer z = new System.Windows.Forms.Timer { Interval = 50 };
-            z.Tick += (s, e) =>
-            {
-                try { if (adim()) { z.Stop(); } }
-                catch (Exception h) { z.Stop(); zamanlayiciHatasi = zamanlayiciHatasi ?? h; foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); }
-            };
-            zamanlayicilar.Add(z);
-            z.Start();
-        }
-
-        /// <summary>Does the user's part in the next modal form of type T once it is shown.</summary>
-        void modalda<T>(Action<T> yap) where T : Form
-        {
-            zamanla(() =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.Visible);
-                if (form == null) return false;
-                yap(form);
-                return true;
-            });
-        }
+        /// <summary>Does the user's part in the next modal form of type T once it is shown (it closes itself).</summary>
+        static void modalda<T>(Action<T> yap) where T : Form => dialogdaYap(yap, acikBirak: true);
 
         static void tus(Form form, Keys tus)
         {
@@ -125,38 +78,18 @@ namespace TORTEVIA.Tests
         frm_pesinSatis satisEkraniAc(string kasiyer = "1201", string sifre = "1212", string kasa = "Kasa 121")
         {
             dal_perakende.FisTarihi = null;
-            frm_kasiyerGirisi giris = new frm_kasiyerGirisi();
-            giris.Show();
-            Application.DoEvents();
-            bul<TextBox>(giris, "txt_kasiyerKodu").Text = kasiyer;
-            bul<TextBox>(giris, "txt_sifre").Text = sifre;
-            ComboBox kasalar = bul<ComboBox>(giris, "cmb_kasa");
-            kasalar.SelectedIndex = Enumerable.Range(0, kasalar.Items.Count).First(i => kasalar.GetItemText(kasalar.Items[i]) == kasa);
-            bul<Button>(giris, "btn_giris").PerformClick();
-            frm_anaForm ana = new frm_anaForm();
-            ana.Show();
-            Application.DoEvents();
+            frm_anaForm ana = anaFormuAc(kasiyer, sifre, kasa);
             modalda<frm_perakendeTarihSec>(f => bul<Button>(f, "btn_tamam").PerformClick());
-            ListBox satirlar = (ListBox)bul<Control>(ana, "trLst_uygulamalar").Controls[0];
-            satirlar.SelectedIndex = Enumerable.Range(0, satirlar.Items.Count).First(i => satirlar.GetItemText(satirlar.Items[i]) == "Peşin Satış");
-            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(satirlar, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
-            Application.DoEvents();
+            ciftTikla(ana, "trLst_uygulamalar", "Peşin Satış");
             return (frm_pesinSatis)ana.MdiChildren.Single();
         }
 
-        static void okut(frm_pesinSatis satis, string barkod)
-        {
-            Control kutu = bul<Control>(satis, "txt_Barkod");
-            kutu.Text = barkod;
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kutu, new object[] { new KeyEventArgs(Keys.Enter) });
-        }
+        static void okut(frm_pesinSatis satis, string barkod) => yazVeBas(bul<Control>(satis, "txt_Barkod"), barkod);
 
         /// <summary>Adds a payment line on the payment form: the payment type by its text, the amount as typed.</summary>
         static void ode(frm_pesinSatisOdeme odeme, string odemeSekli, string tutar)
         {
-            ComboBox sekiller = bul<ComboBox>(odeme, "cmb_odemeSekli");
-            sekiller.SelectedIndex = Enumerable.Range(0, sekiller.Items.Count).First(i => sekiller.GetItemText(sekiller.Items[i]) == odemeSekli);
+            sec(bul<ComboBox>(odeme, "cmb_odemeSekli"), odemeSekli);
             bul<TextBox>(odeme, "txt_tutar").Text = tutar;
             bul<Button>(odeme, "btn_ekle").PerformClick();
         }
@@ -195,7 +128,7 @@ namespace TORTEVIA.Tests
                         }
                     }
                 }
-                ((DevExpress.XtraBars.BarItem)f.GetType().GetField("btn_sec", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).PerformClick();
+                alan<DevExpress.XtraBars.BarItem>(f, "btn_sec").PerformClick();
             });
             tikla(satis, "btn_iadeUrunDegisimi");
         }
@@ -252,7 +185,7 @@ namespace TORTEVIA.Tests
                 .Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
             Assert.Equal(0, fisSatirSayisi(referansNo));
             Assert.Equal("", dal_perakende.ReferansNo);
-            Assert.Equal(0, ((DevExpress.XtraGrid.Views.Grid.GridView)bul<DevExpress.XtraGrid.GridControl>(satis, "grd_FisDetayi").MainView).DataRowCount);
+            Assert.Equal(0, gorunum(satis, "grd_FisDetayi").DataRowCount);
             Assert.Contains("Fiş No: " + faturaNo, basilan("satis.repx"));
             Assert.Contains("Net Tutar: 140.00", basilan("satis.repx"));
         }
@@ -306,12 +239,7 @@ namespace TORTEVIA.Tests
             frm_pesinSatis satis = satisEkraniAc("1202", "1213", "Kasa 122");
             okut(satis, ceket);
             string referansNo = dal_perakende.ReferansNo;
-            zamanla(() =>
-            {
-                PaymentAppFormExtended uygulama = Application.OpenForms.OfType<PaymentAppFormExtended>().FirstOrDefault(f => f.Modal);
-                if (uygulama != null) bul<Button>(uygulama, "btn_tamam").PerformClick();
-                return false;
-            });
+            bankaUygulamasiniSec();
             var denemeler = new List<string>();
             Func<string> durum = () => deger("select count(*) from tbAlisveris where sReferansNo=@p0", referansNo) + " " + fisSatirSayisi(referansNo);
             modalda<frm_pesinSatisOdeme>(odeme =>
@@ -439,10 +367,7 @@ namespace TORTEVIA.Tests
             {
                 Control kartNo = bul<Control>(f, "txt_KartNo");
                 foreach (string no in new[] { "1299999999999", "1200000000012" })
-                {
-                    kartNo.Text = no;
-                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kartNo, new object[] { new KeyEventArgs(Keys.Return) });
-                }
+                    yazVeBas(kartNo, no, Keys.Return);
                 ekran = new[] { bul<Control>(f, "txt_KartBakiyesi").Text, bul<Control>(f, "txt_IadeTutari").Text };
                 tikla(f, "btn_Sec");
             });

@@ -1,20 +1,14 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraTreeList;
 using TORTEVIA.AYARLAR.promosyon;
-using TORTEVIA.GENEL;
 using TORTEVIA.UYGULAMALAR;
 using Xunit;
+using static TORTEVIA.Tests.EkranYardimcisi;
 
 namespace TORTEVIA.Tests
 {
@@ -27,53 +21,15 @@ namespace TORTEVIA.Tests
     {
         public PromotionTests() { XtraMessageBox.AutoAnswer = DialogResult.OK; dal_genel.isYoneticiGirisiYapildi = false; }
 
-        public void Dispose()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is frm_anaForm || f is frm_promosyonTanim).ToList())
-                f.Dispose();
-            XtraMessageBox.AutoAnswer = null;
-        }
-
-        static T bul<T>(Control kok, string ad) where T : Control => (T)kok.Controls.Find(ad, true)[0];
-
-        static IEnumerable<Control> tumu(Control kok) => kok.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(tumu(c)));
-
-        static void bekle()
-        {
-            for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(10); }
-        }
+        public void Dispose() => kapat(f => f is frm_anaForm || f is frm_promosyonTanim);
 
         /// <summary>Logs the cashier in, opens the main window and double-clicks the promotion row of the settings menu,
         /// answering the manager login that it asks for first.</summary>
         static frm_promosyonTanim menudenAc()
         {
-            frm_kasiyerGirisi giris = new frm_kasiyerGirisi();
-            giris.Show();
-            Application.DoEvents();
-            bul<TextBox>(giris, "txt_kasiyerKodu").Text = "1501";
-            bul<TextBox>(giris, "txt_sifre").Text = "1515";
-            ComboBox kasalar = bul<ComboBox>(giris, "cmb_kasa");
-            kasalar.SelectedIndex = Enumerable.Range(0, kasalar.Items.Count).First(i => kasalar.GetItemText(kasalar.Items[i]) == "Kasa 151");
-            bul<Button>(giris, "btn_giris").PerformClick();
-            frm_anaForm ana = new frm_anaForm();
-            ana.Show();
-            Application.DoEvents();
-
-            System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
-            zamanlayici.Tick += (s, e) =>
-            {
-                frm_yoneticiGirisiYap yonetici = Application.OpenForms.OfType<frm_yoneticiGirisiYap>().FirstOrDefault(f => f.Modal);
-                if (yonetici == null) return;
-                zamanlayici.Dispose();
-                bul<TextBox>(yonetici, "txt_kullaniciAdi").Text = "yonetici15";
-                bul<TextBox>(yonetici, "txt_parola").Text = "Yn.1515";
-                bul<Button>(yonetici, "btn_giris").PerformClick();
-            };
-            zamanlayici.Start();
-            ListBox menu = (ListBox)bul<TreeList>(ana, "trLst_ayarlar").Controls[0];
-            menu.SelectedIndex = Enumerable.Range(0, menu.Items.Count).First(i => menu.GetItemText(menu.Items[i]) == "Promosyon Tanımı");
-            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(menu, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
+            frm_anaForm ana = anaFormuAc("1501", "1515", "Kasa 151");
+            yoneticiGirisindeYap("yonetici15", "Yn.1515");
+            ciftTikla(ana, "trLst_ayarlar", "Promosyon Tanımı");
             frm_promosyonTanim ekran = (frm_promosyonTanim)Assert.Single(ana.MdiChildren);
             bekle();
             return ekran;
@@ -85,8 +41,7 @@ namespace TORTEVIA.Tests
         {
             filtre.Controls.OfType<Button>().Where(b => b.Name == "btn_kosulEkle").ElementAt(grup).PerformClick();
             bekle();
-            ComboBox alanKutusu = filtre.Controls.OfType<ComboBox>().Reverse().Skip(1).First();
-            alanKutusu.SelectedIndex = Enumerable.Range(0, alanKutusu.Items.Count).First(i => alanKutusu.GetItemText(alanKutusu.Items[i]) == alan);
+            sec(filtre.Controls.OfType<ComboBox>().Reverse().Skip(1).First(), alan);
             bekle();
             filtre.Controls.OfType<ComboBox>().Last().SelectedItem = islem;
             bekle();
@@ -110,7 +65,7 @@ namespace TORTEVIA.Tests
             kosulEkle(filtre, "Beden", "In", "S, M, L, XL");
         }
 
-        static GridView depolar(frm_promosyonTanim ekran) => (GridView)bul<GridControl>(ekran, "grd_gecerliOlduguDepolar").MainView;
+        static GridView depolar(frm_promosyonTanim ekran) => gorunum(ekran, "grd_gecerliOlduguDepolar");
 
         /// <summary>Clicks the check box of the store's row.</summary>
         static void depoSec(frm_promosyonTanim ekran, string depo)
@@ -118,8 +73,7 @@ namespace TORTEVIA.Tests
             DataGridView tablo = depolar(ekran).Table;
             int kod = tablo.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as GridColumn)?.FieldName == "Depo Kodu").Index;
             int satir = Enumerable.Range(0, tablo.RowCount).First(r => Convert.ToString(tablo[kod, r].Value) == depo);
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(tablo, new object[] { new DataGridViewCellEventArgs(0, satir) });
+            olay(tablo, "OnCellClick", new DataGridViewCellEventArgs(0, satir));
             bekle();
         }
 
@@ -131,19 +85,8 @@ namespace TORTEVIA.Tests
 
         static void kaydet(frm_promosyonTanim ekran)
         {
-            tumu(ekran).OfType<Button>().Single(b => b.Text == "Kaydet").PerformClick();
+            dugme(ekran, "Kaydet").PerformClick();
             bekle();
-        }
-
-        static DataTable sorgu(string sql, params object[] degerler)
-        {
-            var komut = dal_genel.Baglanti.CreateCommand();
-            komut.CommandText = sql;
-            for (int i = 0; i < degerler.Length; i++)
-                komut.Parameters.AddWithValue("@p" + i, degerler[i]);
-            cs_metodDonen donen = new dal_genel().dataTableGetir(komut);
-            Assert.True(donen.durum, donen.deger as string);
-            return (DataTable)donen.deger;
         }
 
         /// <summary>A receipt on the till of the store: the four sizes of M1501 (100, 90, 80, 70) and the belt (50).</summary>
@@ -217,9 +160,7 @@ values (@p0, 'P', 3, @p1, 151, '1501', @p2, 20, 1, @p3, @p3, @p3, @p3, @p4)", re
         {
             frm_promosyonTanim ekran = menudenAc();
             // The error marks the screen shows (the error icons' texts).
-            DXErrorProvider hatalar = (DXErrorProvider)typeof(frm_promosyonTanim).GetField("erp_hataKontrol", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ekran);
-            ErrorProvider isaretler = (ErrorProvider)typeof(DXErrorProvider).GetField("provider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(hatalar);
-            Func<string, string> hata = ad => isaretler.GetError(bul<Control>(ekran, ad));
+            Func<string, string> hata = ad => hataMetni(ekran, "erp_hataKontrol", ad);
 
             kaydet(ekran);
             Assert.Equal(new[] { "Boş Olamaz", "Boş Olamaz", "0 Olamaz!", "0 Olamaz!" },

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -11,10 +9,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting.Preview;
-using DevExpress.XtraTreeList;
 using TORTEVIA.GENEL;
 using TORTEVIA.RAPORLAR;
 using Xunit;
+using static TORTEVIA.Tests.EkranYardimcisi;
 
 namespace TORTEVIA.Tests
 {
@@ -28,40 +26,12 @@ namespace TORTEVIA.Tests
 
         public void Dispose()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Assembly != typeof(ReportDefinitionTests).Assembly).ToList())
-                f.Dispose();
-            XtraMessageBox.AutoAnswer = null;
             dal_genel.isYoneticiGirisiYapildi = false;
-        }
-
-        static T alan<T>(object nesne, string ad) =>
-            (T)nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(nesne);
-
-        static void bekle(Func<bool> kosul)
-        {
-            for (int i = 0; i < 400 && !kosul(); i++) { Application.DoEvents(); Thread.Sleep(25); }
+            kapat();
         }
 
         /// <summary>Logs cashier 1601 (store 1600) in, opens the main window and double-clicks the menu row.</summary>
-        static Form menudenAc(string agac, string satir)
-        {
-            frm_kasiyerGirisi giris = new frm_kasiyerGirisi();
-            giris.Show();
-            ((TextBox)giris.Controls.Find("txt_kasiyerKodu", true)[0]).Text = "1601";
-            ((TextBox)giris.Controls.Find("txt_sifre", true)[0]).Text = "1616";
-            ComboBox kasalar = (ComboBox)giris.Controls.Find("cmb_kasa", true)[0];
-            kasalar.SelectedIndex = Enumerable.Range(0, kasalar.Items.Count).First(i => kasalar.GetItemText(kasalar.Items[i]) == "Kasa 16");
-            ((Button)giris.Controls.Find("btn_giris", true)[0]).PerformClick();
-            frm_anaForm ana = new frm_anaForm();
-            ana.Show();
-            Application.DoEvents();
-            ListBox liste = (ListBox)((TreeList)ana.Controls.Find(agac, true)[0]).Controls[0];
-            liste.SelectedIndex = liste.Items.Cast<object>().Select(liste.GetItemText).ToList().IndexOf(satir);
-            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(liste, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
-            Application.DoEvents();
-            return Assert.Single(ana.MdiChildren);
-        }
+        static Form ekranAc(string agac, string satir) => Assert.Single(menudenAc("1601", "1616", "Kasa 16", agac, satir).MdiChildren);
 
         static List<string> alanlar(GridView gw, GridColumn kolon) =>
             Enumerable.Range(0, gw.RowCount).Where(gw.IsDataRow).Select(i => gw.GetRowCellValue(i, kolon).ToString()).ToList();
@@ -69,7 +39,7 @@ namespace TORTEVIA.Tests
         [Fact]
         public void ReportDefinitionQueryCheckMakesFieldsWhichAreEditedSavedReorderedAndDeleted()
         {
-            frm_raporTanimSorguDuzenleyici ekran = Assert.IsType<frm_raporTanimSorguDuzenleyici>(menudenAc("trLst_ayarlar", "Rapor Tanımları"));
+            frm_raporTanimSorguDuzenleyici ekran = Assert.IsType<frm_raporTanimSorguDuzenleyici>(ekranAc("trLst_ayarlar", "Rapor Tanımları"));
             GridView gw = alan<GridView>(ekran, "gw_RaporAlanlari");
             GridColumn alanAciklama = alan<GridColumn>(ekran, "colAlanAçıklama_gwRaporAlanlari"), gorunen = alan<GridColumn>(ekran, "colGörünenAçıklama_gwRaporAlanlari");
             alan<GridLookUpEdit>(ekran, "grdLkp_raporId").EditValue = raporId;
@@ -103,11 +73,11 @@ namespace TORTEVIA.Tests
         [Fact]
         public void InventoryReportShowsTheActiveStoresStockAtTheDateHidesZeroRowsAndPreviews()
         {
-            frm_urunEnvanterRaporu ekran = Assert.IsType<frm_urunEnvanterRaporu>(menudenAc("trLst_uygulamalar", "Ürün Envanter Raporu"));
+            frm_urunEnvanterRaporu ekran = Assert.IsType<frm_urunEnvanterRaporu>(ekranAc("trLst_uygulamalar", "Ürün Envanter Raporu"));
             alan<DateEdit>(ekran, "dtp_envanterTarihi").EditValue = new DateTime(2026, 3, 3);
             BarButtonItem baslat = alan<BarButtonItem>(ekran, "btn_raporBaslat");
             baslat.PerformClick();
-            bekle(() => baslat.Enabled);
+            bekle(() => baslat.Enabled, 400);
             PivotGridControl pivot = alan<PivotGridControl>(ekran, "pvgrd_StokKalan");
             Func<string[]> satirlar = () => pivot.OzetTablo.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray.Select(Convert.ToString))).ToArray();
             Assert.Equal(new[] { "Mağaza 16|M16|Yün Kazak|Lacivert|S|10.00", "Mağaza 16|M16|Yün Kazak|Lacivert|M|0.00" }, satirlar());

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting.Preview;
@@ -10,6 +9,7 @@ using TORTEVIA.GENEL;
 using TORTEVIA.MODELS;
 using TORTEVIA.UYGULAMALAR;
 using Xunit;
+using static TORTEVIA.Tests.EkranYardimcisi;
 
 namespace TORTEVIA.Tests
 {
@@ -30,22 +30,9 @@ namespace TORTEVIA.Tests
 
         public void Dispose()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-            XtraMessageBox.AutoAnswer = null;
             dal_perakende.csDepoParametre = new cs_depoParametre();
+            kapat();
         }
-
-        static string tasarimYaz(string ad, string govde)
-        {
-            string yol = Path.Combine(klasor, ad);
-            File.WriteAllText(yol, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Report Name=\"" + ad + "\">" + govde + "</Report>");
-            return yol;
-        }
-
-        static T bul<T>(Control kok, string ad) where T : Control => (T)kok.Controls.Find(ad, true)[0];
-
-        static System.Collections.Generic.IEnumerable<Control> tumu(Control kok) =>
-            kok.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(tumu(c)));
 
         static string onizleme(Form f) => bul<DocumentViewer>(f, "documentViewer1").Text;
 
@@ -57,42 +44,16 @@ namespace TORTEVIA.Tests
             else tumu(f).OfType<Button>().First(b => b.Text == yazi).PerformClick();
         }
 
-        /// <summary>Runs the user's part in the next modal form of type T once it is shown, then closes it.</summary>
-        static void modaldaYap<T>(Action<T> yap) where T : Form
-        {
-            System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
-            zamanlayici.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
-                if (form == null) return;
-                zamanlayici.Dispose();
-                try { yap(form); } finally { form.Close(); }
-            };
-            zamanlayici.Start();
-        }
-
-        static void kasiyerGirisiYap()
-        {
-            frm_kasiyerGirisi giris = new frm_kasiyerGirisi();
-            giris.Show();
-            Application.DoEvents();
-            bul<TextBox>(giris, "txt_kasiyerKodu").Text = "9001";
-            bul<TextBox>(giris, "txt_sifre").Text = "9999";
-            ComboBox kasalar = bul<ComboBox>(giris, "cmb_kasa");
-            kasalar.SelectedIndex = Enumerable.Range(0, kasalar.Items.Count).First(i => kasalar.GetItemText(kasalar.Items[i]) == "Kasa 91");
-            bul<Button>(giris, "btn_giris").PerformClick();
-            Assert.Equal("Deniz Kaya", dal_perakende.KasiyerAdSoyad);
-        }
-
         static DataTable tasarimlar() => (DataTable)new dal_genel().dataTableGetir(
             "select KlasorAdi, TasarimDosyaAdi, TasarimData, GuncelleyenKullanici from tbkct_tortevia_tasarimDosyalari where TasarimDosyaAdi like '%9.repx' order by TasarimDosyaAdi").deger;
 
         [Fact]
         public void DesignAPrintFormFromThePreviewSaveItAndGetItBackAtTheNextStart()
         {
-            kasiyerGirisiYap();
-            string alt = tasarimYaz("alt9.repx", "<DataSource><Query Name=\"Query\">select sAciklama from tbDepo where sDepo='9100'</Query></DataSource><Detail><Field Caption=\"Depo\" DataField=\"sAciklama\"/></Detail>");
-            string yol = tasarimYaz("liste9.repx", "<Detail><Field Caption=\"Kod\" DataField=\"sKodu\"/></Detail><Subreport Name=\"alt\" ReportSourceUrl=\"" + alt + "\"/>");
+            kasiyerGirisiYap(kasiyerGirisiAc(), "9001", "9999", "Kasa 91");
+            Assert.Equal("Deniz Kaya", dal_perakende.KasiyerAdSoyad);
+            string alt = tasarimYaz(klasor, "alt9.repx", "<DataSource><Query Name=\"Query\">select sAciklama from tbDepo where sDepo='9100'</Query></DataSource><Detail><Field Caption=\"Depo\" DataField=\"sAciklama\"/></Detail>");
+            string yol = tasarimYaz(klasor, "liste9.repx", "<Detail><Field Caption=\"Kod\" DataField=\"sKodu\"/></Detail><Subreport Name=\"alt\" ReportSourceUrl=\"" + alt + "\"/>");
             string sql = "select sKodu from tbStok where sModel='P9-1' order by sKodu";
             frm_formRaporOnizle onizle = new frm_formRaporOnizle(yol, sql);
             onizle.Show();
@@ -100,7 +61,7 @@ namespace TORTEVIA.Tests
             Assert.Contains("P9-1-M", onizleme(onizle));
             Assert.Contains("Depo 91", onizleme(onizle));
 
-            modaldaYap<frm_formRaporTasarim>(tasarim =>
+            dialogdaYap<frm_formRaporTasarim>(tasarim =>
             {
                 TextBox metin = bul<TextBox>(tasarim, "txt_tasarim");
                 Assert.Contains(sql, metin.Text);
@@ -126,7 +87,7 @@ namespace TORTEVIA.Tests
             frm_anaForm ana = new frm_anaForm();
             ana.Show();
             string geriYazilan = klasor + "\\" + "liste9.repx";
-            for (int i = 0; i < 200 && !File.Exists(geriYazilan); i++) { Application.DoEvents(); Thread.Sleep(25); }
+            bekle(() => File.Exists(geriYazilan));
             Assert.Equal(kayitli, File.ReadAllText(geriYazilan));
 
             // A missing layout file shows its message and opens nothing.
@@ -140,7 +101,7 @@ namespace TORTEVIA.Tests
         [Fact]
         public void DesignEditorSwapsInOnlyASelectAndShowsNothingWhenASubreportIsMissing()
         {
-            string yol = tasarimYaz("depo9.repx", "<DataSource><Query Name=\"Query\">select sAciklama from tbDepo where sDepo='9200'</Query></DataSource><Detail><Field Caption=\"Depo\" DataField=\"sAciklama\"/></Detail>");
+            string yol = tasarimYaz(klasor, "depo9.repx", "<DataSource><Query Name=\"Query\">select sAciklama from tbDepo where sDepo='9200'</Query></DataSource><Detail><Field Caption=\"Depo\" DataField=\"sAciklama\"/></Detail>");
             frm_formRaporTasarim tasarim = new frm_formRaporTasarim(yol, transferSql);
             tasarim.Show();
             Application.DoEvents();
@@ -149,7 +110,7 @@ namespace TORTEVIA.Tests
             Assert.Equal(new object[] { "sAciklama" }, bul<ListBox>(tasarim, "lst_alanlar").Items.Cast<object>());
             Assert.Null(XtraMessageBox.LastText);
 
-            string eksik = tasarimYaz("eksik9.repx", "<Subreport Name=\"alt\" ReportSourceUrl=\"" + Path.Combine(klasor, "yok9.repx") + "\"/>");
+            string eksik = tasarimYaz(klasor, "eksik9.repx", "<Subreport Name=\"alt\" ReportSourceUrl=\"" + Path.Combine(klasor, "yok9.repx") + "\"/>");
             frm_formRaporTasarim bos = new frm_formRaporTasarim(eksik, "select 1 as bir");
             bos.Show();
             Application.DoEvents();
@@ -160,7 +121,7 @@ namespace TORTEVIA.Tests
         [Fact]
         public void TransferSlipPreviewShowsTheProceduresRowsUnderTheLayoutsFields()
         {
-            string yol = tasarimYaz("transfer9.repx",
+            string yol = tasarimYaz(klasor, "transfer9.repx",
                 "<ReportHeader><Label Text=\"TRANSFER FİŞİ\"/><Field Caption=\"Fiş No\" DataField=\"fisNumarasi\"/><Field Caption=\"Çıkan\" DataField=\"cikanDepoAciklama\"/><Field Caption=\"Giren\" DataField=\"girenDepoAciklama\"/></ReportHeader>" +
                 "<Detail><Field Caption=\"Ürün\" DataField=\"urunKodu\" Width=\"8\"/><Field Caption=\"Renk\" DataField=\"renkAciklama\" Width=\"10\"/><Field Caption=\"Beden\" DataField=\"beden\" Width=\"5\"/><Field Caption=\"Miktar\" DataField=\"miktar\" Format=\"{0:0}\" Width=\"6\"/></Detail>" +
                 "<ReportFooter><Field Caption=\"Toplam\" DataField=\"toplamMiktar\" Format=\"{0:0}\"/></ReportFooter>");
@@ -187,7 +148,7 @@ namespace TORTEVIA.Tests
             string govde = "<ReportHeader><Field Caption=\"Fiş No\" DataField=\"Fis_No\"/></ReportHeader>" +
                 "<Detail><Field Caption=\"Ürün\" DataField=\"Satir_Stok_Kodu\"/><Field Caption=\"Tutar\" DataField=\"Satir_lCikis_Tutar\" Format=\"{0:0.00}\"/></Detail>" +
                 "<ReportFooter><Field Caption=\"Net Tutar\" DataField=\"Fis_Net_Tutari\" Format=\"{0:0.00}\"/><Field Caption=\"KDV\" DataField=\"Fis_KDV1\" Format=\"{0:0.00}\"/><Field Caption=\"Kasiyer Adı\" DataField=\"Fis_KasiyerAdi\"/><Field Caption=\"Kasiyer Soyadı\" DataField=\"Fis_KasiyerSoyadi\"/></ReportFooter>";
-            string satis = tasarimYaz("satis9.repx", govde), iade = tasarimYaz("iade9.repx", "<ReportHeader><Label Text=\"İADE\"/></ReportHeader>" + govde);
+            string satis = tasarimYaz(klasor, "satis9.repx", govde), iade = tasarimYaz(klasor, "iade9.repx", "<ReportHeader><Label Text=\"İADE\"/></ReportHeader>" + govde);
             dal_perakende.csDepoParametre = new cs_depoParametre { pesinSatisFormYolu = satis, pesinSatisIadeFormYolu = iade };
 
             new frm_formYazdir("9101", "frm_pesinSatisOdeme").ShowDialog();
@@ -198,7 +159,7 @@ namespace TORTEVIA.Tests
 
             // A return screen prints with the return layout; with the preview setting nothing prints before its button.
             dal_perakende.csDepoParametre.isYazdirilmaEkraniGelsin = true;
-            modaldaYap<frm_formYazdir>(yazdir =>
+            dialogdaYap<frm_formYazdir>(yazdir =>
             {
                 Assert.Contains("İADE", onizleme(yazdir));
                 Assert.Contains("P9-1-M 150.00", onizleme(yazdir));

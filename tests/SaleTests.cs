@@ -5,16 +5,15 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraTreeList;
 using TORTEVIA.GENEL;
 using TORTEVIA.UYGULAMALAR;
 using Xunit;
+using static TORTEVIA.Tests.EkranYardimcisi;
 
 namespace TORTEVIA.Tests
 {
@@ -30,7 +29,6 @@ namespace TORTEVIA.Tests
         /// <summary>What the user does in each dialog the screen opens (by the dialog's type); the dialog is closed after.</summary>
         readonly Dictionary<Type, Action<Form>> dialogda = new Dictionary<Type, Action<Form>>();
         readonly HashSet<Form> yanitlanan = new HashSet<Form>();
-        readonly System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer { Interval = 30 };
 
         public SaleTests()
         {
@@ -41,17 +39,13 @@ namespace TORTEVIA.Tests
                     isSatilmayanUrunIadeEdilmesin=1, isStokResimGosterilsin=0, urunResimKlasorYolu=NULL, varsayilanHareketTipi='S11' where depoKodu='1100'");
             sorgu("delete tbkct_tortevia_perakendeSatisTemp where DepoKodu='1100'");
             dialogda[typeof(frm_perakendeTarihSec)] = f => tikla(f, "btn_tamam");
-            zamanlayici.Tick += (s, e) => modalYanitla();
-            zamanlayici.Start();
+            zamanla(() => { modalYanitla(); return false; }, 30);
         }
 
         public void Dispose()
         {
-            zamanlayici.Dispose();
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is frm_anaForm || f is frm_kasiyerGirisi).ToList())
-                f.Dispose();
             dal_perakende.FisTarihi = null;
-            XtraMessageBox.AutoAnswer = null;
+            kapat(f => f is frm_anaForm || f is frm_kasiyerGirisi);
         }
 
         void modalYanitla()
@@ -61,7 +55,7 @@ namespace TORTEVIA.Tests
             if (f.GetType().Name == "MessageBoxForm")
             {
                 yanitlanan.Add(f);
-                kutular.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                kutular.Add(alan<string>(f, "msgbox_text"));
                 f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
             }
             else if (dialogda.TryGetValue(f.GetType(), out Action<Form> yap))
@@ -71,20 +65,6 @@ namespace TORTEVIA.Tests
                 if (f.Visible) f.Close();
             }
         }
-
-        static DataTable sorgu(string sql, params object[] degerler)
-        {
-            var komut = dal_genel.Baglanti.CreateCommand();
-            komut.CommandText = sql;
-            for (int i = 0; i < degerler.Length; i++)
-                komut.Parameters.AddWithValue("@p" + i, degerler[i]);
-            cs_metodDonen donen = new dal_genel().dataTableGetir(komut);
-            Assert.True(donen.durum, donen.deger as string);
-            return (DataTable)donen.deger;
-        }
-
-        static T alan<T>(object nesne, string ad) =>
-            (T)nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(nesne);
 
         static void tikla(Form f, string dugme) => alan<Button>(f, dugme).PerformClick();
 
@@ -107,22 +87,8 @@ namespace TORTEVIA.Tests
 
         frm_pesinSatis satisEkraniAc()
         {
-            frm_kasiyerGirisi giris = new frm_kasiyerGirisi();
-            giris.Show();
-            Application.DoEvents();
-            ((TextBox)giris.Controls.Find("txt_kasiyerKodu", true)[0]).Text = "1101";
-            ((TextBox)giris.Controls.Find("txt_sifre", true)[0]).Text = "1111";
-            ComboBox kasalar = (ComboBox)giris.Controls.Find("cmb_kasa", true)[0];
-            kasalar.SelectedIndex = Enumerable.Range(0, kasalar.Items.Count).First(i => kasalar.GetItemText(kasalar.Items[i]) == "Kasa 1101");
-            ((Button)giris.Controls.Find("btn_giris", true)[0]).PerformClick();
-            frm_anaForm ana = new frm_anaForm();
-            ana.Show();
-            Application.DoEvents();
-            ListBox satirlar = (ListBox)((TreeList)ana.Controls.Find("trLst_uygulamalar", true)[0]).Controls[0];
-            satirlar.SelectedIndex = satirlar.Items.Cast<object>().Select(satirlar.GetItemText).ToList().IndexOf("Peşin Satış");
-            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(satirlar, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
-            for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(10); }
+            frm_anaForm ana = menudenAc("1101", "1111", "Kasa 1101", "trLst_uygulamalar", "Peşin Satış");
+            bekle(20);
             return ana.MdiChildren.OfType<frm_pesinSatis>().SingleOrDefault();
         }
 
@@ -133,6 +99,13 @@ namespace TORTEVIA.Tests
             ButtonEdit kutu = barkodKutusu(ekran);
             kutu.Text = barkod;
             tus(kutu.Controls[0], Keys.Enter);
+        }
+
+        /// <summary>F4 in the barcode box: customer 1101 chosen in the customer search.</summary>
+        void musteriSec(frm_pesinSatis ekran)
+        {
+            dialogda[typeof(frm_musteriler)] = f => listedenSec(f, "MÜŞTERİ KODU", "1101");
+            tus(barkodKutusu(ekran).Controls[0], Keys.F4);
         }
 
         static DataTable satirlar(frm_pesinSatis ekran) => alan<Ds_FisSatirlari>(ekran, "ds_FisSatirlari").tbFisSatirlariTemp;
@@ -171,7 +144,7 @@ namespace TORTEVIA.Tests
             Assert.Equal(new Size(20, 10), ((Image)resimKutusu.EditValue).Size);
             Size? buyukResim = null;
             dialogda[typeof(frm_resimGosterBuyuk)] = f => buyukResim = f.Controls.OfType<PictureBox>().Single().Image.Size;
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(resimKutusu, new object[] { EventArgs.Empty });
+            olay(resimKutusu, "OnClick", EventArgs.Empty);
             Assert.Equal(new Size(20, 10), buyukResim);
             okut(ekran, "1100000000011");
             Assert.Equal(new[] { "1101:100.00", "1101:100.00" }, satirlar(ekran).Rows.Cast<DataRow>().Select(r => r["StokId"] + ":" + r["Fiyat"]));
@@ -204,10 +177,10 @@ namespace TORTEVIA.Tests
             frm_pesinSatis ekran = satisEkraniAc();
             dialogda[typeof(frm_urunler)] = f =>
             {
-                ((TextBox)f.Controls.Find("txt_ara", true)[0]).Text = "P11-1";
-                DataGridView liste = (DataGridView)f.Controls.Find("grd_liste", true)[0];
+                bul<TextBox>(f, "txt_ara").Text = "P11-1";
+                DataGridView liste = bul<DataGridView>(f, "grd_liste");
                 liste.CurrentCell = liste.Rows[0].Cells[0];
-                ((Button)f.Controls.Find("btn_sec", true)[0]).PerformClick();
+                bul<Button>(f, "btn_sec").PerformClick();
             };
             tus(barkodKutusu(ekran).Controls[0], Keys.F6);
             Assert.Equal(new[] { "1101" }, tempSatirlari().Rows.Cast<DataRow>().Select(r => r["StokId"].ToString()));
@@ -223,7 +196,7 @@ namespace TORTEVIA.Tests
             okut(ekran, "1100000000028");
             okut(ekran, "1100000000028");
 
-            dialogda[typeof(frm_TusTakimi)] = f => { foreach (string t in new[] { "7", "5" }) ((Button)f.Controls.Find("btn_tus" + t, true)[0]).PerformClick(); tikla(f, "btn_tamam"); };
+            dialogda[typeof(frm_TusTakimi)] = f => { foreach (string t in new[] { "7", "5" }) bul<Button>(f, "btn_tus" + t).PerformClick(); tikla(f, "btn_tamam"); };
             gorunum.FocusedRowHandle = 0;
             alan<SimpleButton>(ekran, "btn_FiyatDegistir").PerformClick();
             Assert.Equal("75.00 75.00", string.Join(" ", tempSatirlari().Rows[0]["Fiyat"], tempSatirlari().Rows[0]["Tutar"]));
@@ -269,7 +242,7 @@ namespace TORTEVIA.Tests
             frm_pesinSatis ekran = satisEkraniAc();
             Control barkod = barkodKutusu(ekran).Controls[0];
             okut(ekran, "1100000000011");
-            dialogda[typeof(frm_musteriler)] = f => { ((TextBox)f.Controls.Find("txt_ara", true)[0]).Text = "Arslan"; listedenSec(f, "MÜŞTERİ KODU", "1101"); };
+            dialogda[typeof(frm_musteriler)] = f => { bul<TextBox>(f, "txt_ara").Text = "Arslan"; listedenSec(f, "MÜŞTERİ KODU", "1101"); };
             tus(barkod, Keys.F4);
             Assert.Equal(new[] { "1101", "Elif", "1101" }, new[] { alan<ButtonEdit>(ekran, "btnEdt_MusteriKodu").Text, alan<TextEdit>(ekran, "txt_musteriAd").Text, dal_perakende.MusteriID });
             Assert.Equal("1101", tempSatirlari().Rows[0]["MusteriKodu"]);
@@ -298,9 +271,7 @@ namespace TORTEVIA.Tests
         public void ASuspendedReceiptComesBackWithItsCustomerAndWithoutDiscounts()
         {
             frm_pesinSatis ekran = satisEkraniAc();
-            Control barkod = barkodKutusu(ekran).Controls[0];
-            dialogda[typeof(frm_musteriler)] = f => listedenSec(f, "MÜŞTERİ KODU", "1101");
-            tus(barkod, Keys.F4);
+            musteriSec(ekran);
             okut(ekran, "1100000000011");
             okut(ekran, "1100000000011");
             string askidaki = dal_perakende.ReferansNo;
@@ -332,8 +303,7 @@ namespace TORTEVIA.Tests
         public void PreviousPurchasesGiveTheLinesNotYetReturnedBackAsReturnLines()
         {
             frm_pesinSatis ekran = satisEkraniAc();
-            dialogda[typeof(frm_musteriler)] = f => listedenSec(f, "MÜŞTERİ KODU", "1101");
-            tus(barkodKutusu(ekran).Controls[0], Keys.F4);
+            musteriSec(ekran);
 
             string[] alisverisler = null, detay = null;
             dialogda[typeof(frm_pesinSatisOncekiAlisverisler)] = f =>
@@ -365,7 +335,7 @@ namespace TORTEVIA.Tests
             int acilis = 0;
             dialogda[typeof(frm_pesinSatisOdeme)] = f => acilis++;
             tus(barkodKutusu(ekran).Controls[0], Keys.F9);
-            for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(10); }
+            bekle(10);
             Assert.Equal(1, acilis);
         }
         [Fact]
@@ -399,8 +369,7 @@ namespace TORTEVIA.Tests
         {
             frm_pesinSatis ekran = satisEkraniAc();
             Control barkod = barkodKutusu(ekran).Controls[0];
-            dialogda[typeof(frm_musteriler)] = f => listedenSec(f, "MÜŞTERİ KODU", "1101");
-            tus(barkod, Keys.F4);
+            musteriSec(ekran);
             alan<TextEdit>(ekran, "txt_adresIl").Text = "Bursa";
             alan<TextEdit>(ekran, "txt_email").Text = "elif@ornek.com";
             XtraMessageBox.AutoAnswer = DialogResult.No;

@@ -1,18 +1,15 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList;
 using TORTEVIA.GENEL;
 using TORTEVIA.MODELS;
 using TORTEVIA.UYGULAMALAR;
 using Xunit;
+using static TORTEVIA.Tests.EkranYardimcisi;
 
 namespace TORTEVIA.Tests
 {
@@ -22,78 +19,7 @@ namespace TORTEVIA.Tests
     {
         public StartTests() { XtraMessageBox.AutoAnswer = DialogResult.OK; dal_genel.isYoneticiGirisiYapildi = false; }
 
-        public void Dispose()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is frm_anaForm || f.GetType().Namespace == "TORTEVIA.GENEL").ToList())
-                f.Dispose();
-            XtraMessageBox.AutoAnswer = null;
-        }
-
-        static T bul<T>(Control kok, string ad) where T : Control => (T)kok.Controls.Find(ad, true)[0];
-
-        static IEnumerable<Control> tumu(Control kok) =>
-            kok.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(tumu(c)));
-
-        static void bekle(Func<bool> kosul)
-        {
-            for (int i = 0; i < 200 && !kosul(); i++) { Application.DoEvents(); Thread.Sleep(25); }
-        }
-
-        static frm_kasiyerGirisi kasiyerGirisiAc()
-        {
-            frm_kasiyerGirisi giris = new frm_kasiyerGirisi();
-            giris.Show();
-            Application.DoEvents();
-            return giris;
-        }
-
-        static void kasiyerGirisiYap(frm_kasiyerGirisi giris, string kod, string sifre, string kasa)
-        {
-            bul<TextBox>(giris, "txt_kasiyerKodu").Text = kod;
-            bul<TextBox>(giris, "txt_sifre").Text = sifre;
-            ComboBox kasalar = bul<ComboBox>(giris, "cmb_kasa");
-            kasalar.SelectedIndex = Enumerable.Range(0, kasalar.Items.Count).First(i => kasalar.GetItemText(kasalar.Items[i]) == kasa);
-            bul<Button>(giris, "btn_giris").PerformClick();
-        }
-
-        static frm_anaForm anaFormuAc()
-        {
-            kasiyerGirisiYap(kasiyerGirisiAc(), "5001", "5555", "Kasa 51");
-            frm_anaForm ana = new frm_anaForm();
-            ana.Show();
-            Application.DoEvents();
-            return ana;
-        }
-
-        static ListBox satirlar(Form ana, string agac) => (ListBox)bul<TreeList>(ana, agac).Controls[0];
-
-        static string[] metinler(ListBox liste) => liste.Items.Cast<object>().Select(liste.GetItemText).ToArray();
-
-        /// <summary>Focuses the row and double-clicks it, as the user does.</summary>
-        static void ciftTikla(Form ana, string agac, string satir)
-        {
-            ListBox liste = satirlar(ana, agac);
-            liste.SelectedIndex = Array.IndexOf(metinler(liste), satir);
-            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(liste, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
-        }
-
-        /// <summary>Does the user's part in the manager login that the next double-click opens as a dialog.</summary>
-        static void yoneticiGirisindeYap(string kullanici, string parola)
-        {
-            System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
-            zamanlayici.Tick += (s, e) =>
-            {
-                frm_yoneticiGirisiYap giris = Application.OpenForms.OfType<frm_yoneticiGirisiYap>().FirstOrDefault(f => f.Modal);
-                if (giris == null) return;
-                zamanlayici.Dispose();
-                bul<TextBox>(giris, "txt_kullaniciAdi").Text = kullanici;
-                bul<TextBox>(giris, "txt_parola").Text = parola;
-                bul<Button>(giris, "btn_giris").PerformClick();
-                if (giris.Visible) giris.Close();
-            };
-            zamanlayici.Start();
-        }
+        public void Dispose() => kapat(f => f is frm_anaForm || f.GetType().Namespace == "TORTEVIA.GENEL");
 
         [Fact]
         public void WithoutALicenceRowTheStartShowsTheLicenceMessageAndEnds()
@@ -131,13 +57,13 @@ namespace TORTEVIA.Tests
                 TasarimID = Guid.NewGuid().ToString(), KlasorAdi = klasor, TasarimDosyaAdi = "issue5.repx",
                 TasarimData = "<tasarım/>", KayitEdenKullanici = "test", GuncelleyenKullanici = "test"
             });
-            frm_anaForm ana = anaFormuAc();
+            frm_anaForm ana = anaFormuAc("5001", "5555", "Kasa 51");
 
             string durum = string.Join(" ", tumu(bul<Control>(ana, "ribbonStatusBar")).OfType<Label>().Select(c => c.Text));
             Assert.Contains("Sunucu: " + dal_genel.Baglanti.DataSource + " | Veritabanı: TORTEVIA_TEST | Kasiyer: Ayşe Yılmaz | Kasa: Kasa 51", durum);
-            Assert.Equal(new[] { "Peşin Satış", "Ürün Envanter Raporu", "Olmayan Ekran" }, metinler(satirlar(ana, "trLst_uygulamalar")));
+            Assert.Equal(new[] { "Peşin Satış", "Ürün Envanter Raporu", "Olmayan Ekran" }, metinler(menuSatirlari(ana, "trLst_uygulamalar")));
             DataTable ayarlar = (DataTable)new dal_genel().dataTableGetir("select altMenuAciklama from tbkct_tortevia_menuAyarlar order by sira").deger;
-            Assert.Equal(ayarlar.Rows.Cast<DataRow>().Select(r => r[0].ToString()), metinler(satirlar(ana, "trLst_ayarlar")));
+            Assert.Equal(ayarlar.Rows.Cast<DataRow>().Select(r => r[0].ToString()), metinler(menuSatirlari(ana, "trLst_ayarlar")));
 
             bekle(() => File.Exists(dosya));
             Assert.Equal("<tasarım/>", File.ReadAllText(dosya));
@@ -146,7 +72,7 @@ namespace TORTEVIA.Tests
         [Fact]
         public void MenuRowsOpenTheirScreenOnceAndSettingsOnlyBehindTheManagerLogin()
         {
-            frm_anaForm ana = anaFormuAc();
+            frm_anaForm ana = anaFormuAc("5001", "5555", "Kasa 51");
             ciftTikla(ana, "trLst_uygulamalar", "Olmayan Ekran");
             Assert.Empty(ana.MdiChildren);
 
@@ -166,13 +92,13 @@ namespace TORTEVIA.Tests
         [Fact]
         public void TheChosenSkinIsSavedAndAppliedAtTheNextStart()
         {
-            frm_anaForm ana = anaFormuAc();
+            frm_anaForm ana = anaFormuAc("5001", "5555", "Kasa 51");
             ComboBox galeri = tumu(bul<Control>(ana, "ribbon")).OfType<ComboBox>().Single();
             galeri.SelectedItem = "Office Dark";
             ana.Dispose();
             UserLookAndFeel.Default.SkinName = "Basic";
 
-            anaFormuAc();
+            anaFormuAc("5001", "5555", "Kasa 51");
             Assert.Equal("Office Dark", UserLookAndFeel.Default.SkinName);
         }
     }

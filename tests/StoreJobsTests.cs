@@ -12,6 +12,7 @@ using TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi;
 using TORTEVIA.UYGULAMALAR.magazaSevk;
 using TORTEVIA.UYGULAMALAR.urunEtiketi;
 using Xunit;
+using static TORTEVIA.Tests.EkranYardimcisi;
 
 namespace TORTEVIA.Tests
 {
@@ -28,15 +29,6 @@ namespace TORTEVIA.Tests
         {
             Assert.True(donen.durum, donen.deger as string);
             return donen.deger;
-        }
-
-        static DataTable sorgu(string sql, params object[] degerler)
-        {
-            var komut = dal_genel.Baglanti.CreateCommand();   // the stand-in's command; dataTableGetir gives it its own connection
-            komut.CommandText = sql;
-            for (int i = 0; i < degerler.Length; i++)
-                komut.Parameters.AddWithValue("@p" + i, degerler[i]);
-            return (DataTable)basarili(new dal_genel().dataTableGetir(komut));
         }
 
         static DataTable satirEkle(string fisTipi, string cikanDepo, string girenDepo, DateTime tarih, decimal fisNumarasi,

@@ -2,19 +2,16 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraTreeList;
 using DevExpress.XtraWaitForm;
 using GMP.Smart;
 using TORTEVIA.AYARLAR;
-using TORTEVIA.GENEL;
 using TORTEVIA.INGENICO;
-using TORTEVIA.MODELS;
 using Xunit;
+using static TORTEVIA.Tests.EkranYardimcisi;
 
 namespace TORTEVIA.Tests
 {
@@ -37,60 +34,17 @@ namespace TORTEVIA.Tests
 
         public void Dispose()
         {
-            foreach (System.Windows.Forms.Timer t in zamanlayicilar) t.Dispose();
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is frm_anaForm || f.GetType().Namespace == "TORTEVIA.GENEL" || f is frm_okcParametreTanim).ToList())
-                f.Dispose();
-            XtraMessageBox.AutoAnswer = null;
             OkcCihazi.BankaReddeder = false;
             File.Delete(fisDosyasi);
-        }
-
-        readonly System.Collections.Generic.List<System.Windows.Forms.Timer> zamanlayicilar = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
-
-        static T bul<T>(Control kok, string ad) where T : Control => (T)kok.Controls.Find(ad, true)[0];
-
-        /// <summary>Runs the user's part in the next modal dialog of type T once it is shown.</summary>
-        void dialogdaYap<T>(Action<T> yap) where T : Form
-        {
-            System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
-            zamanlayicilar.Add(zamanlayici);
-            zamanlayici.Tick += (s, e) =>
-            {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null) return;
-                zamanlayici.Dispose();
-                yap(dialog);
-                if (dialog.Visible) dialog.Close();
-            };
-            zamanlayici.Start();
+            kapat(f => f is frm_anaForm || f.GetType().Namespace == "TORTEVIA.GENEL" || f is frm_okcParametreTanim);
         }
 
         /// <summary>The till screen from its settings menu row, behind the cashier and manager logins.</summary>
-        frm_perakendeKasaTanim kasaTanimiAc()
+        static frm_perakendeKasaTanim kasaTanimiAc()
         {
-            frm_kasiyerGirisi giris = new frm_kasiyerGirisi();
-            giris.Show();
-            Application.DoEvents();
-            bul<TextBox>(giris, "txt_kasiyerKodu").Text = "1001";
-            bul<TextBox>(giris, "txt_sifre").Text = "1010";
-            ComboBox kasalar = bul<ComboBox>(giris, "cmb_kasa");
-            kasalar.SelectedIndex = Enumerable.Range(0, kasalar.Items.Count).First(i => kasalar.GetItemText(kasalar.Items[i]) == "Kasa 101");
-            bul<Button>(giris, "btn_giris").PerformClick();
-            frm_anaForm ana = new frm_anaForm();
-            ana.Show();
-            Application.DoEvents();
-
-            if (!dal_genel.isYoneticiGirisiYapildi) dialogdaYap<frm_yoneticiGirisiYap>(yonetici =>
-            {
-                bul<TextBox>(yonetici, "txt_kullaniciAdi").Text = "yonetici10";
-                bul<TextBox>(yonetici, "txt_parola").Text = "Yn.1010";
-                bul<Button>(yonetici, "btn_giris").PerformClick();
-            });
-            ListBox satirlar = (ListBox)bul<TreeList>(ana, "trLst_ayarlar").Controls[0];
-            satirlar.SelectedIndex = Enumerable.Range(0, satirlar.Items.Count).First(i => satirlar.GetItemText(satirlar.Items[i]) == "Perakende Kasa Tanımı");
-            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(satirlar, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
-            Application.DoEvents();
+            frm_anaForm ana = anaFormuAc("1001", "1010", "Kasa 101");
+            if (!dal_genel.isYoneticiGirisiYapildi) yoneticiGirisindeYap("yonetici10", "Yn.1010");
+            ciftTikla(ana, "trLst_ayarlar", "Perakende Kasa Tanımı");
             return Assert.IsType<frm_perakendeKasaTanim>(Assert.Single(ana.MdiChildren));
         }
 
@@ -99,15 +53,10 @@ namespace TORTEVIA.Tests
         {
             TextEdit kutu = bul<TextEdit>(kasa, "txt_kasaKodu");
             kutu.Text = kod;
-            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kutu, new object[] { EventArgs.Empty });
+            olay(kutu, "OnLeave", EventArgs.Empty);
         }
 
-        static Button dugme(Form form, string baslik) => tumu(form).OfType<Button>().Single(b => b.Text == baslik);
-
-        static System.Collections.Generic.IEnumerable<Control> tumu(Control kok) =>
-            kok.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(tumu(c)));
-
-        static GridView odemeSekilleriGrid(Form kasa) => (GridView)bul<DevExpress.XtraGrid.GridControl>(kasa, "grd_okcOdemeSekilleri").MainView;
+        static GridView odemeSekilleriGrid(Form kasa) => gorunum(kasa, "grd_okcOdemeSekilleri");
 
         /// <summary>The payment types the grid shows, ticked ones marked with +.</summary>
         static string[] odemeSekilleri(Form kasa)
@@ -124,23 +73,11 @@ namespace TORTEVIA.Tests
             int satir = Enumerable.Range(0, gw.DataRowCount).First(i => gw.GetDataRow(i)["Ödeme Şekli Kodu"].ToString() == kod);
             DataGridView tablo = gw.Table;
             int kolon = tablo.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == null).Index;
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(tablo, new object[] { new DataGridViewCellEventArgs(kolon, satir) });
+            olay(tablo, "OnCellClick", new DataGridViewCellEventArgs(kolon, satir));
             Application.DoEvents();
         }
 
         static DataTable kasaSatiri(string kod) => sorgu("select sAciklama from tbParekendeKasa where nKasaNo=@p0", kod);
-
-        static DataTable sorgu(string sql, params object[] degerler)
-        {
-            var komut = dal_genel.Baglanti.CreateCommand();
-            komut.CommandText = sql;
-            for (int i = 0; i < degerler.Length; i++)
-                komut.Parameters.AddWithValue("@p" + i, degerler[i]);
-            cs_metodDonen donen = new dal_genel().dataTableGetir(komut);
-            Assert.True(donen.durum, donen.deger as string);
-            return (DataTable)donen.deger;
-        }
 
         /// <summary>A receipt of till 102 with its payments, as the sale and payment screens leave it for the device.</summary>
         static string fis((int stokId, decimal kdvOrani, decimal tutar)[] satirlar, params (string odemeSekli, decimal tutar)[] odemeler)
@@ -159,15 +96,9 @@ StokId, KdvOrani, Miktar, Fiyat, Tutar, NetFiyat, NetTutar) values (@p0, 'P', 3,
         /// <summary>Opens the device form as the payment form does, choosing the bank application when it asks.</summary>
         static (DialogResult sonuc, string aciklama) okcOdemeKaydet(string referansNo)
         {
-            using (Timer zamanlayici = new Timer { Interval = 50 })
+            using (bankaUygulamasiniSec())
             using (frm_okcOdemeKaydet okc = new frm_okcOdemeKaydet(referansNo, "102"))
             {
-                zamanlayici.Tick += (s, e) =>
-                {
-                    PaymentAppFormExtended uygulama = Application.OpenForms.OfType<PaymentAppFormExtended>().FirstOrDefault(f => f.Modal);
-                    if (uygulama != null) bul<Button>(uygulama, "btn_tamam").PerformClick();
-                };
-                zamanlayici.Start();
                 DialogResult sonuc = okc.ShowDialog();
                 return (sonuc, bul<ProgressPanel>(okc, "progressPanel").Description);
             }
@@ -253,7 +184,7 @@ StokId, KdvOrani, Miktar, Fiyat, Tutar, NetFiyat, NetTutar) values (@p0, 'P', 3,
         public void AnEmptyCodeOrDescriptionIsRefusedAndLeavingTheCodeBoxOnAnExistingTillLoadsIt()
         {
             frm_perakendeKasaTanim kasa = kasaTanimiAc();
-            DXErrorProvider hatalar = (DXErrorProvider)typeof(frm_perakendeKasaTanim).GetField("erp_hataKontrol", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(kasa);
+            DXErrorProvider hatalar = alan<DXErrorProvider>(kasa, "erp_hataKontrol");
             XtraMessageBox.LastText = null;
             bul<TextEdit>(kasa, "txt_kasaAciklama").Text = "Adsız kasa";
             dugme(kasa, "Kaydet").PerformClick();

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.Reflection;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -12,11 +10,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting.Preview;
-using DevExpress.XtraTreeList;
 using TORTEVIA.GENEL;
-using TORTEVIA.UYGULAMALAR;
 using TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi;
 using Xunit;
+using static TORTEVIA.Tests.EkranYardimcisi;
 
 namespace TORTEVIA.Tests
 {
@@ -26,74 +23,18 @@ namespace TORTEVIA.Tests
     {
         public TransferSlipTests() { XtraMessageBox.AutoAnswer = DialogResult.OK; }
 
-        public void Dispose()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                f.Dispose();
-            XtraMessageBox.AutoAnswer = null;
-        }
-
-        static T bul<T>(Control kok, string ad) where T : Control => (T)kok.Controls.Find(ad, true)[0];
-
-        /// <summary>Does the user's part in the next modal dialog of type F.</summary>
-        static void dialogdaYap<F>(Action<F> yap) where F : Form
-        {
-            System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
-            zamanlayici.Tick += (s, e) =>
-            {
-                F dialog = Application.OpenForms.OfType<F>().FirstOrDefault(f => f.Modal);
-                if (dialog == null) return;
-                zamanlayici.Dispose();
-                yap(dialog);
-                if (dialog.Visible) dialog.Close();
-            };
-            zamanlayici.Start();
-        }
+        public void Dispose() => kapat();
 
         static void satirSec(DataGridView grid, string kolon, string deger)
         {
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[kolon].Value.ToString() == deger).Cells[kolon];
         }
 
-        static IEnumerable<Control> tumu(Control kok) =>
-            kok.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(tumu(c)));
-
-        static Button dugme(Form form, string baslik) => tumu(form).OfType<Button>().First(b => b.Text == baslik);
-
-        static DataTable sorgu(string sql, params object[] degerler)
-        {
-            var komut = dal_genel.Baglanti.CreateCommand();
-            komut.CommandText = sql;
-            for (int i = 0; i < degerler.Length; i++)
-                komut.Parameters.AddWithValue("@p" + i, degerler[i]);
-            cs_metodDonen donen = new dal_genel().dataTableGetir(komut);
-            Assert.True(donen.durum, donen.deger as string);
-            return (DataTable)donen.deger;
-        }
-
         /// <summary>Cashier 1401 logs in at till 141 and double-clicks the menu row; the slip screen opens in the main window.</summary>
-        static frm_depolarArasiTransferFisiKaydet fisAc(string menuSatiri)
-        {
-            frm_kasiyerGirisi giris = new frm_kasiyerGirisi();
-            giris.Show();
-            Application.DoEvents();
-            bul<TextBox>(giris, "txt_kasiyerKodu").Text = "1401";
-            bul<TextBox>(giris, "txt_sifre").Text = "1414";
-            ComboBox kasalar = bul<ComboBox>(giris, "cmb_kasa");
-            kasalar.SelectedIndex = Enumerable.Range(0, kasalar.Items.Count).First(i => kasalar.GetItemText(kasalar.Items[i]) == "Kasa 141");
-            bul<Button>(giris, "btn_giris").PerformClick();
-            frm_anaForm ana = new frm_anaForm();
-            ana.Show();
-            Application.DoEvents();
-            ListBox liste = (ListBox)bul<TreeList>(ana, "trLst_uygulamalar").Controls[0];
-            liste.SelectedIndex = Enumerable.Range(0, liste.Items.Count).First(i => liste.GetItemText(liste.Items[i]) == menuSatiri);
-            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(liste, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
-            Application.DoEvents();
-            return (frm_depolarArasiTransferFisiKaydet)Assert.Single(ana.MdiChildren);
-        }
+        static frm_depolarArasiTransferFisiKaydet fisAc(string menuSatiri) =>
+            (frm_depolarArasiTransferFisiKaydet)Assert.Single(menudenAc("1401", "1414", "Kasa 141", "trLst_uygulamalar", menuSatiri).MdiChildren);
 
-        static GridView detay(Form fis) => (GridView)bul<GridControl>(fis, "grd_fisDetay").MainView;
+        static GridView detay(Form fis) => gorunum(fis, "grd_fisDetay");
 
         static GridColumn kolon(Form fis, string alan) => detay(fis).Columns.First(c => c.FieldName == alan);
 
@@ -143,20 +84,10 @@ namespace TORTEVIA.Tests
             return Enumerable.Range(0, gw.DataRowCount).Select(i => string.Join(" ", gw.GetDataRow(i).ItemArray.Select(v => v is decimal d ? d.ToString("0") : v.ToString()))).ToArray();
         }
 
-        static void barkodOkut(Form fis, string barkod)
-        {
-            TextEdit kutu = bul<TextEdit>(fis, "txt_barkod");
-            kutu.Text = barkod;
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kutu, new object[] { new KeyEventArgs(Keys.Return) });
-        }
+        static void barkodOkut(Form fis, string barkod) => yazVeBas(bul<TextEdit>(fis, "txt_barkod"), barkod, Keys.Return);
 
         /// <summary>The error mark that the screen's error provider set on a control.</summary>
-        static string hata(Form fis, string kontrol)
-        {
-            object saglayici = typeof(frm_depolarArasiTransferFisiKaydet).GetField("erpHataKontrol", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fis);
-            ErrorProvider ic = (ErrorProvider)saglayici.GetType().GetField("provider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(saglayici);
-            return ic.GetError(bul<Control>(fis, kontrol));
-        }
+        static string hata(Form fis, string kontrol) => hataMetni(fis, "erpHataKontrol", kontrol);
 
         /// <summary>The slip's out (3) and in (4) headers: store, other store, movement type, total, completed.</summary>
         static string[] basliklar(string fisTipi, string fisNumarasi) =>
@@ -246,9 +177,8 @@ namespace TORTEVIA.Tests
         {
             Directory.CreateDirectory("tortevia14");
             foreach (string ad in new[] { "transferFisi", "magazaSevkFisi" })
-                File.WriteAllText("tortevia14/" + ad + ".repx", "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Report Name=\"" + ad + "\">" +
-                    "<ReportHeader><Label Text=\"" + ad + "\"/><Field Caption=\"Fiş No\" DataField=\"fisNumarasi\"/><Field Caption=\"Giren\" DataField=\"girenDepoAciklama\"/></ReportHeader>" +
-                    "<Detail><Field Caption=\"Ürün\" DataField=\"urunKodu\" Width=\"6\"/><Field Caption=\"Beden\" DataField=\"beden\" Width=\"5\"/><Field Caption=\"Miktar\" DataField=\"miktar\" Format=\"{0:0}\" Width=\"6\"/></Detail></Report>");
+                tasarimYaz("tortevia14", ad + ".repx", "<ReportHeader><Label Text=\"" + ad + "\"/><Field Caption=\"Fiş No\" DataField=\"fisNumarasi\"/><Field Caption=\"Giren\" DataField=\"girenDepoAciklama\"/></ReportHeader>" +
+                    "<Detail><Field Caption=\"Ürün\" DataField=\"urunKodu\" Width=\"6\"/><Field Caption=\"Beden\" DataField=\"beden\" Width=\"5\"/><Field Caption=\"Miktar\" DataField=\"miktar\" Format=\"{0:0}\" Width=\"6\"/></Detail>");
             foreach (var (menuSatiri, layout, giren) in new[] { ("Depolar Arası Transfer Fişi", "transferFisi", "1402"), ("Mağaza Sevk Fişi", "magazaSevkFisi", "1403") })
             {
                 frm_depolarArasiTransferFisiKaydet fis = fisAc(menuSatiri);
