@@ -497,6 +497,13 @@ namespace DevExpress.XtraEditors
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public IStyleController StyleController { get; set; }
         public SuperToolTip SuperTip { get; set; }
+
+        /// <summary>The art of the images is not in the sources: a button with an image and no caption shows its name without "btn_".</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (Text.Length == 0 && Image == null) TextRenderer.DrawText(e.Graphics, Name.Replace("btn_", ""), Font, ClientRectangle, ForeColor);
+        }
     }
 
     public class GroupControl : GroupBox, ISupportInitialize
