@@ -485,6 +485,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     : IsCheckColumn(c) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 shown.HeaderText = c.Caption ?? c.FieldName;
                 shown.Width = Math.Max(c.Width, 20);
+                if (OptionsView.ColumnAutoWidth) { shown.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill; shown.FillWeight = shown.Width; }   // columns share the grid's width
                 shown.SortMode = DataGridViewColumnSortMode.NotSortable;
                 shown.Tag = c;
                 table.Columns.Add(shown);
