@@ -1,8 +1,6 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using TORTEVIA.Properties;
 
 namespace TORTEVIA
 {
@@ -31,10 +29,8 @@ namespace TORTEVIA
 
 namespace TORTEVIA.Ds_FisSatirlariTableAdapters
 {
-    public class tbFisSatirlariTempAdapter : Component
+    public class tbFisSatirlariTempAdapter : tabloAdaptoru
     {
-        public bool ClearBeforeFill { get; set; } = true;
-
         /// <summary>The receipt's lines in the order they were added, with product, colour and salesperson.</summary>
         public int Fill(DataTable dataTable, string referansNo)
         {
@@ -49,13 +45,7 @@ left outer join tbSatici st on st.sSaticiRumuzu=t.SatisSorumlusuKodu
 where t.ReferansNo=@referansNo
 order by t.Id");
             komut.Parameters.AddWithValue("@referansNo", (object)referansNo ?? DBNull.Value);
-            using (SqlConnection baglanti = new SqlConnection(Settings.Default.Baglanti))
-            {
-                komut.Connection = baglanti;
-                if (ClearBeforeFill)
-                    dataTable.Clear();
-                return new SqlDataAdapter(komut).Fill(dataTable);
-            }
+            return doldur(dataTable, komut);
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using TORTEVIA.Properties;
 
 namespace TORTEVIA
 {
@@ -29,10 +27,8 @@ namespace TORTEVIA
     }
 
     /// <summary>Fills a menu table from the menu tables of db/60_menu.sql.</summary>
-    public abstract class menuTabloAdaptoru : Component
+    public abstract class menuTabloAdaptoru : tabloAdaptoru
     {
-        public bool ClearBeforeFill { get; set; } = true;
-
         /// <summary>A menu table with the columns the menu lists bind; "Form Adı" is a type name under TORTEVIA.</summary>
         internal static DataTable menuTablosu(string ad, bool fisTipiVar)
         {
@@ -46,17 +42,6 @@ namespace TORTEVIA
             if (fisTipiVar)
                 dt.Columns.Add("Fiş Tipi", typeof(string));
             return dt;
-        }
-
-        protected int doldur(DataTable dataTable, SqlCommand komut)
-        {
-            using (SqlConnection baglanti = new SqlConnection(Settings.Default.Baglanti))
-            {
-                komut.Connection = baglanti;
-                if (ClearBeforeFill)
-                    dataTable.Clear();
-                return new SqlDataAdapter(komut).Fill(dataTable);
-            }
         }
     }
 }

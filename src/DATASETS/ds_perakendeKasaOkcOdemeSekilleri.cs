@@ -1,7 +1,5 @@
-using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using TORTEVIA.Properties;
 
 namespace TORTEVIA.DATASETS
 {
@@ -29,16 +27,12 @@ namespace TORTEVIA.DATASETS
 
 namespace TORTEVIA.DATASETS.ds_perakendeKasaOkcOdemeSekilleriTableAdapters
 {
-    public class tbperakendeKasaOkcOdemeSekilleriTableAdapter : Component
+    public class tbperakendeKasaOkcOdemeSekilleriTableAdapter : tabloAdaptoru
     {
-        public bool ClearBeforeFill { get; set; } = true;
-
         /// <summary>Every payment type of the store system; Aktif where the till keeps it as a fiscal payment type.</summary>
         public int Fill(DataTable dataTable, string kasaKodu)
         {
-            using (SqlConnection baglanti = new SqlConnection(Settings.Default.Baglanti))
-            {
-                SqlCommand komut = new SqlCommand(@"
+            SqlCommand komut = new SqlCommand(@"
 select
 [Ödeme Şekli Kodu]=tbOdemeSekli.sOdemeSekli,
 [Ödeme Şekli Açıklama]=tbOdemeSekli.sAciklama,
@@ -46,12 +40,9 @@ select
 from tbOdemeSekli
 left outer join tbkct_tortevia_perakendeKasaOkcOdemeSekilleri kasaOdeme on kasaOdeme.odemeSekliKodu=tbOdemeSekli.sOdemeSekli
 	and kasaOdeme.kasaKodu=@kasaKodu and kasaOdeme.isAktif=1
-order by tbOdemeSekli.sOdemeSekli", baglanti);
-                komut.Parameters.AddWithValue("@kasaKodu", kasaKodu);
-                if (ClearBeforeFill)
-                    dataTable.Clear();
-                return new SqlDataAdapter(komut).Fill(dataTable);
-            }
+order by tbOdemeSekli.sOdemeSekli");
+            komut.Parameters.AddWithValue("@kasaKodu", kasaKodu);
+            return doldur(dataTable, komut);
         }
     }
 }

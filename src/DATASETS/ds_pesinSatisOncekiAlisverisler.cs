@@ -1,8 +1,6 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using TORTEVIA.Properties;
 
 namespace TORTEVIA.DATASETS
 {
@@ -48,21 +46,13 @@ namespace TORTEVIA.DATASETS
 
 namespace TORTEVIA.DATASETS.ds_pesinSatisOncekiAlisverislerTableAdapters
 {
-    public abstract class oncekiAlisverisAdaptoru : Component
+    public abstract class oncekiAlisverisAdaptoru : tabloAdaptoru
     {
-        public bool ClearBeforeFill { get; set; } = true;
-
         protected int doldur(DataTable dataTable, string sql, int musteriId)
         {
             SqlCommand komut = new SqlCommand(sql);
             komut.Parameters.AddWithValue("@musteriId", musteriId);
-            using (SqlConnection baglanti = new SqlConnection(Settings.Default.Baglanti))
-            {
-                komut.Connection = baglanti;
-                if (ClearBeforeFill)
-                    dataTable.Clear();
-                return new SqlDataAdapter(komut).Fill(dataTable);
-            }
+            return doldur(dataTable, komut);
         }
     }
 

@@ -1,8 +1,6 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using TORTEVIA.Properties;
 
 namespace TORTEVIA.AYARLAR.promosyon
 {
@@ -23,27 +21,20 @@ namespace TORTEVIA.AYARLAR.promosyon
 
 namespace TORTEVIA.AYARLAR.promosyon.ds_promosyonDepoTableAdapters
 {
-    public class tbPromosyonDepoTableAdapter : Component
+    public class tbPromosyonDepoTableAdapter : tabloAdaptoru
     {
-        public bool ClearBeforeFill { get; set; } = true;
-
         public int Fill(DataTable dataTable, Guid promosyonId)
         {
-            using (SqlConnection baglanti = new SqlConnection(Settings.Default.Baglanti))
-            {
-                SqlCommand komut = new SqlCommand(@"
+            SqlCommand komut = new SqlCommand(@"
 select
 [Depo Kodu]=tbDepo.sDepo,
 [Depo Açıklama]=tbDepo.sAciklama,
 [Aktif]=cast(case when exists(select * from tbkct_tortevia_promosyonDepo
                                where promosyonId=@promosyonId and depoKodu=tbDepo.sDepo and isAktif=1) then 1 else 0 end as bit)
 from tbDepo
-order by tbDepo.sDepo", baglanti);
-                komut.Parameters.AddWithValue("@promosyonId", promosyonId);
-                if (ClearBeforeFill)
-                    dataTable.Clear();
-                return new SqlDataAdapter(komut).Fill(dataTable);
-            }
+order by tbDepo.sDepo");
+            komut.Parameters.AddWithValue("@promosyonId", promosyonId);
+            return doldur(dataTable, komut);
         }
     }
 }

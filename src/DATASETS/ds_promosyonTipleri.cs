@@ -1,7 +1,5 @@
-using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using TORTEVIA.Properties;
 
 namespace TORTEVIA.AYARLAR.promosyon
 {
@@ -21,24 +19,17 @@ namespace TORTEVIA.AYARLAR.promosyon
 
 namespace TORTEVIA.AYARLAR.promosyon.ds_promosyonTipleriTableAdapters
 {
-    public class tbPromosyonTipleriTableAdapter : Component
+    public class tbPromosyonTipleriTableAdapter : tabloAdaptoru
     {
-        public bool ClearBeforeFill { get; set; } = true;
-
         public int Fill(DataTable dataTable)
         {
-            using (SqlConnection baglanti = new SqlConnection(Settings.Default.Baglanti))
-            {
-                SqlCommand komut = new SqlCommand(@"
+            SqlCommand komut = new SqlCommand(@"
 select
 [Promosyon Tipi ID]=promosyonTipiId,
 [Promosyon Tipi Açıklama]=promosyonTipiAciklama
 from tbkct_tortevia_promosyonTipleri
-order by promosyonTipiId", baglanti);
-                if (ClearBeforeFill)
-                    dataTable.Clear();
-                return new SqlDataAdapter(komut).Fill(dataTable);
-            }
+order by promosyonTipiId");
+            return doldur(dataTable, komut);
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using TORTEVIA.Properties;
 
 namespace TORTEVIA.DATASETS
 {
@@ -42,28 +40,11 @@ namespace TORTEVIA.DATASETS
         }
         public DataTable tbRaporAlanlari { get; } = new DataTable("tbRaporAlanlari");
     }
-
-    /// <summary>Fills a typed table from a query of its own.</summary>
-    public abstract class raporTabloAdaptoru : Component
-    {
-        public bool ClearBeforeFill { get; set; } = true;
-
-        protected int doldur(DataTable dataTable, SqlCommand komut)
-        {
-            using (SqlConnection baglanti = new SqlConnection(Settings.Default.Baglanti))
-            {
-                komut.Connection = baglanti;
-                if (ClearBeforeFill)
-                    dataTable.Clear();
-                return new SqlDataAdapter(komut).Fill(dataTable);
-            }
-        }
-    }
 }
 
 namespace TORTEVIA.DATASETS.ds_raporlarTableAdapters
 {
-    public class tbRaporlarTableAdapter : raporTabloAdaptoru
+    public class tbRaporlarTableAdapter : tabloAdaptoru
     {
         public int Fill(DataTable dataTable)
         {
@@ -77,7 +58,7 @@ order by Sira, RaporAciklama"));
 
 namespace TORTEVIA.DATASETS.Ds_RaporAlanlariTableAdapters
 {
-    public class tbRaporAlanlariTableAdapter : raporTabloAdaptoru
+    public class tbRaporAlanlariTableAdapter : tabloAdaptoru
     {
         public int Fill(DataTable dataTable, Guid raporId)
         {

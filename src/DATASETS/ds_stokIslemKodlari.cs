@@ -1,7 +1,5 @@
-using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using TORTEVIA.Properties;
 
 namespace TORTEVIA.DATASETS
 {
@@ -21,24 +19,17 @@ namespace TORTEVIA.DATASETS
 
 namespace TORTEVIA.DATASETS.ds_stokIslemKodlariTableAdapters
 {
-    public class tbstokIslemKodlariTableAdapter : Component
+    public class tbstokIslemKodlariTableAdapter : tabloAdaptoru
     {
-        public bool ClearBeforeFill { get; set; } = true;
-
         public int Fill(DataTable dataTable)
         {
-            using (SqlConnection baglanti = new SqlConnection(Settings.Default.Baglanti))
-            {
-                SqlCommand komut = new SqlCommand(@"
+            SqlCommand komut = new SqlCommand(@"
 select
 [Stok İşlem Kodu]=sStokIslem,
 [Stok İşlem Açıklama]=sAciklama
 from tbStokIslem
-order by sStokIslem", baglanti);
-                if (ClearBeforeFill)
-                    dataTable.Clear();
-                return new SqlDataAdapter(komut).Fill(dataTable);
-            }
+order by sStokIslem");
+            return doldur(dataTable, komut);
         }
     }
 }

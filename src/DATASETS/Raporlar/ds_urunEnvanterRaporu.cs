@@ -22,7 +22,7 @@ namespace TORTEVIA.DATASETS.Raporlar
 
 namespace TORTEVIA.DATASETS.Raporlar.ds_urunEnvanterRaporuTableAdapters
 {
-    public class tburunEnvanterRaporuTableAdapter : raporTabloAdaptoru
+    public class tburunEnvanterRaporuTableAdapter : tabloAdaptoru
     {
         /// <summary>What came in less what went out of the store, per variant, over the stock lines up to that date.</summary>
         public int Fill(DataTable dataTable, string depoKodu, DateTime envanterTarihi)

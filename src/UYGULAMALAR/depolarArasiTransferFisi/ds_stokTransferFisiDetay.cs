@@ -1,7 +1,5 @@
-using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using TORTEVIA.Properties;
 
 namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi
 {
@@ -24,16 +22,12 @@ namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi
 
 namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi.ds_stokTransferFisiDetayTableAdapters
 {
-    public class tbstokTransferFisiDetayTableAdapter : Component
+    public class tbstokTransferFisiDetayTableAdapter : tabloAdaptoru
     {
-        public bool ClearBeforeFill { get; set; } = true;
-
         /// <summary>The out lines (nGirisCikis 3) of the slip in the outgoing store, summed per model.</summary>
         public int Fill(DataTable dataTable, decimal stokFisiMasterId, string cikanDepoKodu)
         {
-            using (SqlConnection baglanti = new SqlConnection(Settings.Default.Baglanti))
-            {
-                SqlCommand komut = new SqlCommand(@"
+            SqlCommand komut = new SqlCommand(@"
 select
 [Ürün Kodu]=tbStok.sModel,
 [Ürün Açıklama]=max(tbStok.sAciklama),
@@ -43,13 +37,10 @@ from tbStokFisiDetayi
 inner join tbStok on tbStok.nStokID=tbStokFisiDetayi.nStokID
 where tbStokFisiDetayi.nStokFisiID=@stokFisiMasterId and tbStokFisiDetayi.sDepo=@cikanDepoKodu and tbStokFisiDetayi.nGirisCikis=3
 group by tbStok.sModel
-order by min(tbStokFisiDetayi.nIslemID)", baglanti);
-                komut.Parameters.AddWithValue("@stokFisiMasterId", stokFisiMasterId);
-                komut.Parameters.AddWithValue("@cikanDepoKodu", cikanDepoKodu);
-                if (ClearBeforeFill)
-                    dataTable.Clear();
-                return new SqlDataAdapter(komut).Fill(dataTable);
-            }
+order by min(tbStokFisiDetayi.nIslemID)");
+            komut.Parameters.AddWithValue("@stokFisiMasterId", stokFisiMasterId);
+            komut.Parameters.AddWithValue("@cikanDepoKodu", cikanDepoKodu);
+            return doldur(dataTable, komut);
         }
     }
 }
