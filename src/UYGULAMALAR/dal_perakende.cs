@@ -624,6 +624,42 @@ Error_Handler:
 if @@TRANCOUNT>0 rollback tran", false, "@alisverisId", _alisverisId);
         }
 
+        /// <summary>
+        /// Posts the open receipt under the store's next invoice number and purchase id: header, lines, payments
+        /// (a return's as returned), then the caller's own step if any. A failing step removes what that purchase
+        /// id wrote, and deger is "step() Hata:message"; else deger is the purchase id.
+        /// </summary>
+        public cs_metodDonen fisiKaydet(bool _isIade, string _ekAdimAdi = null, Func<cs_metodDonen> _ekAdim = null)
+        {
+            string FaturaNo = tbAlisverisSonFaturaNoGetir(DepoKodu).deger.ToString();
+            string AlisverisID = tbAlisverisSonAlisveriIDGetir(DepoKodu).deger.ToString();
+            DateTime fisTarihi = Convert.ToDateTime(FisTarihi);
+
+            cs_metodDonen adim = tbAlisverisKaydet(fisTarihi, ReferansNo, FaturaNo, AlisverisID, HareketTipi);
+            string hataYeri = "tbAlisverisKaydet";
+            if (adim.durum)
+            {
+                adim = tbStokFisiDetayiKaydet(fisTarihi, ReferansNo, FaturaNo, AlisverisID);
+                hataYeri = "tbStokFisiKaydet";
+            }
+            if (adim.durum)
+            {
+                adim = tbOdemeKaydet(ReferansNo, FaturaNo, AlisverisID, _isIade);
+                hataYeri = "tbOdemeKaydet";
+            }
+            if (adim.durum && _ekAdim != null)
+            {
+                adim = _ekAdim();
+                hataYeri = _ekAdimAdi;
+            }
+            if (!adim.durum)
+            {
+                WinnerdanFisSil(AlisverisID);
+                return new cs_metodDonen() { durum = false, deger = hataYeri + "() Hata:" + adim.deger.ToString() };
+            }
+            return new cs_metodDonen() { durum = true, deger = AlisverisID };
+        }
+
         /// <summary>Records a return voucher issued for the return receipt _iadeCeki.referansNo.</summary>
         public cs_metodDonen IadeCekiKaydet(cs_iadeCeki _iadeCeki)
         {

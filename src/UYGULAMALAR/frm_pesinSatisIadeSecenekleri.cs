@@ -96,26 +96,10 @@ namespace TORTEVIA.UYGULAMALAR
                 XtraMessageBox.Show("tbOdemeTempKaydet() Hata:" + temp.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            string FaturaNo = D.tbAlisverisSonFaturaNoGetir(dal_perakende.DepoKodu).deger.ToString();
-            string AlisverisID = D.tbAlisverisSonAlisveriIDGetir(dal_perakende.DepoKodu).deger.ToString();
-            DateTime fisTarihi = Convert.ToDateTime(dal_perakende.FisTarihi);
-
-            cs_metodDonen adim = D.tbAlisverisKaydet(fisTarihi, dal_perakende.ReferansNo, FaturaNo, AlisverisID, dal_perakende.HareketTipi);
-            string hataYeri = "tbAlisverisKaydet";
-            if (adim.durum)
-            {
-                adim = D.tbStokFisiDetayiKaydet(fisTarihi, dal_perakende.ReferansNo, FaturaNo, AlisverisID);
-                hataYeri = "tbStokFisiKaydet";
-            }
-            if (adim.durum)
-            {
-                adim = D.tbOdemeKaydet(dal_perakende.ReferansNo, FaturaNo, AlisverisID, true);
-                hataYeri = "tbOdemeKaydet";
-            }
-            if (adim.durum && _isIadeCeki)
+            Func<cs_metodDonen> iadeCekiKaydet = () =>
             {
                 DataTable odemeler = (DataTable)D.StokFisiTempOdemeleriGetir(dal_perakende.ReferansNo).deger;
-                adim = D.IadeCekiKaydet(new cs_iadeCeki
+                return D.IadeCekiKaydet(new cs_iadeCeki
                 {
                     id = Guid.NewGuid().ToString(),
                     referansNo = dal_perakende.ReferansNo,
@@ -124,14 +108,14 @@ namespace TORTEVIA.UYGULAMALAR
                     kasiyerRumuzu = dal_perakende.KasiyerKodu,
                     kasaKodu = dal_perakende.KasaKodu,
                 });
-                hataYeri = "IadeCekiKaydet";
-            }
-            if (!adim.durum)
+            };
+            cs_metodDonen kayit = D.fisiKaydet(true, "IadeCekiKaydet", _isIadeCeki ? iadeCekiKaydet : null);
+            if (!kayit.durum)
             {
-                XtraMessageBox.Show(hataYeri + "() Hata:" + adim.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                D.WinnerdanFisSil(AlisverisID);
+                XtraMessageBox.Show(kayit.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            string AlisverisID = kayit.deger.ToString();
             D.IadeCekiKullanildiYap(dal_perakende.ReferansNo, AlisverisID);
             string iadeReferansNo = dal_perakende.ReferansNo;
             D.StokFisiTempTumunuSil(dal_perakende.ReferansNo);

@@ -137,28 +137,13 @@ namespace TORTEVIA.UYGULAMALAR
                 if (okc.ShowDialog() != DialogResult.OK)
                     return;
             }
-            string FaturaNo = D.tbAlisverisSonFaturaNoGetir(dal_perakende.DepoKodu).deger.ToString();
-            string AlisverisID = D.tbAlisverisSonAlisveriIDGetir(dal_perakende.DepoKodu).deger.ToString();
-            DateTime fisTarihi = Convert.ToDateTime(dal_perakende.FisTarihi);
-
-            cs_metodDonen adim = D.tbAlisverisKaydet(fisTarihi, dal_perakende.ReferansNo, FaturaNo, AlisverisID, dal_perakende.HareketTipi);
-            string hataYeri = "tbAlisverisKaydet";
-            if (adim.durum)
+            cs_metodDonen kayit = D.fisiKaydet(false);
+            if (!kayit.durum)
             {
-                adim = D.tbStokFisiDetayiKaydet(fisTarihi, dal_perakende.ReferansNo, FaturaNo, AlisverisID);
-                hataYeri = "tbStokFisiKaydet";
-            }
-            if (adim.durum)
-            {
-                adim = D.tbOdemeKaydet(dal_perakende.ReferansNo, FaturaNo, AlisverisID, false);
-                hataYeri = "tbOdemeKaydet";
-            }
-            if (!adim.durum)
-            {
-                XtraMessageBox.Show(hataYeri + "() Hata:" + adim.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                D.WinnerdanFisSil(AlisverisID);
+                XtraMessageBox.Show(kayit.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            string AlisverisID = kayit.deger.ToString();
             D.IadeCekiKullanildiYap(dal_perakende.ReferansNo, AlisverisID);
             D.StokFisiTempTumunuSil(dal_perakende.ReferansNo);
             if (dal_perakende.IadeReferansNo != string.Empty)
