@@ -29,9 +29,8 @@ namespace TORTEVIA.GENEL
 
         private void frm_formRaporOnizle_Load(object sender, EventArgs e)
         {
-            if (!File.Exists(raporDosyaYolu))
+            if (!tasarimDosyasiVar(raporDosyaYolu))
             {
-                XtraMessageBox.Show("\r\nTasarım Dosya Yolu Bulunamadı!\r\nForm Yolu : " + raporDosyaYolu + "\r\n", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.Close();
                 return;
             }
@@ -43,6 +42,14 @@ namespace TORTEVIA.GENEL
             {
                 XtraMessageBox.Show(ex.Message);
             }
+        }
+
+        /// <summary>Whether the layout file exists; a missing one shows its path, as frm_formRaporTasarim does.</summary>
+        internal static bool tasarimDosyasiVar(string _dosyaYolu)
+        {
+            if (File.Exists(_dosyaYolu)) return true;
+            XtraMessageBox.Show("\r\nTasarım Dosya Yolu Bulunamadı!\r\nForm Yolu : " + _dosyaYolu + "\r\n", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return false;
         }
 
         /// <summary>

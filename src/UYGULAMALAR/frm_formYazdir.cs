@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 using DevExpress.DataAccess.Sql;
 using DevExpress.XtraEditors;
@@ -29,9 +28,8 @@ namespace TORTEVIA.UYGULAMALAR
         private void frm_formYazdir_Load(object sender, EventArgs e)
         {
             string formYolu = cagiranFormAdi.Contains("Iade") ? dal_perakende.csDepoParametre.pesinSatisIadeFormYolu : dal_perakende.csDepoParametre.pesinSatisFormYolu;
-            if (!File.Exists(formYolu))
+            if (!frm_formRaporOnizle.tasarimDosyasiVar(formYolu))
             {
-                XtraMessageBox.Show("\r\nTasarım Dosya Yolu Bulunamadı!\r\nForm Yolu : " + formYolu + "\r\n", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.Close();
                 return;
             }

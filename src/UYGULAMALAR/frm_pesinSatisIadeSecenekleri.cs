@@ -2,7 +2,6 @@ using DevExpress.DataAccess.Sql;
 using DevExpress.XtraEditors;
 using System;
 using System.Data;
-using System.IO;
 using System.Windows.Forms;
 using TORTEVIA.GENEL;
 using TORTEVIA.MODELS;
@@ -136,11 +135,8 @@ namespace TORTEVIA.UYGULAMALAR
         private void iadeCekiYazdir(string _referansNo)
         {
             string formYolu = dal_perakende.csDepoParametre.iadeCekiFormYolu;
-            if (!File.Exists(formYolu))
-            {
-                XtraMessageBox.Show("\r\nTasarım Dosya Yolu Bulunamadı!\r\nForm Yolu : " + formYolu + "\r\n", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (!frm_formRaporOnizle.tasarimDosyasiVar(formYolu))
                 return;
-            }
             CustomSqlQuery sorgu = new CustomSqlQuery("Query", @"select * from tbkct_tortevia_iadeCeki where referansNo=@referansNo");
             sorgu.Parameters.Add(new QueryParameter("referansNo", typeof(string), _referansNo));
             frm_formRaporOnizle.raporHazirla(formYolu, sorgu).Print();
