@@ -90,8 +90,8 @@ from tbkct_tortevia_tasarimDosyalari");
                                 // WriteAllBytes needs the folder to exist, so it is created first.
                                 Directory.CreateDirectory(dt.Rows[i]["Klasör Adı"].ToString());
                             }
-                            // Folder "A" and file name "B" give the path "A\B".
-                            string path = dt.Rows[i]["Klasör Adı"].ToString() + "\\" + dt.Rows[i]["Tasarım Dosya Adı"].ToString();
+                            // Folder and file name are joined as the machine joins them ("A\B" on Windows).
+                            string path = Path.Combine(dt.Rows[i]["Klasör Adı"].ToString(), dt.Rows[i]["Tasarım Dosya Adı"].ToString());
                             // The design text is written as UTF-8 bytes, which GetBytes emits with
                             // no byte order mark.
                             byte[] asd = Encoding.UTF8.GetBytes(dt.Rows[i]["Tasarım Data"].ToString());

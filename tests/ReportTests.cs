@@ -82,13 +82,15 @@ namespace TORTEVIA.Tests
             Assert.Contains(sql, kayitli);
             Assert.Equal("Deniz Kaya", kayitlar.Rows[1]["GuncelleyenKullanici"].ToString());
 
-            // The next start writes the stored designs back, as folder + "\" + name.
+            // The next start writes the stored designs back where the preview opens them, and the preview shows the edit.
             onizle.Dispose();
             frm_anaForm ana = new frm_anaForm();
             ana.Show();
-            string geriYazilan = klasor + "\\" + "liste9.repx";
-            bekle(() => File.Exists(geriYazilan));
-            Assert.Equal(kayitli, File.ReadAllText(geriYazilan));
+            bekle(() => File.ReadAllText(yol) == kayitli);
+            frm_formRaporOnizle sonraki = new frm_formRaporOnizle(yol, sql);
+            sonraki.Show();
+            Application.DoEvents();
+            Assert.Contains("Ürün Kodu 9", onizleme(sonraki));
 
             // A missing layout file shows its message and opens nothing.
             frm_formRaporOnizle yok = new frm_formRaporOnizle(Path.Combine(klasor, "yok9.repx"), sql);
