@@ -57,6 +57,10 @@ namespace TORTEVIA.Tests
             alan<BarButtonItem>(ekran, "btn_SorguKontrol").PerformClick();
             Assert.StartsWith("SqlText Kontrol() Hata:", XtraMessageBox.LastText);
             Assert.Equal(5, alanlar(gw, alanAciklama).Count);
+            alan<MemoEdit>(ekran, "txt_SQLText").Text = "";
+            alan<BarButtonItem>(ekran, "btn_SorguKontrol").PerformClick();
+            Assert.Equal("SqlText Kontrol() Hata:ExecuteReader: CommandText property has not been initialized", XtraMessageBox.LastText);
+            Assert.Equal(5, alanlar(gw, alanAciklama).Count);
 
             // Delete the chosen fields; the rest are renumbered in their order and saved.
             gw.SelectRow(1);

@@ -99,25 +99,27 @@ namespace System.Data.SqlClient
         public override void Prepare() { }
         protected override DbParameter CreateDbParameter() => new SqlParameter();
 
-        TsqlYurutucu Calistir()
+        TsqlYurutucu Calistir(string yontem)
         {
             if (baglanti == null || baglanti.State != ConnectionState.Open)
                 throw new InvalidOperationException("ExecuteNonQuery requires an open and available Connection. The connection's current state is closed.");
+            if (string.IsNullOrEmpty(CommandText))
+                throw new InvalidOperationException(yontem + ": CommandText property has not been initialized");
             var y = new TsqlYurutucu(baglanti.Oturum, CommandTimeout);
             y.Komut(CommandText, CommandType == CommandType.StoredProcedure, parametreler.Liste);
             return y;
         }
-        public override int ExecuteNonQuery() => Calistir().EtkilenenSatir;
+        public override int ExecuteNonQuery() => Calistir(nameof(ExecuteNonQuery)).EtkilenenSatir;
         public override object ExecuteScalar()
         {
-            var t = Calistir().Sonuclar.FirstOrDefault();
+            var t = Calistir(nameof(ExecuteScalar)).Sonuclar.FirstOrDefault();
             return t != null && t.Rows.Count > 0 && t.Columns.Count > 0 ? t.Rows[0][0] : null;
         }
         public new SqlDataReader ExecuteReader() => ExecuteReader(CommandBehavior.Default);
         public new SqlDataReader ExecuteReader(CommandBehavior behavior)
         {
             var bag = baglanti;
-            return new SqlDataReader(Calistir().Sonuclar, (behavior & CommandBehavior.CloseConnection) != 0 ? bag : null);
+            return new SqlDataReader(Calistir(nameof(ExecuteReader)).Sonuclar, (behavior & CommandBehavior.CloseConnection) != 0 ? bag : null);
         }
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => ExecuteReader(behavior);
     }
