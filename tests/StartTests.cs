@@ -50,7 +50,7 @@ namespace TORTEVIA.Tests
         [Fact]
         public void MainWindowShowsTheSessionTheCashiersMenuTheSettingsAndWritesTheDesigns()
         {
-            string klasor = Path.Combine(Path.GetTempPath(), "tortevia5"), dosya = klasor + "\\" + "issue5.repx";
+            string klasor = Path.Combine(Path.GetTempPath(), "tortevia5"), dosya = Path.Combine(klasor, "issue5.repx");
             File.Delete(dosya);
             new dal_genel().tasarimDosyasiKaydetGuncelle(new cs_tasarimDosyasi
             {
