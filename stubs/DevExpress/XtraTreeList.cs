@@ -1,5 +1,6 @@
 // Stand-in for the UI suite's DevExpress.XtraTreeList namespaces: a data-bound list showing the first visible
 // column; the focused row follows the data source's current position.
+using System.Collections;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
@@ -35,7 +36,17 @@ namespace DevExpress.XtraTreeList
 
     public class TreeList : Control, ISupportInitialize
     {
-        readonly ListBox rows = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
+        readonly ListBox rows = new RowList { Dock = DockStyle.Fill, IntegralHeight = false };
+
+        /// <summary>Mono's ListBox drops its selection when its items are set anew; the focused row stays on the current position.</summary>
+        class RowList : ListBox
+        {
+            protected override void SetItemsCore(IList items)
+            {
+                base.SetItemsCore(items);
+                if (DataManager != null && DataManager.Position >= 0 && DataManager.Position < Items.Count) SelectedIndex = DataManager.Position;
+            }
+        }
 
         public TreeList()
         {
