@@ -89,14 +89,15 @@ namespace TORTEVIA.Tests
             bekle();
         }
 
-        /// <summary>A receipt on the till of the store: the four sizes of M1501 (100, 90, 80, 70) and the belt (50).</summary>
-        static string satisFisi(string depo)
+        /// <summary>A receipt on the till of the store: the four sizes of M1501 (100, 90, 80, 70) and the belt (50);
+        /// with a quantity, one line of that many M1501 S (100 each) alone.</summary>
+        static string satisFisi(string depo, int miktar = 0)
         {
             string referansNo = Guid.NewGuid().ToString().ToUpper();
-            foreach (var (stokId, tutar) in new[] { (15001, 100m), (15002, 90m), (15003, 80m), (15004, 70m), (15009, 50m) })
+            foreach (var (stokId, tutar) in miktar > 0 ? new[] { (15001, 100m) } : new[] { (15001, 100m), (15002, 90m), (15003, 80m), (15004, 70m), (15009, 50m) })
                 sorgu(@"insert into tbkct_tortevia_perakendeSatisTemp (ReferansNo, FisTipi, GirisCikis, DepoKodu, KasaKodu,
 KasiyerKodu, StokId, KdvOrani, Miktar, Fiyat, Tutar, NetFiyat, NetTutar, KullaniciAdi)
-values (@p0, 'P', 3, @p1, 151, '1501', @p2, 20, 1, @p3, @p3, @p3, @p3, @p4)", referansNo, depo, stokId, tutar, dal_perakende.KasiyerAdSoyad);
+values (@p0, 'P', 3, @p1, 151, '1501', @p2, 20, @p5, @p3, @p3*@p5, @p3, @p3*@p5, @p4)", referansNo, depo, stokId, tutar, dal_perakende.KasiyerAdSoyad, Math.Max(miktar, 1));
             return referansNo;
         }
 
@@ -126,6 +127,13 @@ values (@p0, 'P', 3, @p1, 151, '1501', @p2, 20, 1, @p3, @p3, @p3, @p3, @p4)", re
             cs_metodDonen donen = new dal_promosyon().PerakendePromosyonKontrol(fis);
             Assert.True(donen.durum, donen.deger as string);
             Assert.Equal(beklenen, indirimler(fis));
+
+            // A line of as many units as a set makes the set by itself (the quantity types, issue 25).
+            if (tip > 1) return;
+            fis = satisFisi(depo, 3 - tip);
+            donen = new dal_promosyon().PerakendePromosyonKontrol(fis);
+            Assert.True(donen.durum, donen.deger as string);
+            Assert.Equal(tip == 0 ? "100.00/200.00" : "20.00/180.00", indirimler(fis));
         }
 
         /// <summary>

@@ -197,6 +197,11 @@ StokId, KdvOrani, Miktar, Fiyat, Tutar, NetFiyat, NetTutar) values (@p0, 'P', 3,
             Assert.True(hatalar.HasErrors);
             Assert.Null(XtraMessageBox.LastText);
             Assert.Equal(0, kasaSatiri("105").Rows.Count);
+            // A code that the till table can't take: the save fails, and says so (issue 25).
+            bul<TextEdit>(kasa, "txt_kasaAciklama").Text = "Kasa K5";
+            bul<TextEdit>(kasa, "txt_kasaKodu").Text = "K5";
+            dugme(kasa, "Kaydet").PerformClick();
+            Assert.StartsWith("perakendeKasaKaydet\n", XtraMessageBox.LastText);
 
             kasaKoduYaz(kasa, "101");
             Assert.Equal("Kasa 101", bul<TextEdit>(kasa, "txt_kasaAciklama").Text);

@@ -262,7 +262,7 @@ namespace TORTEVIA.AYARLAR
                     csDepoParametre.isDipIskontoYapilabilir = Convert.ToBoolean(dr["isDipIskontoYapilabilir"]);
                     csDepoParametre.isFiyatTipiDegistirilebilir = Convert.ToBoolean(dr["isFiyatTipiDegistirilebilir"]);
                     csDepoParametre.isStokResimGosterilsin = Convert.ToBoolean(dr["isStokResimGosterilsin"]);
-                    csDepoParametre.isOkcAktif = Convert.ToBoolean(dr["isOkcAktif"] ?? false);
+                    csDepoParametre.isOkcAktif = Convert.ToBoolean(dr["isOkcAktif"] == DBNull.Value ? false : dr["isOkcAktif"]);
                     csDepoParametre.kayitEdenKullanici = (dr["kayitEdenKullanici"]).ToString();
                     // Both dates are always written by the save query, so a row saved through this
                     // class has them filled.

@@ -93,6 +93,7 @@ namespace TORTEVIA.AYARLAR
                     txt_kasaKodu.Enabled = false;
                     return true; ;
                 }
+                DevExpress.XtraEditors.XtraMessageBox.Show("perakendeKasaKaydet\n" + donen.deger.ToString(), "Hata", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             return false;
         }

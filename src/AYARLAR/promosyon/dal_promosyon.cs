@@ -305,7 +305,10 @@ inner join tbkct_tortevia_promosyonDepo on tbkct_tortevia_promosyonDepo.promosyo
                 {
                     // promosyonGetir returns an empty cs_promosyon when the id has no row. Here
                     // the id comes from the query above, so it exists.
-                    cs_promosyon cspromosyon = promosyonGetir(Guid.Parse(item["promosyonId"].ToString())).deger as cs_promosyon;
+                    cs_metodDonen promosyonDonen = promosyonGetir(Guid.Parse(item["promosyonId"].ToString()));
+                    if (!promosyonDonen.durum)
+                        return promosyonDonen;
+                    cs_promosyon cspromosyon = promosyonDonen.deger as cs_promosyon;
                     SqlCommand cmd2 = new SqlCommand(@"
 Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                     cmd2.Parameters.AddWithValue("@referansNo", _referansNo);
@@ -334,10 +337,10 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                 int _toplamSetSayisi = int.Parse(((decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString()) - (decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString()) % _miktar)) / _miktar).ToString());
                                 decimal _iskontoOrani;
 
-                                // One matched row is marked for each unit in the complete sets.
-                                // Because dt3 is sorted by price, the cheapest rows come first.
-                                // This indexes rows by unit count, so it expects one unit per row.
-                                for (int i = 0; i < _toplamSetSayisi * _miktar; i++)
+                                // Matched rows are marked until their units make up the complete
+                                // sets. Because dt3 is sorted by price, the cheapest rows come first.
+                                decimal _isaretlenenMiktar = 0;
+                                for (int i = 0; _isaretlenenMiktar < _toplamSetSayisi * _miktar; _isaretlenenMiktar += Convert.ToDecimal(dt3.Rows[i++]["Miktar"]))
                                 {
                                     cs_metodDonen temizleDonen = this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
                                     {
@@ -375,7 +378,8 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
 
                                 int _toplamSetSayisi = int.Parse(((_miktar - (_miktar % _satisMiktar)) / _satisMiktar).ToString());
                                 decimal _iskontoOrani;
-                                for (int i = 0; i < _toplamSetSayisi * _satisMiktar; i++)
+                                decimal _isaretlenenMiktar = 0;
+                                for (int i = 0; _isaretlenenMiktar < _toplamSetSayisi * _satisMiktar; _isaretlenenMiktar += Convert.ToDecimal(dt3.Rows[i++]["Miktar"]))
                                 {
                                     cs_metodDonen temizleDonen = this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
                                     {

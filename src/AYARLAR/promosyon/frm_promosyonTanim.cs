@@ -190,6 +190,11 @@ namespace TORTEVIA.AYARLAR.promosyon
                     }
                 }
             }
+            else
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("promosyonGetir() Hata:" + metodDonen.deger.ToString(), "Hata",
+                                                           MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -477,7 +482,7 @@ namespace TORTEVIA.AYARLAR.promosyon
                         }
                         // The column's field name and caption are both AlanAciklama, so filter
                         // strings refer to fields by this text.
-                        fltrCntrl_Filtre.FilterColumns.Add(new DevExpress.XtraEditors.Filtering.UnboundFilterColumn(ekFiltreAlani.AlanAciklama, ekFiltreAlani.AlanAciklama, typeof(decimal), rpstEdit, DevExpress.Data.Filtering.Helpers.FilterColumnClauseClass.String));
+                        fltrCntrl_Filtre.FilterColumns.Add(new DevExpress.XtraEditors.Filtering.UnboundFilterColumn(ekFiltreAlani.AlanAciklama, ekFiltreAlani.AlanAciklama, ekFiltreAlani.VeriTipi == "Decimal" ? typeof(decimal) : typeof(string), rpstEdit, DevExpress.Data.Filtering.Helpers.FilterColumnClauseClass.String));
 
                         if (fltrCntrl_Filtre.FilterString == string.Empty)
                         {
@@ -605,6 +610,7 @@ namespace TORTEVIA.AYARLAR.promosyon
                         // Modal, so the shared result below is read only after the search form
                         // closes.
                         _aramaEkran.ShowDialog();
+                        _aramaEkran.Dispose();
 
                         // The search form returns its choice through this static field.
                         if (dal_genel.aramaEkranindanDondenDeger != null)
