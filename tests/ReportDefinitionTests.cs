@@ -80,8 +80,11 @@ namespace TORTEVIA.Tests
             frm_urunEnvanterRaporu ekran = Assert.IsType<frm_urunEnvanterRaporu>(ekranAc("trLst_uygulamalar", "Ürün Envanter Raporu"));
             alan<DateEdit>(ekran, "dtp_envanterTarihi").EditValue = new DateTime(2026, 3, 3);
             BarButtonItem baslat = alan<BarButtonItem>(ekran, "btn_raporBaslat");
+            bool disIplikte = false;
+            alan<BindingSource>(ekran, "tburunEnvanterRaporuBindingSource").ListChanged += (s, e) => disIplikte |= ekran.InvokeRequired;
             baslat.PerformClick();
             bekle(() => baslat.Enabled, 400);
+            Assert.False(disIplikte);
             PivotGridControl pivot = alan<PivotGridControl>(ekran, "pvgrd_StokKalan");
             Func<string[]> satirlar = () => pivot.OzetTablo.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray.Select(Convert.ToString))).ToArray();
             Assert.Equal(new[] { "Mağaza 16|M16|Yün Kazak|Lacivert|S|10.00", "Mağaza 16|M16|Yün Kazak|Lacivert|M|0.00" }, satirlar());
@@ -92,6 +95,14 @@ namespace TORTEVIA.Tests
             alan<BarButtonItem>(ekran, "btn_onizleYazdir").PerformClick();
             PrintPreviewFormEx onizleme = Application.OpenForms.OfType<PrintPreviewFormEx>().Single();
             Assert.Contains("Lacivert", onizleme.Viewer.Text);
+
+            // A fill that fails (here on a store code the query is not given) shows why and gives the screen back.
+            string depo = UYGULAMALAR.dal_perakende.csDepoParametre.depoKodu;
+            UYGULAMALAR.dal_perakende.csDepoParametre.depoKodu = null;
+            try { baslat.PerformClick(); bekle(() => baslat.Enabled, 400); }
+            finally { UYGULAMALAR.dal_perakende.csDepoParametre.depoKodu = depo; }
+            Assert.True(baslat.Enabled);
+            Assert.Contains("@depoKodu", XtraMessageBox.LastText);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -106,7 +107,7 @@ namespace TORTEVIA.RAPORLAR
 
 		private void btn_raporBaslat_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			// The task is not awaited, so an exception from the load is not observed here.
+			// The task is not awaited; raporBaslat shows an exception from the load itself.
 			raporBaslat();
 		}
 
@@ -115,17 +116,25 @@ namespace TORTEVIA.RAPORLAR
 			// Controls are disabled before the load starts so a second click cannot start an
 			// overlapping fill into the same table.
 			ekraniPasifEt();
-			await Task.Run(delegate
+			try
 			{
-				// The fill runs on a pool thread, so the date is read from the editor off the UI
-				// thread; the editor is disabled beforehand so its value cannot change mid-load.
-				// ClearBeforeFill is set, so each run replaces the previous rows.
-				tburunEnvanterRaporuTableAdapter.Fill(ds_urunEnvanterRaporu.tburunEnvanterRaporu, csDepoParametre.depoKodu, Convert.ToDateTime(dtp_envanterTarihi.EditValue));
-			});
-			// Best-fit runs after the await, back on the UI thread, once the new rows are bound.
-			pvgrd_StokKalan.BestFitRowArea();
-			// Reached only if the fill completes; an exception from the fill leaves the controls
-			// disabled and the progress bar showing.
+				// The date is read on the UI thread. The fill runs on a pool thread into a copy of
+				// the table that nothing is bound to.
+				DateTime envanterTarihi = Convert.ToDateTime(dtp_envanterTarihi.EditValue);
+				DataTable tablo = ds_urunEnvanterRaporu.tburunEnvanterRaporu.Clone();
+				await Task.Run(delegate
+				{
+					tburunEnvanterRaporuTableAdapter.Fill(tablo, csDepoParametre.depoKodu, envanterTarihi);
+				});
+				// Back on the UI thread, the new rows replace the previous ones in the bound table.
+				ds_urunEnvanterRaporu.tburunEnvanterRaporu.Clear();
+				ds_urunEnvanterRaporu.tburunEnvanterRaporu.Merge(tablo);
+				pvgrd_StokKalan.BestFitRowArea();
+			}
+			catch (Exception ex)
+			{
+				XtraMessageBox.Show(ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 			ekraniAktifEt();
 		}
 
