@@ -537,7 +537,7 @@ else
                 SqlDataReader _sqlDataReader = _sqlCommand.ExecuteReader();
                 // AlanID alone is the filter here, while saving and deleting match on RaporID and
                 // AlanID together; when the same AlanID exists under several reports, the last row
-                // read is returned. This reader does not fill IsFiltrelenebilir.
+                // read is returned.
                 cs_RaporAlani _csRaporAlani = new cs_RaporAlani();
                 while (_sqlDataReader.Read())
                 {
@@ -548,6 +548,7 @@ else
                     _csRaporAlani.AramaEkranindanIstenenBaslikAciklama = _sqlDataReader["AramaEkranindanIstenenBaslikAciklama"].ToString();
                     _csRaporAlani.VeriTipi = _sqlDataReader["VeriTipi"].ToString();
                     _csRaporAlani.IsZorunlu = _sqlDataReader["IsZorunlu"].ToString();
+                    _csRaporAlani.IsFiltrelenebilir = _sqlDataReader["IsFiltrelenebilir"].ToString();
                     _csRaporAlani.VarsayilanDeger = _sqlDataReader["VarsayilanDeger"].ToString();
                     _csRaporAlani.NesneTipi = _sqlDataReader["NesneTipi"].ToString();
                     _csRaporAlani.Sira = _sqlDataReader["Sira"].ToString();

@@ -48,6 +48,11 @@ namespace TORTEVIA
             if (e.KeyData == Keys.Return && txt_KartNo.Text != string.Empty)
             {
                 cs_metodDonen kart = D.ParaKartKayitliMi(txt_KartNo.Text);
+                if (!kart.durum)
+                {
+                    System.Windows.Forms.MessageBox.Show("ParaKartKayitliMi() Hata:" + kart.deger.ToString());
+                    return;
+                }
                 if (bool.Parse(kart.deger.ToString()))
                 {
                     KartID = D.ParaKartIDGetir(txt_KartNo.Text).deger.ToString();
@@ -99,8 +104,15 @@ namespace TORTEVIA
                     {
                         // The same invoice number and purchase ID go to every later save and to
                         // the rollback, so fetch them once.
-                        string FaturaNo = D.tbAlisverisSonFaturaNoGetir(dal_perakende.DepoKodu).deger.ToString();
-                        string AlisverisID = D.tbAlisverisSonAlisveriIDGetir(dal_perakende.DepoKodu).deger.ToString();
+                        cs_metodDonen faturaNo = D.tbAlisverisSonFaturaNoGetir(dal_perakende.DepoKodu);
+                        cs_metodDonen alisverisId = D.tbAlisverisSonAlisveriIDGetir(dal_perakende.DepoKodu);
+                        if (!faturaNo.durum || !alisverisId.durum)
+                        {
+                            System.Windows.Forms.MessageBox.Show((faturaNo.durum ? alisverisId : faturaNo).deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
+                        string FaturaNo = faturaNo.deger.ToString();
+                        string AlisverisID = alisverisId.deger.ToString();
 
                         // Saves run as header, then lines, then payments, and each failure removes
                         // what this purchase ID already wrote.
@@ -120,7 +132,7 @@ namespace TORTEVIA
                                         // Recorded under the reference number first, because the
                                         // call two steps below rewrites that reference to the
                                         // purchase ID.
-                                        D.ParaKartIslemKaydet(new cs_ParaKartHareketDetayi
+                                        cs_metodDonen kartHareketi = D.ParaKartIslemKaydet(new cs_ParaKartHareketDetayi
                                         {
                                             AlacakTutar = decimal.Parse(txt_IadeTutari.Text),
                                             AlisverisID = dal_perakende.ReferansNo,
@@ -128,6 +140,14 @@ namespace TORTEVIA
                                             IslemTipi = "Alışveriş",
                                             KartID = int.Parse(KartID),
                                         });
+                                        if (!kartHareketi.durum)
+                                        {
+                                            System.Windows.Forms.MessageBox.Show("ParaKartIslemKaydet() Hata:" + kartHareketi.deger.ToString(), "Hata",
+                                                MessageBoxButtons.OK,
+                                                MessageBoxIcon.Error);
+                                            D.WinnerdanFisSil(AlisverisID);
+                                            return;
+                                        }
                                     }
                                     // Temporary rows are removed only after every save succeeded,
                                     // so the failure branches leave them in place for another

@@ -229,9 +229,8 @@ from tbkct_tortevia_tasarimDosyalari");
             {
                 RegistryKey rk = Registry.CurrentUser.CreateSubKey(@"TORTEVIA\Connection");
 
-                // If no skin was ever saved, GetValue returns null and ToString throws. The catch
-                // then keeps the default skin.
-                string value = rk.GetValue("SkinName").ToString();
+                // If no skin was ever saved, GetValue returns the current skin, which is kept.
+                string value = rk.GetValue("SkinName", DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName).ToString();
                 DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = value;
                 rk.Flush();
                 rk.Close();

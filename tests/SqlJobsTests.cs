@@ -84,7 +84,10 @@ namespace TORTEVIA.Tests
             Assert.Equal(new[] { "True", "False", "True", "3" }, new[] { kayitli.IsGridRapor, kayitli.IsFormRapor, kayitli.IsGrafikRapor, kayitli.Sira });
             var kalan = ((List<cs_RaporAlani>)dal.RaporAlanlariGetir(rapor).deger).OrderBy(a => a.Sira).ToList();
             Assert.Equal(new[] { "sDepo:1", "sSube:3" }, kalan.Select(a => a.AlanAciklama + ":" + a.Sira));
-            Assert.Equal("sSube", ((cs_RaporAlani)dal.RaporAlaniGetir(alanlar[2].AlanID).deger).AlanAciklama);
+            var geri = (cs_RaporAlani)dal.RaporAlaniGetir(alanlar[2].AlanID).deger;
+            Assert.Equal("sSube", geri.AlanAciklama);
+            Assert.True(dal.RaporAlaniKaydetGuncelle(geri).durum);   // a field read back and saved again keeps its flags (issue 30)
+            Assert.Equal("True", ((cs_RaporAlani)dal.RaporAlaniGetir(alanlar[2].AlanID).deger).IsFiltrelenebilir);
         }
 
         [Fact]
