@@ -155,6 +155,12 @@ namespace TORTEVIA.Tests
             string no = bul<TextEdit>(fis, "txt_fisNumarasi").Text;
             Assert.Equal(new[] { "3 1401 1403 14TR 2 False", "4 1403 1401 14TR 2 False" }, basliklar("MI", no));
             Assert.Equal(new[] { "P14-1 Gömlek 14 2 " }, satirlar(fis));
+            // The code typed on the last row, still focused, is stored by Kaydet.
+            GridView gw = detay(fis);
+            gw.FocusedRowHandle = 0;
+            gw.FocusedColumn = kolon(fis, "Stok İşlem Kodu");
+            gw.ShowEditor();
+            gw.ActiveEditor.EditValue = "14B";
 
             dugme(fis, "Kaydet").PerformClick();
             Assert.True(fis.IsDisposed);
@@ -166,7 +172,7 @@ namespace TORTEVIA.Tests
             Application.DoEvents();
             Assert.Equal(new[] { "3 1401 1403 14TR 2 False", "4 1403 1401 14TR 2 False" }, basliklar("MI", no));
             Assert.Equal("1403", bul<ButtonEdit>(fis, "btnEdt_girenDepo").Text);
-            Assert.Equal(new[] { "P14-1 Gömlek 14 2 " }, satirlar(fis));
+            Assert.Equal(new[] { "P14-1 Gömlek 14 2 14B" }, satirlar(fis));
             barkodOkut(fis, "1400000140012");
             dugme(fis, "Kaydet").PerformClick();
             Assert.Equal(new[] { "3 1401 1403 14TR 3 True", "4 1403 1401 14TR 3 True" }, basliklar("MI", no));

@@ -581,9 +581,10 @@ namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi
 
         private void btn_kaydet_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Moving focus to the last row raises FocusedRowChanged for the row being left, so its
-            // stock operation code is stored before the slip is marked complete.
-            gw_fisDetay.MoveLastVisible();//Kaydet butonuna tıklanınca Fişteki son satıra geçti.
+            // Moving focus to the new-item row below the last row raises FocusedRowChanged for the
+            // row being left, the last row too, so its stock operation code is stored before the
+            // slip is marked complete.
+            gw_fisDetay.FocusedRowHandle = GridControl.NewItemRowHandle;//Kaydet butonuna tıklanınca Fişteki son satırın altındaki yeni satıra geçer.
             // The form closes even if this call fails; the failure only shows a message.
             fisTamamlandiDurumDegistir(true);
             this.Close();
