@@ -176,7 +176,7 @@ left outer join
 				where nStokFisiID=@stokFisiMasterId
 				group by nStokID,tbStokFisiDetayi.sFisTipi)tbFisMiktar on tbFisMiktar.stokId=tbStok.nStokID
 where tbstok.sModel=@urunKodu
-order by tbstok.sRenk,tbkct_tortevia_bedenSira.sira
+order by tbstok.sRenk,isnull(tbkct_tortevia_bedenSira.sira,99)
 ";
 
                     SqlCommand cmd = new SqlCommand(sorguCumlesi, conn);
@@ -433,12 +433,13 @@ SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED
 
 
     COMMIT TRANSACTION
-	SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED
+	SET TRANSACTION ISOLATION LEVEL READ COMMITTED
 
 
 return 
 ERROR_HANDLER:
 if @@trancount > 0 rollback tran
+SET TRANSACTION ISOLATION LEVEL READ COMMITTED
 
 ";
 

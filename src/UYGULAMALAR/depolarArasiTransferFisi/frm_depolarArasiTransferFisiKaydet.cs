@@ -293,6 +293,7 @@ namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi
             {
                 frm_urunMiktarRbk frmUrunMiktarRB = new frm_urunMiktarRbk(stokFisiMasterId, csCikanDepo.sDepo,gw_fisDetay.GetFocusedRowCellValue(colÜrünKodu)?.ToString(), true);
                 frmUrunMiktarRB.ShowDialog();
+                frmUrunMiktarRB.Dispose();//sonuç aramaEkranindanDondenDeger ile döner.
 
                 if (dal_genel.aramaEkranindanDondenDeger != null)
                 {

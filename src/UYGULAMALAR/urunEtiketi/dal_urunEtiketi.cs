@@ -42,7 +42,7 @@ left outer join
 				where kayitEdenKullanici=@kullaniciAdi
 				group by stokId)tbFisMiktar on tbFisMiktar.stokId=tbStok.nStokID
 where tbstok.sModel=@urunKodu
-order by tbstok.sRenk,tbkct_tortevia_bedenSira.sira
+order by tbstok.sRenk,isnull(tbkct_tortevia_bedenSira.sira,99)
 ", bgl_tortevia);
                     cmd_tortevia.Parameters.AddWithValue("@urunKodu", _urunKodu);
                     cmd_tortevia.Parameters.AddWithValue("@kullaniciAdi", _kullaniciAdi);
