@@ -277,10 +277,15 @@ namespace TORTEVIA.UYGULAMALAR
         public void YeniFisSatiriEkle(string _stokId)
         {
             // Depot parameters are reloaded on every added line, so setting changes (negative
-            // stock, images, salesperson rule) take effect without reopening the screen. The cast
-            // assumes the call succeeded; on failure deger is not a cs_depoParametre and the cast
-            // throws.
-            dal_perakende.csDepoParametre = (cs_depoParametre)dalAyarlar.depoParametreGetir(dal_perakende.DepoKodu).deger;
+            // stock, images, salesperson rule) take effect without reopening the screen. A failed
+            // lookup is shown and no line is added.
+            cs_metodDonen depoParametre = dalAyarlar.depoParametreGetir(dal_perakende.DepoKodu);
+            if (depoParametre.durum == false)
+            {
+                MessageBox.Show("depoParametreGetir() Hata:" + depoParametre.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+            dal_perakende.csDepoParametre = (cs_depoParametre)depoParametre.deger;
             if (musteriKoduKontrol() == true)
             {
                 if (btnEdt_MusteriKodu.Text != "0")
@@ -364,9 +369,9 @@ namespace TORTEVIA.UYGULAMALAR
                                                     if (resimYolu.StartsWith("http"))
                                                     {
                                                         // Not awaited: the line is added and the method
-                                                        // returns while the image is still loading; a later
-                                                        // load can overwrite the picture after the user has
-                                                        // moved to another row.
+                                                        // returns while the image is still loading; a
+                                                        // download that ends after a later one was asked
+                                                        // for is dropped.
                                                         urunResimGetirUrlden(resimYolu);
 
                                                     }
@@ -420,24 +425,28 @@ namespace TORTEVIA.UYGULAMALAR
             }
         }
 
+        /// <summary>The address of the last image download asked for.</summary>
+        string istenenResimYolu = null;
         /// <summary>
         /// Downloads a product image; any failure or non-success status leaves the picture empty
         /// instead of raising an error to the cashier.
         /// </summary>
         private async Task urunResimGetirUrlden(string _resimYolu)
         {
+            istenenResimYolu = _resimYolu;
             try
             {
                 using (HttpClient httpClient = new HttpClient())
                 {
 
                     HttpResponseMessage response = await httpClient.GetAsync(_resimYolu);
+                    if (istenenResimYolu != _resimYolu)
+                        return;//bu sırada başka bir resim istendi.
                     if (response.IsSuccessStatusCode)
                     {
-                        using (Stream stream = await response.Content.ReadAsStreamAsync())
-                        {
-                            pic_ModelResim.EditValue = Image.FromStream(stream);
-                        }
+                        // The stream stays open: the image reads from it as long as it is shown.
+                        Stream stream = await response.Content.ReadAsStreamAsync();
+                        pic_ModelResim.EditValue = Image.FromStream(stream);
                     }
                     else
                     {
@@ -459,7 +468,8 @@ namespace TORTEVIA.UYGULAMALAR
             {
                 if (File.Exists(_resimYolu))
                 {
-
+                    // The picture shown before is released, and with it its file.
+                    (pic_ModelResim.EditValue as Image)?.Dispose();
                     pic_ModelResim.EditValue = Image.FromFile(_resimYolu);
                 }
                 else
@@ -540,11 +550,14 @@ namespace TORTEVIA.UYGULAMALAR
                                 cs_metodDonen resimDurum = dalPerakende.StokResimGetirModelKodundan(_csOncekiAlisveris.modelKodu);
                                 if (resimDurum.durum)
                                 {
-                                    // Here the path is joined with a backslash and only a local
-                                    // file is tried, unlike the "/" join used for scanned
-                                    // products.
-                                    string stokResimYolu = dal_perakende.csDepoParametre.urunResimKlasorYolu + "\\" + resimDurum.deger?.ToString();
-                                    if (System.IO.File.Exists(stokResimYolu) == true)
+                                    // Joined with "/" and loaded from an http address or a local
+                                    // file, as for scanned products.
+                                    string stokResimYolu = dal_perakende.csDepoParametre.urunResimKlasorYolu + "/" + resimDurum.deger?.ToString();
+                                    if (stokResimYolu.StartsWith("http"))
+                                    {
+                                        urunResimGetirUrlden(stokResimYolu);
+                                    }
+                                    else if (System.IO.File.Exists(stokResimYolu) == true)
                                     {
                                         pic_ModelResim.EditValue = Image.FromFile(stokResimYolu);
                                     }
@@ -751,6 +764,10 @@ namespace TORTEVIA.UYGULAMALAR
                         gw_FisDetayi.EndDataUpdate();
 
                     }
+                    else
+                    {
+                        MessageBox.Show("StokFisiTempSatirSil() Hata:" + silmeDurumu.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    }
                 }
             }
 
@@ -939,6 +956,10 @@ namespace TORTEVIA.UYGULAMALAR
                             frm.ShowDialog();
 
                         }
+                    }
+                    else
+                    {
+                        MessageBox.Show("StokFisiTempDipToplamGetir() Hata:" + (fist.durum ? iade.deger : fist.deger).ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
 
                 }
