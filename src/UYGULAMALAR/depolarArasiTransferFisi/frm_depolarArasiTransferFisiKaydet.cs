@@ -293,6 +293,7 @@ namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi
             {
                 frm_urunMiktarRbk frmUrunMiktarRB = new frm_urunMiktarRbk(stokFisiMasterId, csCikanDepo.sDepo,gw_fisDetay.GetFocusedRowCellValue(colÜrünKodu)?.ToString(), true);
                 frmUrunMiktarRB.ShowDialog();
+                frmUrunMiktarRB.Dispose();//sonuç aramaEkranindanDondenDeger ile döner.
 
                 if (dal_genel.aramaEkranindanDondenDeger != null)
                 {
@@ -581,9 +582,10 @@ namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi
 
         private void btn_kaydet_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Moving focus to the last row raises FocusedRowChanged for the row being left, so its
-            // stock operation code is stored before the slip is marked complete.
-            gw_fisDetay.MoveLastVisible();//Kaydet butonuna tıklanınca Fişteki son satıra geçti.
+            // Moving focus to the new-item row below the last row raises FocusedRowChanged for the
+            // row being left, the last row too, so its stock operation code is stored before the
+            // slip is marked complete.
+            gw_fisDetay.FocusedRowHandle = GridControl.NewItemRowHandle;//Kaydet butonuna tıklanınca Fişteki son satırın altındaki yeni satıra geçer.
             // The form closes even if this call fails; the failure only shows a message.
             fisTamamlandiDurumDegistir(true);
             this.Close();
