@@ -35,6 +35,9 @@ namespace TORTEVIA.Tests
         public void Dispose()
         {
             OkcCihazi.BankaReddeder = false;
+            OkcCihazi.OdemeHatasi = 0;
+            // A receipt a failing test left open is voided by the next attempt.
+            if (OkcCihazi.AcikIslem != 0) okcOdemeKaydet("");
             File.Delete(fisDosyasi);
             kapat(f => f is frm_anaForm || f.GetType().Namespace == "TORTEVIA.GENEL" || f is frm_okcParametreTanim);
         }
@@ -155,6 +158,16 @@ StokId, KdvOrani, Miktar, Fiyat, Tutar, NetFiyat, NetTutar) values (@p0, 'P', 3,
 
             Assert.Equal(DialogResult.OK, okcOdemeKaydet(referansNo).sonuc);
             Assert.Equal(new[] { "Keten Gömlek DPT1 *80.00", "TOPLAM *80.00", "KREDİ KARTI BANKA *80.00", "Teşekkürler", "MF" }, fisSatirlari().Skip(6));
+        }
+
+        [Theory]
+        [InlineData("10NK", "Nakit")]
+        [InlineData("10KK", "KrediKartı")]
+        public void APaymentTheDeviceFailsEndsWithAbort(string odemeSekli, string ad)
+        {
+            string referansNo = fis(new[] { (10001, 20m, 80m) }, (odemeSekli, 80m));
+            OkcCihazi.OdemeHatasi = OkcCihazi.SiraDisi;
+            Assert.Equal((DialogResult.Abort, "Ödeme alınamadı!\n" + ad + " - 8000"), okcOdemeKaydet(referansNo));
         }
 
         [Fact]

@@ -783,9 +783,7 @@ namespace TORTEVIA.INGENICO
                 stPaymentRequest[0].subtypeOfPayment = 0;
                 stPaymentRequest[0].payAmount = Amount;
                 stPaymentRequest[0].payAmountCurrencyCode = currency;
-                // The result of GetPayment is not checked here.
-                GetPayment(stPaymentRequest, 1);
-                return true;
+                return GetPayment(stPaymentRequest, 1) == 0;
             }
             catch (Exception ex)
             {
@@ -896,7 +894,7 @@ namespace TORTEVIA.INGENICO
                     }
                     return false;
                 }
-                return true;
+                return false;
             }
             catch (Exception ex)
             {

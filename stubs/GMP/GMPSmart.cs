@@ -92,6 +92,8 @@ namespace GMP.Smart
         public static int FisSatirLimiti = 100;
         /// <summary>The bank application declines every card payment (2086).</summary>
         public static bool BankaReddeder;
+        /// <summary>Not 0: the code the device answers to every payment and to reading its bank applications, as on a fault of its own.</summary>
+        public static uint OdemeHatasi;
         /// <summary>The one bank application on the device.</summary>
         public static readonly ST_PAYMENT_APPLICATION_INFO BankaUygulamasi = new ST_PAYMENT_APPLICATION_INFO { u16BKMId = 62, AppName = "BANKA" };
         public static string XmlDosyaYolu { get; internal set; }
@@ -319,13 +321,14 @@ namespace GMP.Smart
         public static uint FP3_GetPaymentApplicationInfo(uint hInt, ref byte numberOfTotal, ref byte numberReturned,
             ref ST_PAYMENT_APPLICATION_INFO[] apps, int max)
         {
+            if (OkcCihazi.OdemeHatasi != 0) return OkcCihazi.OdemeHatasi;
             numberOfTotal = numberReturned = 1;
             apps[0] = OkcCihazi.BankaUygulamasi;
             return OkcCihazi.Tamam;
         }
 
         public static uint FP3_Payment(uint hInt, ulong hTrx, ref ST_PAYMENT_REQUEST request, ref ST_TICKET ticket, int timeout) =>
-            OkcCihazi.odeme(hTrx, request, ref ticket);
+            OkcCihazi.OdemeHatasi != 0 ? OkcCihazi.OdemeHatasi : OkcCihazi.odeme(hTrx, request, ref ticket);
 
         public static uint FP3_PrintUserMessage(uint hInt, ulong hTrx, ref ST_USER_MESSAGE[] messages, ushort count, ref ST_TICKET ticket, int timeout) =>
             OkcCihazi.mesajBas(hTrx, messages, count, ref ticket);
