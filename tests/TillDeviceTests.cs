@@ -36,6 +36,7 @@ namespace TORTEVIA.Tests
         {
             OkcCihazi.BankaReddeder = false;
             OkcCihazi.OdemeHatasi = 0;
+            OkcCihazi.FisSatirLimiti = 100;
             // A receipt a failing test left open is voided by the next attempt.
             if (OkcCihazi.AcikIslem != 0) okcOdemeKaydet("");
             File.Delete(fisDosyasi);
@@ -168,6 +169,15 @@ StokId, KdvOrani, Miktar, Fiyat, Tutar, NetFiyat, NetTutar) values (@p0, 'P', 3,
             string referansNo = fis(new[] { (10001, 20m, 80m) }, (odemeSekli, 80m));
             OkcCihazi.OdemeHatasi = OkcCihazi.SiraDisi;
             Assert.Equal((DialogResult.Abort, "Ödeme alınamadı!\n" + ad + " - 8000"), okcOdemeKaydet(referansNo));
+        }
+
+        [Fact]
+        public void AnItemTheReceiptLimitRefusesVoidsTheReceiptAndEndsWithAbortBeforeAnyPayment()
+        {
+            string referansNo = fis(new[] { (10001, 20m, 100m), (10002, 10m, 50.5m) }, ("10NK", 150.5m));
+            OkcCihazi.FisSatirLimiti = 1;
+            Assert.Equal((DialogResult.Abort, "Ürün satışı yapılamadı!\nKitap"), okcOdemeKaydet(referansNo));
+            Assert.Equal(new[] { "Keten Gömlek DPT1 *100.00", "*** FİŞ İPTAL ***" }, fisSatirlari().Skip(2));
         }
 
         [Fact]

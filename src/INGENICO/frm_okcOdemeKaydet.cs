@@ -128,9 +128,16 @@ namespace TORTEVIA.INGENICO
 
                             // All items are sold before any payment, because payments apply to the
                             // ticket that the items opened.
+                            // An item that could not be sold stops the sale before any payment.
                             foreach (DataRow item in dtposaGonderilecekUrunler.Rows)
                             {
-                                DepartmentSale(Convert.ToInt32(item["departmanIndex"]), item["urunAciklama"].ToString(), item["netTutar"].ToString());
+                                if (!DepartmentSale(Convert.ToInt32(item["departmanIndex"]), item["urunAciklama"].ToString(), item["netTutar"].ToString()))
+                                {
+                                    Invoke((MethodInvoker)(() => progressPanel.Description = "Ürün satışı yapılamadı!" + "\n" + item["urunAciklama"].ToString()));
+                                    Application.DoEvents();
+                                    System.Threading.Thread.Sleep(2000);
+                                    return false;
+                                }
                             }
 
                             cs_metodDonen mdposaGonderilecekOdemeListesiGetir = dalokcodemeKaydet.posaGonderilecekOdemeListesiGetir(referansNo);
@@ -665,7 +672,7 @@ namespace TORTEVIA.INGENICO
             return 0;
         }
 
-        private void DepartmentSale(int deptIndex, string _urunAciklama, string _brutFiyat)
+        private bool DepartmentSale(int deptIndex, string _urunAciklama, string _brutFiyat)
         {
             uint result;
             ushort currency = 949;
@@ -688,16 +695,16 @@ namespace TORTEVIA.INGENICO
             item.barcode = "";
 
             // Each pass makes sure a ticket is open and sells one item. Code 2067 voids everything
-            // and aborts the form. Code 2077 closes the current ticket and loops, so the item is
-            // sold on a fresh ticket. Any other result ends the loop.
+            // and returns false, which aborts the form. Code 2077 closes the current ticket and
+            // loops, so the item is sold on a fresh ticket. Any other result ends the loop.
             while (true)
             {
 
                 result = StartTicket(TTicketType.TProcessSale);
                 // When the ticket cannot be opened, StartTicket has already reported and closed
-                // it. The item is silently not sold, and the caller continues with the next row.
+                // it. The item is not sold, and false stops the caller's sale.
                 if (result != 0)
-                    return;
+                    return false;
 
                 // SaleInfo[0] needs an object before the call, because the call writes the sale
                 // result into it.
@@ -713,7 +720,7 @@ namespace TORTEVIA.INGENICO
                     System.Threading.Thread.Sleep(2000);
                     tumIslemleriSonlandir();
                     Invoke((MethodInvoker)(() => this.DialogResult = DialogResult.Abort));
-                    return;
+                    return false;
                 }
 
                 if (result != 2077)
@@ -730,6 +737,7 @@ namespace TORTEVIA.INGENICO
                 if (ret == 0)
                     DeleteTrxHandles(CurrentInterface, xbTrHandle);
             }
+            return true;
         }
 
         /// <summary>
