@@ -35,7 +35,7 @@ namespace TORTEVIA.Tests
         public void Dispose()
         {
             OkcCihazi.BankaReddeder = false;
-            OkcCihazi.OdemeHatasi = 0;
+            OkcCihazi.EchoHatasi = OkcCihazi.OdemeHatasi = 0;
             OkcCihazi.FisSatirLimiti = 100;
             // A receipt a failing test left open is voided by the next attempt.
             if (OkcCihazi.AcikIslem != 0) okcOdemeKaydet("");
@@ -178,6 +178,14 @@ StokId, KdvOrani, Miktar, Fiyat, Tutar, NetFiyat, NetTutar) values (@p0, 'P', 3,
             OkcCihazi.FisSatirLimiti = 1;
             Assert.Equal((DialogResult.Abort, "Ürün satışı yapılamadı!\nKitap"), okcOdemeKaydet(referansNo));
             Assert.Equal(new[] { "Keten Gömlek DPT1 *100.00", "*** FİŞ İPTAL ***" }, fisSatirlari().Skip(2));
+        }
+
+        [Fact]
+        public void ADeviceThatDoesNotAnswerEchoEndsWithAbortAndSellsNothing()
+        {
+            OkcCihazi.EchoHatasi = OkcCihazi.IslemYok;
+            Assert.Equal((DialogResult.Abort, "ÖKC ile iletişim kurulamadı.FP3_Echo"), okcOdemeKaydet(fis(new[] { (10001, 20m, 80m) }, ("10NK", 80m))));
+            Assert.Empty(fisSatirlari());
         }
 
         [Fact]

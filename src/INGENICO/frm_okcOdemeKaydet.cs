@@ -113,7 +113,11 @@ namespace TORTEVIA.INGENICO
 
                         // If a pending transaction is found, it is voided and this attempt returns
                         // false. The sale itself is not sent, so the caller has to start it again.
-                        if (yarimKalanIslemVarmi())
+                        // A device that cannot be reached (null) ends the attempt the same way.
+                        bool? yarimKalanIslem = yarimKalanIslemVarmi();
+                        if (yarimKalanIslem == null)
+                            return false;
+                        if (yarimKalanIslem == true)
                         {
                             Invoke((MethodInvoker)(() => progressPanel.Description = "Tamamlanmamış işlem bulundu. İşlem iptal ediliyor..."));
                             Application.DoEvents();
@@ -284,9 +288,9 @@ namespace TORTEVIA.INGENICO
         /// <summary>
         /// Checks whether the device still holds an open transaction. On true, the handle is stored
         /// in the static field so tumIslemleriSonlandir can void it. On a communication or pairing
-        /// failure it returns false after showing the reason.
+        /// failure it returns null after showing the reason.
         /// </summary>
-        private bool yarimKalanIslemVarmi()
+        private bool? yarimKalanIslemVarmi()
         {
             // The XML path is set before the first device call in this flow.
             string xmlFilePath = @"c:\\tortevia";
@@ -310,7 +314,7 @@ namespace TORTEVIA.INGENICO
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(2000);
 
-                return false;
+                return null;
             }
 
             //pairing
@@ -321,7 +325,7 @@ namespace TORTEVIA.INGENICO
                 Invoke((MethodInvoker)(() => progressPanel.Description = "ÖKC ile eşleştirme yapılamadı.FP3_StartPairingInit"));
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(2000);
-                return false;
+                return null;
             }
             uniqueID = new byte[24];
 

@@ -92,6 +92,8 @@ namespace GMP.Smart
         public static int FisSatirLimiti = 100;
         /// <summary>The bank application declines every card payment (2086).</summary>
         public static bool BankaReddeder;
+        /// <summary>Not 0: the code the device answers to echo, as a device that can't be reached.</summary>
+        public static uint EchoHatasi;
         /// <summary>Not 0: the code the device answers to every payment and to reading its bank applications, as on a fault of its own.</summary>
         public static uint OdemeHatasi;
         /// <summary>The one bank application on the device.</summary>
@@ -296,7 +298,7 @@ namespace GMP.Smart
 
     public static class Json_GMPSmartDLL
     {
-        public static uint FP3_Echo(uint hInt, ref ST_ECHO echo, int timeout) => OkcCihazi.Tamam;
+        public static uint FP3_Echo(uint hInt, ref ST_ECHO echo, int timeout) => OkcCihazi.EchoHatasi;
 
         public static uint FP3_StartPairingInit(uint hInt, ref ST_GMP_PAIR pair, ref ST_GMP_PAIR_RESP resp, int timeout)
         {
