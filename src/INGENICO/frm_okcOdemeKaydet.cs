@@ -381,8 +381,9 @@ namespace TORTEVIA.INGENICO
         }
 
         /// <summary>
-        /// Same void-then-close as tumIslemleriSonlandir, but errors go through HandleErrorCode and
-        /// the device code is returned. A zero result is also reported, under the name FP3_VoidAll.
+        /// Same void-then-close as tumIslemleriSonlandir, clearing the stored handle when both
+        /// succeed, but errors go through HandleErrorCode and the device code is returned. A zero
+        /// result is also reported, under the name FP3_VoidAll.
         /// </summary>
         private UInt32 OnBnClickedButtonVoidAll()
         {
@@ -410,6 +411,7 @@ namespace TORTEVIA.INGENICO
                     HandleErrorCode("FP3_Close", ret);
                     return ret;
                 }
+                ACTIVE_TRX_HANDLE = 0;
                 HandleErrorCode("FP3_VoidAll", ret);
                 return ret;
             }
