@@ -425,8 +425,8 @@ namespace TORTEVIA.INGENICO
 
         /// <summary>
         /// Reports any code through ErrorClass. For 2317 it asks the operator whether to reload the
-        /// ticket. The reload runs only if reading the current handle succeeds, and the final code
-        /// is reported as well.
+        /// ticket. The reload runs, on the handle read, only if reading the current handle succeeds,
+        /// and the final code is reported as well.
         /// </summary>
         public void HandleErrorCode(string function, UInt32 errorCode)
         {
@@ -445,7 +445,7 @@ namespace TORTEVIA.INGENICO
 
                     ret = GMPSmartDLL.FP3_GetCurrentHandle(CurrentInterface, ref pTransHandle, uniqueID, uniqueID.Length, 10000);
 
-
+                    if (ret == 0) ACTIVE_TRX_HANDLE = pTransHandle;
                     if (ret == 0) ret = ReloadTransaction();
 
                     ErrorClass.DisplayErrorMessage("FP3_GetCurrentHandle", ret);
@@ -934,8 +934,7 @@ namespace TORTEVIA.INGENICO
         #region GetPayment
         /// <summary>
         /// Sends one payment to the open ticket and, once the ticket is fully paid, prints and
-        /// closes it. Returns the last device code, or the code from before an exception if one is
-        /// thrown.
+        /// closes it. Returns the last device code, or UInt32.MaxValue if an exception is thrown.
         /// </summary>
         private UInt32 GetPayment(ST_PAYMENT_REQUEST[] stPaymentRequest, int numberOfPayments)
         {
@@ -1075,6 +1074,7 @@ namespace TORTEVIA.INGENICO
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                ret = UInt32.MaxValue;
             }
             return ret;
         }
