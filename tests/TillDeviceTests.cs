@@ -35,6 +35,10 @@ namespace TORTEVIA.Tests
         public void Dispose()
         {
             OkcCihazi.BankaReddeder = false;
+            OkcCihazi.EchoHatasi = OkcCihazi.OdemeHatasi = 0;
+            OkcCihazi.FisSatirLimiti = 100;
+            // A receipt a failing test left open is voided by the next attempt.
+            if (OkcCihazi.AcikIslem != 0) okcOdemeKaydet("");
             File.Delete(fisDosyasi);
             kapat(f => f is frm_anaForm || f.GetType().Namespace == "TORTEVIA.GENEL" || f is frm_okcParametreTanim);
         }
@@ -155,6 +159,33 @@ StokId, KdvOrani, Miktar, Fiyat, Tutar, NetFiyat, NetTutar) values (@p0, 'P', 3,
 
             Assert.Equal(DialogResult.OK, okcOdemeKaydet(referansNo).sonuc);
             Assert.Equal(new[] { "Keten Gömlek DPT1 *80.00", "TOPLAM *80.00", "KREDİ KARTI BANKA *80.00", "Teşekkürler", "MF" }, fisSatirlari().Skip(6));
+        }
+
+        [Theory]
+        [InlineData("10NK", "Nakit")]
+        [InlineData("10KK", "KrediKartı")]
+        public void APaymentTheDeviceFailsEndsWithAbort(string odemeSekli, string ad)
+        {
+            string referansNo = fis(new[] { (10001, 20m, 80m) }, (odemeSekli, 80m));
+            OkcCihazi.OdemeHatasi = OkcCihazi.SiraDisi;
+            Assert.Equal((DialogResult.Abort, "Ödeme alınamadı!\n" + ad + " - 8000"), okcOdemeKaydet(referansNo));
+        }
+
+        [Fact]
+        public void AnItemTheReceiptLimitRefusesVoidsTheReceiptAndEndsWithAbortBeforeAnyPayment()
+        {
+            string referansNo = fis(new[] { (10001, 20m, 100m), (10002, 10m, 50.5m) }, ("10NK", 150.5m));
+            OkcCihazi.FisSatirLimiti = 1;
+            Assert.Equal((DialogResult.Abort, "Ürün satışı yapılamadı!\nKitap"), okcOdemeKaydet(referansNo));
+            Assert.Equal(new[] { "Keten Gömlek DPT1 *100.00", "*** FİŞ İPTAL ***" }, fisSatirlari().Skip(2));
+        }
+
+        [Fact]
+        public void ADeviceThatDoesNotAnswerEchoEndsWithAbortAndSellsNothing()
+        {
+            OkcCihazi.EchoHatasi = OkcCihazi.IslemYok;
+            Assert.Equal((DialogResult.Abort, "ÖKC ile iletişim kurulamadı.FP3_Echo"), okcOdemeKaydet(fis(new[] { (10001, 20m, 80m) }, ("10NK", 80m))));
+            Assert.Empty(fisSatirlari());
         }
 
         [Fact]

@@ -113,7 +113,11 @@ namespace TORTEVIA.INGENICO
 
                         // If a pending transaction is found, it is voided and this attempt returns
                         // false. The sale itself is not sent, so the caller has to start it again.
-                        if (yarimKalanIslemVarmi())
+                        // A device that cannot be reached (null) ends the attempt the same way.
+                        bool? yarimKalanIslem = yarimKalanIslemVarmi();
+                        if (yarimKalanIslem == null)
+                            return false;
+                        if (yarimKalanIslem == true)
                         {
                             Invoke((MethodInvoker)(() => progressPanel.Description = "Tamamlanmamış işlem bulundu. İşlem iptal ediliyor..."));
                             Application.DoEvents();
@@ -128,9 +132,16 @@ namespace TORTEVIA.INGENICO
 
                             // All items are sold before any payment, because payments apply to the
                             // ticket that the items opened.
+                            // An item that could not be sold stops the sale before any payment.
                             foreach (DataRow item in dtposaGonderilecekUrunler.Rows)
                             {
-                                DepartmentSale(Convert.ToInt32(item["departmanIndex"]), item["urunAciklama"].ToString(), item["netTutar"].ToString());
+                                if (!DepartmentSale(Convert.ToInt32(item["departmanIndex"]), item["urunAciklama"].ToString(), item["netTutar"].ToString()))
+                                {
+                                    Invoke((MethodInvoker)(() => progressPanel.Description = "Ürün satışı yapılamadı!" + "\n" + item["urunAciklama"].ToString()));
+                                    Application.DoEvents();
+                                    System.Threading.Thread.Sleep(2000);
+                                    return false;
+                                }
                             }
 
                             cs_metodDonen mdposaGonderilecekOdemeListesiGetir = dalokcodemeKaydet.posaGonderilecekOdemeListesiGetir(referansNo);
@@ -277,9 +288,9 @@ namespace TORTEVIA.INGENICO
         /// <summary>
         /// Checks whether the device still holds an open transaction. On true, the handle is stored
         /// in the static field so tumIslemleriSonlandir can void it. On a communication or pairing
-        /// failure it returns false after showing the reason.
+        /// failure it returns null after showing the reason.
         /// </summary>
-        private bool yarimKalanIslemVarmi()
+        private bool? yarimKalanIslemVarmi()
         {
             // The XML path is set before the first device call in this flow.
             string xmlFilePath = @"c:\\tortevia";
@@ -303,7 +314,7 @@ namespace TORTEVIA.INGENICO
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(2000);
 
-                return false;
+                return null;
             }
 
             //pairing
@@ -314,7 +325,7 @@ namespace TORTEVIA.INGENICO
                 Invoke((MethodInvoker)(() => progressPanel.Description = "ÖKC ile eşleştirme yapılamadı.FP3_StartPairingInit"));
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(2000);
-                return false;
+                return null;
             }
             uniqueID = new byte[24];
 
@@ -370,8 +381,9 @@ namespace TORTEVIA.INGENICO
         }
 
         /// <summary>
-        /// Same void-then-close as tumIslemleriSonlandir, but errors go through HandleErrorCode and
-        /// the device code is returned. A zero result is also reported, under the name FP3_VoidAll.
+        /// Same void-then-close as tumIslemleriSonlandir, clearing the stored handle when both
+        /// succeed, but errors go through HandleErrorCode and the device code is returned. A zero
+        /// result is also reported, under the name FP3_VoidAll.
         /// </summary>
         private UInt32 OnBnClickedButtonVoidAll()
         {
@@ -399,6 +411,7 @@ namespace TORTEVIA.INGENICO
                     HandleErrorCode("FP3_Close", ret);
                     return ret;
                 }
+                ACTIVE_TRX_HANDLE = 0;
                 HandleErrorCode("FP3_VoidAll", ret);
                 return ret;
             }
@@ -412,8 +425,8 @@ namespace TORTEVIA.INGENICO
 
         /// <summary>
         /// Reports any code through ErrorClass. For 2317 it asks the operator whether to reload the
-        /// ticket. The reload runs only if reading the current handle succeeds, and the final code
-        /// is reported as well.
+        /// ticket. The reload runs, on the handle read, only if reading the current handle succeeds,
+        /// and the final code is reported as well.
         /// </summary>
         public void HandleErrorCode(string function, UInt32 errorCode)
         {
@@ -432,7 +445,7 @@ namespace TORTEVIA.INGENICO
 
                     ret = GMPSmartDLL.FP3_GetCurrentHandle(CurrentInterface, ref pTransHandle, uniqueID, uniqueID.Length, 10000);
 
-
+                    if (ret == 0) ACTIVE_TRX_HANDLE = pTransHandle;
                     if (ret == 0) ret = ReloadTransaction();
 
                     ErrorClass.DisplayErrorMessage("FP3_GetCurrentHandle", ret);
@@ -665,7 +678,7 @@ namespace TORTEVIA.INGENICO
             return 0;
         }
 
-        private void DepartmentSale(int deptIndex, string _urunAciklama, string _brutFiyat)
+        private bool DepartmentSale(int deptIndex, string _urunAciklama, string _brutFiyat)
         {
             uint result;
             ushort currency = 949;
@@ -688,16 +701,16 @@ namespace TORTEVIA.INGENICO
             item.barcode = "";
 
             // Each pass makes sure a ticket is open and sells one item. Code 2067 voids everything
-            // and aborts the form. Code 2077 closes the current ticket and loops, so the item is
-            // sold on a fresh ticket. Any other result ends the loop.
+            // and returns false, which aborts the form. Code 2077 closes the current ticket and
+            // loops, so the item is sold on a fresh ticket. Any other result ends the loop.
             while (true)
             {
 
                 result = StartTicket(TTicketType.TProcessSale);
                 // When the ticket cannot be opened, StartTicket has already reported and closed
-                // it. The item is silently not sold, and the caller continues with the next row.
+                // it. The item is not sold, and false stops the caller's sale.
                 if (result != 0)
-                    return;
+                    return false;
 
                 // SaleInfo[0] needs an object before the call, because the call writes the sale
                 // result into it.
@@ -713,7 +726,7 @@ namespace TORTEVIA.INGENICO
                     System.Threading.Thread.Sleep(2000);
                     tumIslemleriSonlandir();
                     Invoke((MethodInvoker)(() => this.DialogResult = DialogResult.Abort));
-                    return;
+                    return false;
                 }
 
                 if (result != 2077)
@@ -730,6 +743,7 @@ namespace TORTEVIA.INGENICO
                 if (ret == 0)
                     DeleteTrxHandles(CurrentInterface, xbTrHandle);
             }
+            return true;
         }
 
         /// <summary>
@@ -783,9 +797,7 @@ namespace TORTEVIA.INGENICO
                 stPaymentRequest[0].subtypeOfPayment = 0;
                 stPaymentRequest[0].payAmount = Amount;
                 stPaymentRequest[0].payAmountCurrencyCode = currency;
-                // The result of GetPayment is not checked here.
-                GetPayment(stPaymentRequest, 1);
-                return true;
+                return GetPayment(stPaymentRequest, 1) == 0;
             }
             catch (Exception ex)
             {
@@ -896,7 +908,7 @@ namespace TORTEVIA.INGENICO
                     }
                     return false;
                 }
-                return true;
+                return false;
             }
             catch (Exception ex)
             {
@@ -922,8 +934,7 @@ namespace TORTEVIA.INGENICO
         #region GetPayment
         /// <summary>
         /// Sends one payment to the open ticket and, once the ticket is fully paid, prints and
-        /// closes it. Returns the last device code, or the code from before an exception if one is
-        /// thrown.
+        /// closes it. Returns the last device code, or UInt32.MaxValue if an exception is thrown.
         /// </summary>
         private UInt32 GetPayment(ST_PAYMENT_REQUEST[] stPaymentRequest, int numberOfPayments)
         {
@@ -1063,6 +1074,7 @@ namespace TORTEVIA.INGENICO
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                ret = UInt32.MaxValue;
             }
             return ret;
         }

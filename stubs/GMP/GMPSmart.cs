@@ -92,6 +92,10 @@ namespace GMP.Smart
         public static int FisSatirLimiti = 100;
         /// <summary>The bank application declines every card payment (2086).</summary>
         public static bool BankaReddeder;
+        /// <summary>Not 0: the code the device answers to echo, as a device that can't be reached.</summary>
+        public static uint EchoHatasi;
+        /// <summary>Not 0: the code the device answers to every payment and to reading its bank applications, as on a fault of its own.</summary>
+        public static uint OdemeHatasi;
         /// <summary>The one bank application on the device.</summary>
         public static readonly ST_PAYMENT_APPLICATION_INFO BankaUygulamasi = new ST_PAYMENT_APPLICATION_INFO { u16BKMId = 62, AppName = "BANKA" };
         public static string XmlDosyaYolu { get; internal set; }
@@ -294,7 +298,7 @@ namespace GMP.Smart
 
     public static class Json_GMPSmartDLL
     {
-        public static uint FP3_Echo(uint hInt, ref ST_ECHO echo, int timeout) => OkcCihazi.Tamam;
+        public static uint FP3_Echo(uint hInt, ref ST_ECHO echo, int timeout) => OkcCihazi.EchoHatasi;
 
         public static uint FP3_StartPairingInit(uint hInt, ref ST_GMP_PAIR pair, ref ST_GMP_PAIR_RESP resp, int timeout)
         {
@@ -319,13 +323,14 @@ namespace GMP.Smart
         public static uint FP3_GetPaymentApplicationInfo(uint hInt, ref byte numberOfTotal, ref byte numberReturned,
             ref ST_PAYMENT_APPLICATION_INFO[] apps, int max)
         {
+            if (OkcCihazi.OdemeHatasi != 0) return OkcCihazi.OdemeHatasi;
             numberOfTotal = numberReturned = 1;
             apps[0] = OkcCihazi.BankaUygulamasi;
             return OkcCihazi.Tamam;
         }
 
         public static uint FP3_Payment(uint hInt, ulong hTrx, ref ST_PAYMENT_REQUEST request, ref ST_TICKET ticket, int timeout) =>
-            OkcCihazi.odeme(hTrx, request, ref ticket);
+            OkcCihazi.OdemeHatasi != 0 ? OkcCihazi.OdemeHatasi : OkcCihazi.odeme(hTrx, request, ref ticket);
 
         public static uint FP3_PrintUserMessage(uint hInt, ulong hTrx, ref ST_USER_MESSAGE[] messages, ushort count, ref ST_TICKET ticket, int timeout) =>
             OkcCihazi.mesajBas(hTrx, messages, count, ref ticket);
