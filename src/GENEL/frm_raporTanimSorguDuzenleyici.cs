@@ -223,7 +223,7 @@ namespace TORTEVIA.GENEL
         /// </summary>
         private bool RaporAlanlariKaydet()
         {
-            for (int i = 0; i < gw_RaporAlanlari.RowCount - 1; i++)
+            for (int i = 0; i < gw_RaporAlanlari.DataRowCount; i++)
             {
                 cs_RaporAlani alan = new cs_RaporAlani();
                 alan.GorunenAciklama = gw_RaporAlanlari.GetRowCellValue(i, colGörünenAçıklama_gwRaporAlanlari).ToString();

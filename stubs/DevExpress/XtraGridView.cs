@@ -1,8 +1,9 @@
 // Stand-in for the UI suite's grid view (DevExpress.XtraGrid.Views.Grid.GridView): rows of a bound list shown in a
 // DataGridView (virtual mode, read-only: cell editing goes through the suite's own editors made from the columns'
 // repository items, placed over the cell).
-// Row handles: data rows are 0 .. DataRowCount-1 in shown (sorted) order; with a new-item row RowCount is one more and
-// that row's handle is GridControl.NewItemRowHandle (not a data row); no focus is GridControl.InvalidRowHandle.
+// Row handles: data rows are 0 .. DataRowCount-1 in shown (sorted) order; RowCount is one more only while a new row is
+// being added in the new-item row, whose handle is GridControl.NewItemRowHandle (not a data row); no focus is
+// GridControl.InvalidRowHandle.
 // Values are read and written by the column's FieldName. Clicks and keys on the table are handled after the table's
 // own event has finished (BeginInvoke), so code driving the table by hand must let the message loop run.
 using System;
@@ -72,8 +73,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The table that shows this view (made on first use); tests may click through it.</summary>
         public DataGridView Table { get { if (host == null) CreateHost(); return table; } }
 
-        /// <summary>Data rows plus the new-item row when there is one.</summary>
-        public int RowCount => rows.Count + (HasNewItemRow ? 1 : 0);
+        /// <summary>Data rows plus the new-item row while a new row is being added in it.</summary>
+        public int RowCount => rows.Count + (newRow != null ? 1 : 0);
         public int DataRowCount => rows.Count;
         public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count;
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
@@ -462,7 +463,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (columnsDirty) BuildColumns();
                 SizeRows();
-                table.RowCount = table.Columns.Count == 0 ? 0 : RowCount;
+                table.RowCount = table.Columns.Count == 0 ? 0 : rows.Count + (HasNewItemRow ? 1 : 0);
                 table.Invalidate();
                 ShowFocus();
                 caption.Text = CaptionText;
