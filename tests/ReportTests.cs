@@ -3,8 +3,11 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.DataAccess.Sql;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting.Preview;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraReports.UserDesigner;
 using TORTEVIA.GENEL;
 using TORTEVIA.MODELS;
 using TORTEVIA.UYGULAMALAR;
@@ -65,6 +68,9 @@ namespace TORTEVIA.Tests
             {
                 TextBox metin = bul<TextBox>(tasarim, "txt_tasarim");
                 Assert.Contains(sql, metin.Text);
+                // The subreport's own data source gets the program's connection too.
+                XtraReport rapor = alan<XRDesignMdiController>(tasarim, "reportDesigner1").ActiveDesignPanel.Report;
+                Assert.Equal(((SqlDataSource)rapor.DataSource).Connection.ConnectionString, ((SqlDataSource)rapor.AllControls<XRSubreport>().Single().ReportSource.DataSource).Connection.ConnectionString);
                 metin.Text = metin.Text.Replace("Caption=\"Kod\"", "Caption=\"Ürün Kodu\"");
                 tikla(tasarim, "Form Tasarımını Database'e Kaydet");
                 Assert.Equal("Tasarım Database Yükleme Başarılı!", XtraMessageBox.LastText);

@@ -68,7 +68,7 @@ namespace TORTEVIA.GENEL
             sds.Connection.ConnectionString = Properties.Settings.Default.Baglanti;
             foreach (XRSubreport subReport in x.AllControls<XRSubreport>())
             {
-                if (subReport.Report != null && subReport.Report.DataSource is SqlDataSource altKaynak)
+                if (subReport.ReportSource != null && subReport.ReportSource.DataSource is SqlDataSource altKaynak)
                     altKaynak.Connection.ConnectionString = Properties.Settings.Default.Baglanti;
             }
             if (sds.Queries.Count > 0) sds.Queries[0] = _sorgu;

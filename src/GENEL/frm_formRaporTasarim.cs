@@ -59,7 +59,7 @@ namespace TORTEVIA.GENEL
                     // source or another type throws here and the designer never opens.
                     foreach (XRSubreport subReport in x.AllControls<XRSubreport>())
                     {
-                        ((SqlDataSource)subReport.Report.DataSource).Connection.ConnectionString = config.ConnectionStrings.ConnectionStrings["TORTEVIA.Properties.Settings.Baglanti"].ConnectionString;
+                        ((SqlDataSource)subReport.ReportSource.DataSource).Connection.ConnectionString = config.ConnectionStrings.ConnectionStrings["TORTEVIA.Properties.Settings.Baglanti"].ConnectionString;
                     }
 
                     if (sqlText != string.Empty)

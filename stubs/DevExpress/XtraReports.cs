@@ -40,11 +40,13 @@ namespace DevExpress.XtraReports.UI
         public string Name { get; set; }
     }
 
-    /// <summary>Another layout shown after the main one; Report is that layout, loaded from ReportSourceUrl (null if missing).</summary>
+    /// <summary>Another layout shown after the main one; ReportSource is that layout, loaded from ReportSourceUrl (null if
+    /// missing), Report the report that holds the subreport.</summary>
     public class XRSubreport : XRControl
     {
         public string ReportSourceUrl { get; set; }
         public XtraReport Report { get; internal set; }
+        public XtraReport ReportSource { get; internal set; }
     }
 
     public class XtraReport : Component
@@ -127,7 +129,7 @@ namespace DevExpress.XtraReports.UI
                 string url = (string)e.Attribute("ReportSourceUrl");
                 XtraReport alt = null;
                 if (File.Exists(url)) { alt = new XtraReport(); alt.LoadLayout(url); }
-                kontroller.Add(new XRSubreport { Name = (string)e.Attribute("Name"), ReportSourceUrl = url, Report = alt });
+                kontroller.Add(new XRSubreport { Name = (string)e.Attribute("Name"), ReportSourceUrl = url, Report = this, ReportSource = alt });
             }
         }
 
@@ -182,10 +184,10 @@ namespace DevExpress.XtraReports.UI
                     satirlar.Add(string.Join(" ", detay.Select((o, i) => Sig(Deger(o, r), genislik[i], Sayi(o, r)))).TrimEnd());
             }
             satirlar.AddRange(cizilecek.Where(o => o.Bant == "ReportFooter").Select(o => Tek(o, ilk)));
-            foreach (XRSubreport alt in AllControls<XRSubreport>().Where(a => a.Report != null))
+            foreach (XRSubreport alt in AllControls<XRSubreport>().Where(a => a.ReportSource != null))
             {
                 satirlar.Add("");
-                satirlar.AddRange(alt.Report.Ciz());
+                satirlar.AddRange(alt.ReportSource.Ciz());
             }
             return satirlar;
         }
