@@ -124,6 +124,10 @@ namespace TORTEVIA.Tests
             Application.DoEvents();
             Assert.NotNull(XtraMessageBox.LastText);
             Assert.Empty(bos.Controls.Find("txt_tasarim", true));
+            // With no design open, saving stores nothing and says nothing.
+            XtraMessageBox.LastText = null;
+            tikla(bos, "Form Tasarımını Database'e Kaydet");
+            Assert.Null(XtraMessageBox.LastText);
         }
 
         [Fact]

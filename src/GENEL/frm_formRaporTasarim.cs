@@ -171,7 +171,7 @@ namespace TORTEVIA.GENEL
         {
             // With no report open nothing is saved and no message is shown; the caller then skips
             // the subreports and the success message.
-            if (reportDesigner1.ActiveDesignPanel.Report != null)
+            if (reportDesigner1.ActiveDesignPanel?.Report != null)
             {
                 XtraReport tasarim = reportDesigner1.ActiveDesignPanel.Report;
                 Stream stream = new MemoryStream();

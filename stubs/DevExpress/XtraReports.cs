@@ -224,16 +224,18 @@ namespace DevExpress.XtraReports.UserDesigner
 {
     using DevExpress.XtraReports.UI;
 
-    /// <summary>The design controller: OpenReport shows the report in its design panel, docked to fill Form.</summary>
+    /// <summary>The design controller: OpenReport shows the report in its design panel (ActiveDesignPanel, null until a
+    /// report is opened), docked to fill Form.</summary>
     public class XRDesignMdiController : Component
     {
         public XRDesignMdiController(IContainer container) { container?.Add(this); }
 
         public Form Form { get; set; }
-        public XRDesignPanel ActiveDesignPanel { get; } = new XRDesignPanel();
+        public XRDesignPanel ActiveDesignPanel { get; private set; }
 
         public void OpenReport(XtraReport report)
         {
+            if (ActiveDesignPanel == null) ActiveDesignPanel = new XRDesignPanel();
             if (ActiveDesignPanel.Parent == null && Form != null)
             {
                 Form.Controls.Add(ActiveDesignPanel);
