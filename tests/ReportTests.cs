@@ -72,6 +72,8 @@ namespace TORTEVIA.Tests
                 XtraReport rapor = alan<XRDesignMdiController>(tasarim, "reportDesigner1").ActiveDesignPanel.Report;
                 Assert.Equal(((SqlDataSource)rapor.DataSource).Connection.ConnectionString, ((SqlDataSource)rapor.AllControls<XRSubreport>().Single().ReportSource.DataSource).Connection.ConnectionString);
                 metin.Text = metin.Text.Replace("Caption=\"Kod\"", "Caption=\"Ürün Kodu\"");
+                // A subreport embedded in the layout (no file of its own) is stored within it.
+                metin.Text = metin.Text.Replace("</Report>", "<Subreport Name=\"ic\" /></Report>");
                 tikla(tasarim, "Form Tasarımını Database'e Kaydet");
                 Assert.Equal("Tasarım Database Yükleme Başarılı!", XtraMessageBox.LastText);
                 metin.Text = metin.Text.Replace("Ürün Kodu", "Ürün Kodu 9");

@@ -124,9 +124,11 @@ namespace TORTEVIA.GENEL
             //subreports yüklenecek
             XtraReport tasarim = reportDesigner1.ActiveDesignPanel.Report;
             // Each subreport is reloaded from its ReportSourceUrl file, so what gets stored is the
-            // file on disk, not any unsaved edits to the subreport made in this designer.
+            // file on disk, not any unsaved edits to the subreport made in this designer. A subreport
+            // embedded in the layout has no file and was stored with the main layout.
             foreach (XRSubreport subReport in tasarim.AllControls<XRSubreport>())
             {
+                if (string.IsNullOrEmpty(subReport.ReportSourceUrl)) continue;
                 XtraReport subreportClone = new XtraReport();
                 subreportClone.LoadLayout(subReport.ReportSourceUrl);
 
