@@ -47,6 +47,16 @@ namespace TORTEVIA.Tests
             alan<BarButtonItem>(ekran, "btn_SorguKontrol").PerformClick();
             Assert.Equal(new[] { "sDepo", "nFirmaID", "sSube", "sDepoTipi", "sAciklama" }, alanlar(gw, alanAciklama));
 
+            // A Boolean row's default value editor, opened after a String row's, is the lookup of its two values.
+            gw.SetRowCellValue(1, alan<GridColumn>(ekran, "colVeriTipi_gwRaporAlanlari"), "Boolean");
+            gw.FocusedColumn = alan<GridColumn>(ekran, "colVarsayılanDeğer_gwRaporAlanlari");
+            gw.ShowEditor();
+            gw.CloseEditor();
+            gw.FocusedRowHandle = 1;
+            gw.ShowEditor();
+            Assert.Equal(2, ((DataView)((LookUpEdit)gw.ActiveEditor).Properties.DataSource).Count);
+            gw.CloseEditor();
+
             // A caption changed by the user survives the next query check; a query that fails changes no field.
             gw.SetRowCellValue(4, gorunen, "Depo Adı");
             alan<BarButtonItem>(ekran, "btn_Kaydet").PerformClick();

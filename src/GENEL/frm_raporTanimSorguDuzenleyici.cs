@@ -131,9 +131,11 @@ namespace TORTEVIA.GENEL
                     {
                         colVarsayılanDeğer_gwRaporAlanlari.ColumnEdit = repLkp_VarsayilanDeger;
                         GridView view = sender as GridView;
+                        // An editor made before the swap (the text editor of a String row) is
+                        // opened again as the lookup.
+                        if (!(view.ActiveEditor is LookUpEdit)) { view.CloseEditor(); view.ShowEditor(); return; }
 
-                        // The active editor exists only after the column's editor has been
-                        // swapped. Its list is narrowed to the values for this row's type, for
+                        // The lookup's list is narrowed to the values for this row's type, for
                         // example the two Boolean entries.
                         if (view.ActiveEditor != null)
                         {
