@@ -3,8 +3,11 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.DataAccess.Sql;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting.Preview;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraReports.UserDesigner;
 using TORTEVIA.GENEL;
 using TORTEVIA.MODELS;
 using TORTEVIA.UYGULAMALAR;
@@ -65,7 +68,12 @@ namespace TORTEVIA.Tests
             {
                 TextBox metin = bul<TextBox>(tasarim, "txt_tasarim");
                 Assert.Contains(sql, metin.Text);
+                // The subreport's own data source gets the program's connection too.
+                XtraReport rapor = alan<XRDesignMdiController>(tasarim, "reportDesigner1").ActiveDesignPanel.Report;
+                Assert.Equal(((SqlDataSource)rapor.DataSource).Connection.ConnectionString, ((SqlDataSource)rapor.AllControls<XRSubreport>().Single().ReportSource.DataSource).Connection.ConnectionString);
                 metin.Text = metin.Text.Replace("Caption=\"Kod\"", "Caption=\"Ürün Kodu\"");
+                // A subreport embedded in the layout (no file of its own) is stored within it.
+                metin.Text = metin.Text.Replace("</Report>", "<Subreport Name=\"ic\" /></Report>");
                 tikla(tasarim, "Form Tasarımını Database'e Kaydet");
                 Assert.Equal("Tasarım Database Yükleme Başarılı!", XtraMessageBox.LastText);
                 metin.Text = metin.Text.Replace("Ürün Kodu", "Ürün Kodu 9");
@@ -118,6 +126,10 @@ namespace TORTEVIA.Tests
             Application.DoEvents();
             Assert.NotNull(XtraMessageBox.LastText);
             Assert.Empty(bos.Controls.Find("txt_tasarim", true));
+            // With no design open, saving stores nothing and says nothing.
+            XtraMessageBox.LastText = null;
+            tikla(bos, "Form Tasarımını Database'e Kaydet");
+            Assert.Null(XtraMessageBox.LastText);
         }
 
         [Fact]

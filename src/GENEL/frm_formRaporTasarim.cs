@@ -59,7 +59,7 @@ namespace TORTEVIA.GENEL
                     // source or another type throws here and the designer never opens.
                     foreach (XRSubreport subReport in x.AllControls<XRSubreport>())
                     {
-                        ((SqlDataSource)subReport.Report.DataSource).Connection.ConnectionString = config.ConnectionStrings.ConnectionStrings["TORTEVIA.Properties.Settings.Baglanti"].ConnectionString;
+                        ((SqlDataSource)subReport.ReportSource.DataSource).Connection.ConnectionString = config.ConnectionStrings.ConnectionStrings["TORTEVIA.Properties.Settings.Baglanti"].ConnectionString;
                     }
 
                     if (sqlText != string.Empty)
@@ -124,9 +124,11 @@ namespace TORTEVIA.GENEL
             //subreports yüklenecek
             XtraReport tasarim = reportDesigner1.ActiveDesignPanel.Report;
             // Each subreport is reloaded from its ReportSourceUrl file, so what gets stored is the
-            // file on disk, not any unsaved edits to the subreport made in this designer.
+            // file on disk, not any unsaved edits to the subreport made in this designer. A subreport
+            // embedded in the layout has no file and was stored with the main layout.
             foreach (XRSubreport subReport in tasarim.AllControls<XRSubreport>())
             {
+                if (string.IsNullOrEmpty(subReport.ReportSourceUrl)) continue;
                 XtraReport subreportClone = new XtraReport();
                 subreportClone.LoadLayout(subReport.ReportSourceUrl);
 
@@ -171,7 +173,7 @@ namespace TORTEVIA.GENEL
         {
             // With no report open nothing is saved and no message is shown; the caller then skips
             // the subreports and the success message.
-            if (reportDesigner1.ActiveDesignPanel.Report != null)
+            if (reportDesigner1.ActiveDesignPanel?.Report != null)
             {
                 XtraReport tasarim = reportDesigner1.ActiveDesignPanel.Report;
                 Stream stream = new MemoryStream();

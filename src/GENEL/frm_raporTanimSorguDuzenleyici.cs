@@ -131,9 +131,11 @@ namespace TORTEVIA.GENEL
                     {
                         colVarsayılanDeğer_gwRaporAlanlari.ColumnEdit = repLkp_VarsayilanDeger;
                         GridView view = sender as GridView;
+                        // An editor made before the swap (the text editor of a String row) is
+                        // opened again as the lookup.
+                        if (!(view.ActiveEditor is LookUpEdit)) { view.CloseEditor(); view.ShowEditor(); return; }
 
-                        // The active editor exists only after the column's editor has been
-                        // swapped. Its list is narrowed to the values for this row's type, for
+                        // The lookup's list is narrowed to the values for this row's type, for
                         // example the two Boolean entries.
                         if (view.ActiveEditor != null)
                         {
@@ -223,7 +225,7 @@ namespace TORTEVIA.GENEL
         /// </summary>
         private bool RaporAlanlariKaydet()
         {
-            for (int i = 0; i < gw_RaporAlanlari.RowCount - 1; i++)
+            for (int i = 0; i < gw_RaporAlanlari.DataRowCount; i++)
             {
                 cs_RaporAlani alan = new cs_RaporAlani();
                 alan.GorunenAciklama = gw_RaporAlanlari.GetRowCellValue(i, colGörünenAçıklama_gwRaporAlanlari).ToString();

@@ -40,11 +40,13 @@ namespace DevExpress.XtraReports.UI
         public string Name { get; set; }
     }
 
-    /// <summary>Another layout shown after the main one; Report is that layout, loaded from ReportSourceUrl (null if missing).</summary>
+    /// <summary>Another layout shown after the main one; ReportSource is that layout, loaded from ReportSourceUrl (null if
+    /// missing), Report the report that holds the subreport.</summary>
     public class XRSubreport : XRControl
     {
         public string ReportSourceUrl { get; set; }
         public XtraReport Report { get; internal set; }
+        public XtraReport ReportSource { get; internal set; }
     }
 
     public class XtraReport : Component
@@ -127,7 +129,7 @@ namespace DevExpress.XtraReports.UI
                 string url = (string)e.Attribute("ReportSourceUrl");
                 XtraReport alt = null;
                 if (File.Exists(url)) { alt = new XtraReport(); alt.LoadLayout(url); }
-                kontroller.Add(new XRSubreport { Name = (string)e.Attribute("Name"), ReportSourceUrl = url, Report = alt });
+                kontroller.Add(new XRSubreport { Name = (string)e.Attribute("Name"), ReportSourceUrl = url, Report = this, ReportSource = alt });
             }
         }
 
@@ -182,10 +184,10 @@ namespace DevExpress.XtraReports.UI
                     satirlar.Add(string.Join(" ", detay.Select((o, i) => Sig(Deger(o, r), genislik[i], Sayi(o, r)))).TrimEnd());
             }
             satirlar.AddRange(cizilecek.Where(o => o.Bant == "ReportFooter").Select(o => Tek(o, ilk)));
-            foreach (XRSubreport alt in AllControls<XRSubreport>().Where(a => a.Report != null))
+            foreach (XRSubreport alt in AllControls<XRSubreport>().Where(a => a.ReportSource != null))
             {
                 satirlar.Add("");
-                satirlar.AddRange(alt.Report.Ciz());
+                satirlar.AddRange(alt.ReportSource.Ciz());
             }
             return satirlar;
         }
@@ -222,16 +224,18 @@ namespace DevExpress.XtraReports.UserDesigner
 {
     using DevExpress.XtraReports.UI;
 
-    /// <summary>The design controller: OpenReport shows the report in its design panel, docked to fill Form.</summary>
+    /// <summary>The design controller: OpenReport shows the report in its design panel (ActiveDesignPanel, null until a
+    /// report is opened), docked to fill Form.</summary>
     public class XRDesignMdiController : Component
     {
         public XRDesignMdiController(IContainer container) { container?.Add(this); }
 
         public Form Form { get; set; }
-        public XRDesignPanel ActiveDesignPanel { get; } = new XRDesignPanel();
+        public XRDesignPanel ActiveDesignPanel { get; private set; }
 
         public void OpenReport(XtraReport report)
         {
+            if (ActiveDesignPanel == null) ActiveDesignPanel = new XRDesignPanel();
             if (ActiveDesignPanel.Parent == null && Form != null)
             {
                 Form.Controls.Add(ActiveDesignPanel);
