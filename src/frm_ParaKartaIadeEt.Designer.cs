@@ -238,7 +238,7 @@ namespace TORTEVIA
             this.Name = "frm_ParaKartaIadeEt";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "PARAKART İade Et";
-            this.Load += new System.EventHandler(this.frm_ParaKartOdemeKaydet_Load);
+            this.Load += new System.EventHandler(this.frm_ParaKartaIadeEt_Load);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txt_IadeTutari.Properties)).EndInit();

@@ -13,13 +13,13 @@ namespace TORTEVIA
             InitializeComponent();
         }
 
-        dal_perakende D = new dal_perakende();
+        dal_perakende dalPerakende = new dal_perakende();
         /// <summary>
         /// "0" means no registered card has been scanned yet, and confirming is refused while it
         /// holds.
         /// </summary>
         string KartID = "0";
-        private void frm_ParaKartOdemeKaydet_Load(object sender, EventArgs e)
+        private void frm_ParaKartaIadeEt_Load(object sender, EventArgs e)
         {
             // The remaining amount is computed once, when the dialog opens.
             KalanOdemeTutariHesapla();
@@ -27,16 +27,16 @@ namespace TORTEVIA
 
         private void KalanOdemeTutariHesapla()
         {
-            cs_metodDonen odenenTutar = D.StokFisiOdemeToplamOdenenTutarGetir(dal_perakende.ReferansNo);            
+            cs_metodDonen odenenTutar = dalPerakende.StokFisiOdemeToplamOdenenTutarGetir(dal_perakende.ReferansNo);            
             if (odenenTutar.durum)
             {
-                cs_metodDonen toplam = D.StokFisiTempDipToplamGetir(dal_perakende.ReferansNo);
+                cs_metodDonen toplam = dalPerakende.StokFisiTempDipToplamGetir(dal_perakende.ReferansNo);
                 if (toplam.durum)
                 {
-                    cs_FisDipToplam cs_FisDipToplam = (cs_FisDipToplam)toplam.deger;
+                    cs_FisDipToplam fisDipToplam = (cs_FisDipToplam)toplam.deger;
                     // Remaining balance is the sale's net total minus what is already paid, e.g.
                     // 150.00 net and 120.00 paid puts 30.00 on the card.
-                    decimal kalan = cs_FisDipToplam.netTutar - decimal.Parse(odenenTutar.deger.ToString());
+                    decimal kalan = fisDipToplam.netTutar - decimal.Parse(odenenTutar.deger.ToString());
                     txt_IadeTutari.Text = kalan.ToString();
                 }
             }
@@ -47,7 +47,7 @@ namespace TORTEVIA
             // The lookup runs only on Enter with a non-empty card number.
             if (e.KeyData == Keys.Return && txt_KartNo.Text != string.Empty)
             {
-                cs_metodDonen kart = D.ParaKartKayitliMi(txt_KartNo.Text);
+                cs_metodDonen kart = dalPerakende.ParaKartKayitliMi(txt_KartNo.Text);
                 if (!kart.durum)
                 {
                     System.Windows.Forms.MessageBox.Show("ParaKartKayitliMi() Hata:" + kart.deger.ToString());
@@ -55,8 +55,8 @@ namespace TORTEVIA
                 }
                 if (bool.Parse(kart.deger.ToString()))
                 {
-                    KartID = D.ParaKartIDGetir(txt_KartNo.Text).deger.ToString();
-                    cs_metodDonen bakiye = D.ParaKartSonBakiyeGetir(KartID);
+                    KartID = dalPerakende.ParaKartIDGetir(txt_KartNo.Text).deger.ToString();
+                    cs_metodDonen bakiye = dalPerakende.ParaKartSonBakiyeGetir(KartID);
                     if (bakiye.durum)
                     {
                         txt_KartBakiyesi.Text = bakiye.deger.ToString();
@@ -87,25 +87,25 @@ namespace TORTEVIA
             {
                 if (KartID != "0")
                 {
-                    cs_OdemeSatiriTemp cs_OdemeSatiriTemp = new cs_OdemeSatiriTemp();
-                    cs_OdemeSatiriTemp.ReferansNo = dal_perakende.ReferansNo;
-                    cs_OdemeSatiriTemp.DepoKodu = dal_perakende.DepoKodu;
-                    cs_OdemeSatiriTemp.KasaKodu = dal_perakende.KasaKodu;
-                    cs_OdemeSatiriTemp.KasiyerKodu = dal_perakende.KasiyerKodu;
-                    cs_OdemeSatiriTemp.OdemeSekli = dal_perakende.csDepoParametre.paraKartOdemeSekli;
-                    cs_OdemeSatiriTemp.OdemeTarihi = dal_perakende.FisTarihi;
-                    cs_OdemeSatiriTemp.Id = "-1";
-                    cs_OdemeSatiriTemp.IadeCekiReferansNo = string.Empty;
+                    cs_OdemeSatiriTemp odemeSatiri = new cs_OdemeSatiriTemp();
+                    odemeSatiri.ReferansNo = dal_perakende.ReferansNo;
+                    odemeSatiri.DepoKodu = dal_perakende.DepoKodu;
+                    odemeSatiri.KasaKodu = dal_perakende.KasaKodu;
+                    odemeSatiri.KasiyerKodu = dal_perakende.KasiyerKodu;
+                    odemeSatiri.OdemeSekli = dal_perakende.csDepoParametre.paraKartOdemeSekli;
+                    odemeSatiri.OdemeTarihi = dal_perakende.FisTarihi;
+                    odemeSatiri.Id = "-1";
+                    odemeSatiri.IadeCekiReferansNo = string.Empty;
                     // The amount comes from the read-only field, so only the remainder computed on
                     // load is recorded.
-                    cs_OdemeSatiriTemp.OdemeTutar = decimal.Parse(txt_IadeTutari.EditValue.ToString());
-                    cs_metodDonen temp = D.StokFisiTempOdemeKaydetGuncelle(cs_OdemeSatiriTemp);
+                    odemeSatiri.OdemeTutar = decimal.Parse(txt_IadeTutari.EditValue.ToString());
+                    cs_metodDonen temp = dalPerakende.StokFisiTempOdemeKaydetGuncelle(odemeSatiri);
                     if (temp.durum)
                     {
                         // The same invoice number and purchase ID go to every later save and to
                         // the rollback, so fetch them once.
-                        cs_metodDonen faturaNo = D.tbAlisverisSonFaturaNoGetir(dal_perakende.DepoKodu);
-                        cs_metodDonen alisverisId = D.tbAlisverisSonAlisveriIDGetir(dal_perakende.DepoKodu);
+                        cs_metodDonen faturaNo = dalPerakende.tbAlisverisSonFaturaNoGetir(dal_perakende.DepoKodu);
+                        cs_metodDonen alisverisId = dalPerakende.tbAlisverisSonAlisveriIDGetir(dal_perakende.DepoKodu);
                         if (!faturaNo.durum || !alisverisId.durum)
                         {
                             System.Windows.Forms.MessageBox.Show((faturaNo.durum ? alisverisId : faturaNo).deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -116,23 +116,23 @@ namespace TORTEVIA
 
                         // Saves run as header, then lines, then payments, and each failure removes
                         // what this purchase ID already wrote.
-                        cs_metodDonen Alisveris = D.tbAlisverisKaydet(Convert.ToDateTime(dal_perakende.FisTarihi), dal_perakende.ReferansNo, FaturaNo, AlisverisID, dal_perakende.HareketTipi);
+                        cs_metodDonen Alisveris = dalPerakende.tbAlisverisKaydet(Convert.ToDateTime(dal_perakende.FisTarihi), dal_perakende.ReferansNo, FaturaNo, AlisverisID, dal_perakende.HareketTipi);
                         if (Alisveris.durum)
                         {
-                            cs_metodDonen Stok = D.tbStokFisiDetayiKaydet(Convert.ToDateTime(dal_perakende.FisTarihi), dal_perakende.ReferansNo, FaturaNo, AlisverisID);
+                            cs_metodDonen Stok = dalPerakende.tbStokFisiDetayiKaydet(Convert.ToDateTime(dal_perakende.FisTarihi), dal_perakende.ReferansNo, FaturaNo, AlisverisID);
                             if (Stok.durum)
                             {
-                                cs_metodDonen Odeme = D.tbOdemeKaydet(dal_perakende.ReferansNo, FaturaNo, AlisverisID,true);
+                                cs_metodDonen Odeme = dalPerakende.tbOdemeKaydet(dal_perakende.ReferansNo, FaturaNo, AlisverisID,true);
                                 if (Odeme.durum)
                                 {
-                                    D.IadeCekiKullanildiYap(dal_perakende.ReferansNo, AlisverisID);
+                                    dalPerakende.IadeCekiKullanildiYap(dal_perakende.ReferansNo, AlisverisID);
 
                                     if (Odeme.durum)
                                     {
                                         // Recorded under the reference number first, because the
                                         // call two steps below rewrites that reference to the
                                         // purchase ID.
-                                        cs_metodDonen kartHareketi = D.ParaKartIslemKaydet(new cs_ParaKartHareketDetayi
+                                        cs_metodDonen kartHareketi = dalPerakende.ParaKartIslemKaydet(new cs_ParaKartHareketDetayi
                                         {
                                             AlacakTutar = decimal.Parse(txt_IadeTutari.Text),
                                             AlisverisID = dal_perakende.ReferansNo,
@@ -145,15 +145,15 @@ namespace TORTEVIA
                                             System.Windows.Forms.MessageBox.Show("ParaKartIslemKaydet() Hata:" + kartHareketi.deger.ToString(), "Hata",
                                                 MessageBoxButtons.OK,
                                                 MessageBoxIcon.Error);
-                                            D.WinnerdanFisSil(AlisverisID);
+                                            dalPerakende.WinnerdanFisSil(AlisverisID);
                                             return;
                                         }
                                     }
                                     // Temporary rows are removed only after every save succeeded,
                                     // so the failure branches leave them in place for another
                                     // attempt.
-                                    D.StokFisiTempTumunuSil(dal_perakende.ReferansNo);
-                                    D.ParaKartHareketiReferansNoyuAlisverisIDIleDegistir(dal_perakende.ReferansNo,AlisverisID);
+                                    dalPerakende.StokFisiTempTumunuSil(dal_perakende.ReferansNo);
+                                    dalPerakende.ParaKartHareketiReferansNoyuAlisverisIDIleDegistir(dal_perakende.ReferansNo,AlisverisID);
 
                                     // Looked up by form name, which must match the sales form's
                                     // Name.
@@ -178,7 +178,7 @@ namespace TORTEVIA
                                     System.Windows.Forms.MessageBox.Show("tbOdemeKaydet() Hata:" + Odeme.deger.ToString(), "Hata",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
-                                    D.WinnerdanFisSil(AlisverisID);
+                                    dalPerakende.WinnerdanFisSil(AlisverisID);
                                 }
                             }
                             else
@@ -186,7 +186,7 @@ namespace TORTEVIA
                                 System.Windows.Forms.MessageBox.Show("tbStokFisiKaydet() Hata:" + Stok.deger.ToString(), "Hata",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Error);
-                                D.WinnerdanFisSil(AlisverisID);
+                                dalPerakende.WinnerdanFisSil(AlisverisID);
                             }
 
                         }
@@ -195,7 +195,7 @@ namespace TORTEVIA
                             System.Windows.Forms.MessageBox.Show("tbAlisverisKaydet() Hata:" + Alisveris.deger.ToString(), "Hata",
                                 MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
-                            D.WinnerdanFisSil(AlisverisID);
+                            dalPerakende.WinnerdanFisSil(AlisverisID);
                         }
                     }
                     else
