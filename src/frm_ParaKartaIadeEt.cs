@@ -71,7 +71,7 @@ namespace TORTEVIA
                     // Reset so a card found by an earlier scan cannot be charged after an
                     // unregistered number is entered.
                     KartID = "0";
-                    DialogResult soru4 = System.Windows.Forms.MessageBox.Show("Kart Kayıtlı Değil!", "Soru",
+                    System.Windows.Forms.MessageBox.Show("Kart Kayıtlı Değil!", "Soru",
                            MessageBoxButtons.OK,
                            MessageBoxIcon.Question);
                     txt_KartNo.SelectAll();
