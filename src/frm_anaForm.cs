@@ -52,11 +52,11 @@ namespace TORTEVIA
 
         private void perakendeDepoParametreGetir()
         {
-            cs_metodDonen x= dalAyarlar.depoParametreGetir(dal_perakende.DepoKodu);
+            cs_metodDonen depoParametre= dalAyarlar.depoParametreGetir(dal_perakende.DepoKodu);
             // On failure, csDepoParametre keeps its previous value.
-            if (x.durum)
+            if (depoParametre.durum)
             {
-                dal_perakende.csDepoParametre = (cs_depoParametre)x.deger;
+                dal_perakende.csDepoParametre = (cs_depoParametre)depoParametre.deger;
             }
         }
 
@@ -128,9 +128,9 @@ from tbkct_tortevia_tasarimDosyalari");
             {
                 // A "Form Adı" value X resolves to the type TORTEVIA.X in this assembly. If there
                 // is no such type, the double-click does nothing.
-                string nameSpace_ = "TORTEVIA." + trLst_ayarlar.GetFocusedRowCellValue(colFormAdı_trLstAyarlar).ToString();
-                Type t = Assembly.GetExecutingAssembly().GetType(nameSpace_);
-                Type formNameSpace = Assembly.GetExecutingAssembly().GetType(nameSpace_);
+                string formTipAdi = "TORTEVIA." + trLst_ayarlar.GetFocusedRowCellValue(colFormAdı_trLstAyarlar).ToString();
+                Type t = Assembly.GetExecutingAssembly().GetType(formTipAdi);
+                Type formNameSpace = Assembly.GetExecutingAssembly().GetType(formTipAdi);
                 Form form = null;
 
                 if (t != null)
@@ -164,9 +164,9 @@ from tbkct_tortevia_tasarimDosyalari");
 
         private void trLst_uygulamalar_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            string nameSpace = "TORTEVIA." + trLst_uygulamalar.GetFocusedRowCellValue(colFormAdı_trlstUygulamalar).ToString();
-            Type t = Assembly.GetExecutingAssembly().GetType(nameSpace);
-            Type formNameSpace = Assembly.GetExecutingAssembly().GetType(nameSpace);
+            string formTipAdi = "TORTEVIA." + trLst_uygulamalar.GetFocusedRowCellValue(colFormAdı_trlstUygulamalar).ToString();
+            Type t = Assembly.GetExecutingAssembly().GetType(formTipAdi);
+            Type formNameSpace = Assembly.GetExecutingAssembly().GetType(formTipAdi);
             Form form = null;
 
             if (t != null)
