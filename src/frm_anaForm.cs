@@ -94,8 +94,7 @@ from tbkct_tortevia_tasarimDosyalari");
                             string path = Path.Combine(dt.Rows[i]["Klasör Adı"].ToString(), dt.Rows[i]["Tasarım Dosya Adı"].ToString());
                             // The design text is written as UTF-8 bytes, which GetBytes emits with
                             // no byte order mark.
-                            byte[] asd = Encoding.UTF8.GetBytes(dt.Rows[i]["Tasarım Data"].ToString());
-                            File.WriteAllBytes(path, asd);
+                            File.WriteAllBytes(path, Encoding.UTF8.GetBytes(dt.Rows[i]["Tasarım Data"].ToString()));
 
                         }
                     }
@@ -130,7 +129,6 @@ from tbkct_tortevia_tasarimDosyalari");
                 // is no such type, the double-click does nothing.
                 string formTipAdi = "TORTEVIA." + trLst_ayarlar.GetFocusedRowCellValue(colFormAdı_trLstAyarlar).ToString();
                 Type t = Assembly.GetExecutingAssembly().GetType(formTipAdi);
-                Type formNameSpace = Assembly.GetExecutingAssembly().GetType(formTipAdi);
                 Form form = null;
 
                 if (t != null)
@@ -139,7 +137,7 @@ from tbkct_tortevia_tasarimDosyalari");
                     // brought forward.
                     foreach (Form frm in Application.OpenForms)
                     {
-                        if (frm.GetType() == formNameSpace)
+                        if (frm.GetType() == t)
                         {
                             form = frm;
                             break;
@@ -166,14 +164,13 @@ from tbkct_tortevia_tasarimDosyalari");
         {
             string formTipAdi = "TORTEVIA." + trLst_uygulamalar.GetFocusedRowCellValue(colFormAdı_trlstUygulamalar).ToString();
             Type t = Assembly.GetExecutingAssembly().GetType(formTipAdi);
-            Type formNameSpace = Assembly.GetExecutingAssembly().GetType(formTipAdi);
             Form form = null;
 
             if (t != null)
             {
                 foreach (Form frm in Application.OpenForms)
                 {
-                    if (frm.GetType() == formNameSpace)
+                    if (frm.GetType() == t)
                     {
                         form = frm;
                         break;
