@@ -52,11 +52,11 @@ namespace TORTEVIA
 
         private void perakendeDepoParametreGetir()
         {
-            cs_metodDonen x= dalAyarlar.depoParametreGetir(dal_perakende.DepoKodu);
+            cs_metodDonen depoParametre= dalAyarlar.depoParametreGetir(dal_perakende.DepoKodu);
             // On failure, csDepoParametre keeps its previous value.
-            if (x.durum)
+            if (depoParametre.durum)
             {
-                dal_perakende.csDepoParametre = (cs_depoParametre)x.deger;
+                dal_perakende.csDepoParametre = (cs_depoParametre)depoParametre.deger;
             }
         }
 
@@ -94,8 +94,7 @@ from tbkct_tortevia_tasarimDosyalari");
                             string path = Path.Combine(dt.Rows[i]["Klasör Adı"].ToString(), dt.Rows[i]["Tasarım Dosya Adı"].ToString());
                             // The design text is written as UTF-8 bytes, which GetBytes emits with
                             // no byte order mark.
-                            byte[] asd = Encoding.UTF8.GetBytes(dt.Rows[i]["Tasarım Data"].ToString());
-                            File.WriteAllBytes(path, asd);
+                            File.WriteAllBytes(path, Encoding.UTF8.GetBytes(dt.Rows[i]["Tasarım Data"].ToString()));
 
                         }
                     }
@@ -128,9 +127,8 @@ from tbkct_tortevia_tasarimDosyalari");
             {
                 // A "Form Adı" value X resolves to the type TORTEVIA.X in this assembly. If there
                 // is no such type, the double-click does nothing.
-                string nameSpace_ = "TORTEVIA." + trLst_ayarlar.GetFocusedRowCellValue(colFormAdı_trLstAyarlar).ToString();
-                Type t = Assembly.GetExecutingAssembly().GetType(nameSpace_);
-                Type formNameSpace = Assembly.GetExecutingAssembly().GetType(nameSpace_);
+                string formTipAdi = "TORTEVIA." + trLst_ayarlar.GetFocusedRowCellValue(colFormAdı_trLstAyarlar).ToString();
+                Type t = Assembly.GetExecutingAssembly().GetType(formTipAdi);
                 Form form = null;
 
                 if (t != null)
@@ -139,7 +137,7 @@ from tbkct_tortevia_tasarimDosyalari");
                     // brought forward.
                     foreach (Form frm in Application.OpenForms)
                     {
-                        if (frm.GetType() == formNameSpace)
+                        if (frm.GetType() == t)
                         {
                             form = frm;
                             break;
@@ -164,16 +162,15 @@ from tbkct_tortevia_tasarimDosyalari");
 
         private void trLst_uygulamalar_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            string nameSpace = "TORTEVIA." + trLst_uygulamalar.GetFocusedRowCellValue(colFormAdı_trlstUygulamalar).ToString();
-            Type t = Assembly.GetExecutingAssembly().GetType(nameSpace);
-            Type formNameSpace = Assembly.GetExecutingAssembly().GetType(nameSpace);
+            string formTipAdi = "TORTEVIA." + trLst_uygulamalar.GetFocusedRowCellValue(colFormAdı_trlstUygulamalar).ToString();
+            Type t = Assembly.GetExecutingAssembly().GetType(formTipAdi);
             Form form = null;
 
             if (t != null)
             {
                 foreach (Form frm in Application.OpenForms)
                 {
-                    if (frm.GetType() == formNameSpace)
+                    if (frm.GetType() == t)
                     {
                         form = frm;
                         break;
