@@ -32,22 +32,22 @@ namespace TORTEVIA.AYARLAR
             {
                 using (SqlConnection cn = new SqlConnection(Settings.Default.Baglanti))
                 {
-                    StringBuilder qryBseKasiyerMenu = new StringBuilder();
-                    qryBseKasiyerMenu.AppendLine("");
-                    qryBseKasiyerMenu.AppendLine("if not exists(select * from tbkct_tortevia_kasiyerMenu where anamenuId=@anaMenuId and altMenuId=@altMenuId and kasiyerRumuzu=@kasiyerRumuzu)");
+                    StringBuilder qryKasiyerMenu = new StringBuilder();
+                    qryKasiyerMenu.AppendLine("");
+                    qryKasiyerMenu.AppendLine("if not exists(select * from tbkct_tortevia_kasiyerMenu where anamenuId=@anaMenuId and altMenuId=@altMenuId and kasiyerRumuzu=@kasiyerRumuzu)");
                     // The insert lists no column names, so the values must stay in the table's
                     // column order: main menu, sub menu, cashier, active flag.
-                    qryBseKasiyerMenu.AppendLine("	insert into tbkct_tortevia_kasiyerMenu values");
-                    qryBseKasiyerMenu.AppendLine("	           (@anaMenuId");
-                    qryBseKasiyerMenu.AppendLine("	           ,@altMenuId");
-                    qryBseKasiyerMenu.AppendLine("	           ,@kasiyerRumuzu");
-                    qryBseKasiyerMenu.AppendLine("	           ,@isAktif)");
-                    qryBseKasiyerMenu.AppendLine("else");
-                    qryBseKasiyerMenu.AppendLine("	Update tbkct_tortevia_kasiyerMenu ");
-                    qryBseKasiyerMenu.AppendLine("	set isAktif=@isAktif");
-                    qryBseKasiyerMenu.AppendLine("	where anamenuId=@anaMenuId and altMenuId=@altMenuId and kasiyerRumuzu=@kasiyerRumuzu");
-                    qryBseKasiyerMenu.AppendLine("");
-                    SqlCommand cmdKasiyerMenu = new SqlCommand(qryBseKasiyerMenu.ToString(), cn);
+                    qryKasiyerMenu.AppendLine("	insert into tbkct_tortevia_kasiyerMenu values");
+                    qryKasiyerMenu.AppendLine("	           (@anaMenuId");
+                    qryKasiyerMenu.AppendLine("	           ,@altMenuId");
+                    qryKasiyerMenu.AppendLine("	           ,@kasiyerRumuzu");
+                    qryKasiyerMenu.AppendLine("	           ,@isAktif)");
+                    qryKasiyerMenu.AppendLine("else");
+                    qryKasiyerMenu.AppendLine("	Update tbkct_tortevia_kasiyerMenu ");
+                    qryKasiyerMenu.AppendLine("	set isAktif=@isAktif");
+                    qryKasiyerMenu.AppendLine("	where anamenuId=@anaMenuId and altMenuId=@altMenuId and kasiyerRumuzu=@kasiyerRumuzu");
+                    qryKasiyerMenu.AppendLine("");
+                    SqlCommand cmdKasiyerMenu = new SqlCommand(qryKasiyerMenu.ToString(), cn);
                     cn.Open();
                     cmdKasiyerMenu.Parameters.Add(new SqlParameter("@anaMenuId", _csKasiyerMenu.anaMenuId));
                     cmdKasiyerMenu.Parameters.Add(new SqlParameter("@altMenuId", _csKasiyerMenu.altMenuId));
@@ -287,7 +287,7 @@ namespace TORTEVIA.AYARLAR
             }
         }
 
-        public cs_metodDonen perakendeKasaOkcOdemeSekliKaydet(string _kasaKodu,string _odemSekliKodu,bool _isAktif,string _kayitEdenKullanici)
+        public cs_metodDonen perakendeKasaOkcOdemeSekliKaydet(string _kasaKodu,string _odemeSekliKodu,bool _isAktif,string _kayitEdenKullanici)
         {
             cs_metodDonen metod = new cs_metodDonen();
             try
@@ -305,7 +305,7 @@ namespace TORTEVIA.AYARLAR
                 // close it too.
                 SqlCommand perakendeKasaOkcOdemeSekliKaydetCmd = new SqlCommand(perakendeKasaOkcOdemeSekliKaydetQry.ToString(), dal_genel.Baglanti);
                 perakendeKasaOkcOdemeSekliKaydetCmd.Parameters.Add(new SqlParameter("@kasaKodu", _kasaKodu));
-                perakendeKasaOkcOdemeSekliKaydetCmd.Parameters.Add(new SqlParameter("@odemeSekliKodu", _odemSekliKodu));
+                perakendeKasaOkcOdemeSekliKaydetCmd.Parameters.Add(new SqlParameter("@odemeSekliKodu", _odemeSekliKodu));
                 perakendeKasaOkcOdemeSekliKaydetCmd.Parameters.Add(new SqlParameter("@isAktif", _isAktif));
                 perakendeKasaOkcOdemeSekliKaydetCmd.Parameters.Add(new SqlParameter("@kayitEdenKullanici", _kayitEdenKullanici));
                 dal_genel.Baglanti.Open();
@@ -336,43 +336,43 @@ namespace TORTEVIA.AYARLAR
             {
                 using (SqlConnection cn = new SqlConnection(Settings.Default.Baglanti))
                 {
-                    StringBuilder depoParametreKopylaQry = new StringBuilder();
-                    depoParametreKopylaQry.AppendLine("");
-                    depoParametreKopylaQry.AppendLine("if @kaynakDepoKodu<>@hedefDepoKodu");
-                    depoParametreKopylaQry.AppendLine("Begin");
+                    StringBuilder depoParametreKopyalaQry = new StringBuilder();
+                    depoParametreKopyalaQry.AppendLine("");
+                    depoParametreKopyalaQry.AppendLine("if @kaynakDepoKodu<>@hedefDepoKodu");
+                    depoParametreKopyalaQry.AppendLine("Begin");
                     // Deleting before inserting keeps the target at one parameter row, because the
                     // insert does not check for an existing one.
-                    depoParametreKopylaQry.AppendLine("delete tbkct_tortevia_depoParametre where depoKodu=@hedefDepoKodu");
-                    depoParametreKopylaQry.AppendLine("");
-                    depoParametreKopylaQry.AppendLine("insert into tbkct_tortevia_depoParametre ");
-                    depoParametreKopylaQry.AppendLine("	select ");
+                    depoParametreKopyalaQry.AppendLine("delete tbkct_tortevia_depoParametre where depoKodu=@hedefDepoKodu");
+                    depoParametreKopyalaQry.AppendLine("");
+                    depoParametreKopyalaQry.AppendLine("insert into tbkct_tortevia_depoParametre ");
+                    depoParametreKopyalaQry.AppendLine("	select ");
                     // The copy records the copying user as both creator and updater and stamps
                     // both dates with the current time, instead of carrying over the source's
                     // audit values. The column order here must match the table's order, as the
                     // insert has no column list.
-                    depoParametreKopylaQry.AppendLine("	@hedefDepoKodu, maxDipIskontoOrani, aktifFiyatTipleri, varsayilanFiyatTipi, varsayilanMusteriKodu, varsayilanHareketTipi, iadeOdemeSekli, iadeCekiOdemeSekli, paraKartOdemeSekli, pesinSatisFormYolu, pesinSatisIadeFormYolu, hediyeCekiFormYolu, iadeCekiFormYolu, transferFisiFormYolu, magazaSevkFisiFormYolu, urunResimKlasorYolu, iadeGecerlilikGunSayisi, isSatilmayanUrunIadeEdilmesin, isFisIptalEdebilir, isSatisSorumlusuZorunlu, isEnvanterGosterilsin, isMiktarEksiyeDusebilir, isMiktarEksiyeDuserseUyariVer, isFisTarihiDegistirilebilir, isFiyatDegistirilebilir, isYazdirilmaEkraniGelsin, isDipIskontoYapilabilir, isFiyatTipiDegistirilebilir, isStokResimGosterilsin, isOkcAktif, @kayitEdenKullanici, getdate(), @kayitEdenKullanici, getdate()");
-                    depoParametreKopylaQry.AppendLine("	from tbkct_tortevia_depoParametre where depoKodu=@kaynakDepoKodu");
-                    depoParametreKopylaQry.AppendLine("End");
-                    depoParametreKopylaQry.AppendLine("");
-                    depoParametreKopylaQry.AppendLine("if @kaynakDepoKodu<>@hedefDepoKodu");
-                    depoParametreKopylaQry.AppendLine("Begin");
-                    depoParametreKopylaQry.AppendLine("delete tbkct_tortevia_depoParametreOkcOdemeSekilleri where depoKodu=@hedefDepoKodu");
-                    depoParametreKopylaQry.AppendLine("");
-                    depoParametreKopylaQry.AppendLine("insert into tbkct_tortevia_depoParametreOkcOdemeSekilleri ");
-                    depoParametreKopylaQry.AppendLine("	select ");
+                    depoParametreKopyalaQry.AppendLine("	@hedefDepoKodu, maxDipIskontoOrani, aktifFiyatTipleri, varsayilanFiyatTipi, varsayilanMusteriKodu, varsayilanHareketTipi, iadeOdemeSekli, iadeCekiOdemeSekli, paraKartOdemeSekli, pesinSatisFormYolu, pesinSatisIadeFormYolu, hediyeCekiFormYolu, iadeCekiFormYolu, transferFisiFormYolu, magazaSevkFisiFormYolu, urunResimKlasorYolu, iadeGecerlilikGunSayisi, isSatilmayanUrunIadeEdilmesin, isFisIptalEdebilir, isSatisSorumlusuZorunlu, isEnvanterGosterilsin, isMiktarEksiyeDusebilir, isMiktarEksiyeDuserseUyariVer, isFisTarihiDegistirilebilir, isFiyatDegistirilebilir, isYazdirilmaEkraniGelsin, isDipIskontoYapilabilir, isFiyatTipiDegistirilebilir, isStokResimGosterilsin, isOkcAktif, @kayitEdenKullanici, getdate(), @kayitEdenKullanici, getdate()");
+                    depoParametreKopyalaQry.AppendLine("	from tbkct_tortevia_depoParametre where depoKodu=@kaynakDepoKodu");
+                    depoParametreKopyalaQry.AppendLine("End");
+                    depoParametreKopyalaQry.AppendLine("");
+                    depoParametreKopyalaQry.AppendLine("if @kaynakDepoKodu<>@hedefDepoKodu");
+                    depoParametreKopyalaQry.AppendLine("Begin");
+                    depoParametreKopyalaQry.AppendLine("delete tbkct_tortevia_depoParametreOkcOdemeSekilleri where depoKodu=@hedefDepoKodu");
+                    depoParametreKopyalaQry.AppendLine("");
+                    depoParametreKopyalaQry.AppendLine("insert into tbkct_tortevia_depoParametreOkcOdemeSekilleri ");
+                    depoParametreKopyalaQry.AppendLine("	select ");
                     // Payment-type rows get the same treatment: the store code is swapped for the
                     // target and the audit fields are reset, while odemeSekliKodu and isAktif are
                     // copied as they are.
-                    depoParametreKopylaQry.AppendLine("	@hedefDepoKodu, odemeSekliKodu, isAktif, @kayitEdenKullanici, getdate()");
-                    depoParametreKopylaQry.AppendLine("	from tbkct_tortevia_depoParametreOkcOdemeSekilleri where depoKodu=@kaynakDepoKodu");
-                    depoParametreKopylaQry.AppendLine("End");
-                    depoParametreKopylaQry.AppendLine("");
-                    SqlCommand depoParametreKopylaCmd = new SqlCommand(depoParametreKopylaQry.ToString(), cn);
-                    depoParametreKopylaCmd.Parameters.Add(new SqlParameter("@kaynakDepoKodu", _kaynakDepoKodu));
-                    depoParametreKopylaCmd.Parameters.Add(new SqlParameter("@hedefDepoKodu", _hedefDepoKodu));
-                    depoParametreKopylaCmd.Parameters.Add(new SqlParameter("@kayitEdenKullanici", _kayitEdenKullanici));
+                    depoParametreKopyalaQry.AppendLine("	@hedefDepoKodu, odemeSekliKodu, isAktif, @kayitEdenKullanici, getdate()");
+                    depoParametreKopyalaQry.AppendLine("	from tbkct_tortevia_depoParametreOkcOdemeSekilleri where depoKodu=@kaynakDepoKodu");
+                    depoParametreKopyalaQry.AppendLine("End");
+                    depoParametreKopyalaQry.AppendLine("");
+                    SqlCommand depoParametreKopyalaCmd = new SqlCommand(depoParametreKopyalaQry.ToString(), cn);
+                    depoParametreKopyalaCmd.Parameters.Add(new SqlParameter("@kaynakDepoKodu", _kaynakDepoKodu));
+                    depoParametreKopyalaCmd.Parameters.Add(new SqlParameter("@hedefDepoKodu", _hedefDepoKodu));
+                    depoParametreKopyalaCmd.Parameters.Add(new SqlParameter("@kayitEdenKullanici", _kayitEdenKullanici));
                     cn.Open();
-                    depoParametreKopylaCmd.ExecuteNonQuery();
+                    depoParametreKopyalaCmd.ExecuteNonQuery();
                     cn.Close();
                     metod.durum = true;
                     return metod;
@@ -397,26 +397,26 @@ namespace TORTEVIA.AYARLAR
             {
                 using (SqlConnection cn = new SqlConnection(Settings.Default.Baglanti))
                 {
-                    StringBuilder kasiyerYetkiKopylaQry = new StringBuilder();
-                    kasiyerYetkiKopylaQry.AppendLine("");
-                    kasiyerYetkiKopylaQry.AppendLine("if @kaynakKasiyerKodu<>@hedefKasiyerKodu");
-                    kasiyerYetkiKopylaQry.AppendLine("Begin");
-                    kasiyerYetkiKopylaQry.AppendLine("delete tbkct_tortevia_kasiyerMenu where kasiyerRumuzu=@hedefKasiyerKodu");
-                    kasiyerYetkiKopylaQry.AppendLine("");
-                    kasiyerYetkiKopylaQry.AppendLine("insert into tbkct_tortevia_kasiyerMenu ");
-                    kasiyerYetkiKopylaQry.AppendLine("	select ");
+                    StringBuilder kasiyerYetkiKopyalaQry = new StringBuilder();
+                    kasiyerYetkiKopyalaQry.AppendLine("");
+                    kasiyerYetkiKopyalaQry.AppendLine("if @kaynakKasiyerKodu<>@hedefKasiyerKodu");
+                    kasiyerYetkiKopyalaQry.AppendLine("Begin");
+                    kasiyerYetkiKopyalaQry.AppendLine("delete tbkct_tortevia_kasiyerMenu where kasiyerRumuzu=@hedefKasiyerKodu");
+                    kasiyerYetkiKopyalaQry.AppendLine("");
+                    kasiyerYetkiKopyalaQry.AppendLine("insert into tbkct_tortevia_kasiyerMenu ");
+                    kasiyerYetkiKopyalaQry.AppendLine("	select ");
                     // Only the cashier column is swapped. Menu ids and active flags are copied as
                     // they are, in the table's column order.
-                    kasiyerYetkiKopylaQry.AppendLine("	anaMenuId, altMenuId, @hedefKasiyerKodu, isAktif");
-                    kasiyerYetkiKopylaQry.AppendLine("	from tbkct_tortevia_kasiyerMenu where kasiyerRumuzu=@kaynakKasiyerKodu");
-                    kasiyerYetkiKopylaQry.AppendLine("End");
-                    kasiyerYetkiKopylaQry.AppendLine("");
-                    SqlCommand kasiyerYetkiKopylaCmd = new SqlCommand(kasiyerYetkiKopylaQry.ToString(), cn);
-                    kasiyerYetkiKopylaCmd.Parameters.Add(new SqlParameter("@kaynakKasiyerKodu", _kaynakKasiyerKodu));
-                    kasiyerYetkiKopylaCmd.Parameters.Add(new SqlParameter("@hedefKasiyerKodu", _hedefKasiyerKodu));
+                    kasiyerYetkiKopyalaQry.AppendLine("	anaMenuId, altMenuId, @hedefKasiyerKodu, isAktif");
+                    kasiyerYetkiKopyalaQry.AppendLine("	from tbkct_tortevia_kasiyerMenu where kasiyerRumuzu=@kaynakKasiyerKodu");
+                    kasiyerYetkiKopyalaQry.AppendLine("End");
+                    kasiyerYetkiKopyalaQry.AppendLine("");
+                    SqlCommand kasiyerYetkiKopyalaCmd = new SqlCommand(kasiyerYetkiKopyalaQry.ToString(), cn);
+                    kasiyerYetkiKopyalaCmd.Parameters.Add(new SqlParameter("@kaynakKasiyerKodu", _kaynakKasiyerKodu));
+                    kasiyerYetkiKopyalaCmd.Parameters.Add(new SqlParameter("@hedefKasiyerKodu", _hedefKasiyerKodu));
                
                     cn.Open();
-                    kasiyerYetkiKopylaCmd.ExecuteNonQuery();
+                    kasiyerYetkiKopyalaCmd.ExecuteNonQuery();
                     cn.Close();
                     metod.durum = true;
                     return metod;
