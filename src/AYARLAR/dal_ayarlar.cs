@@ -292,8 +292,6 @@ namespace TORTEVIA.AYARLAR
             cs_metodDonen metod = new cs_metodDonen();
             try
             {
-                cs_depoParametre csDepoParametre = new cs_depoParametre();
-                csDepoParametre.depoKodu = _kasaKodu;
                 StringBuilder perakendeKasaOkcOdemeSekliKaydetQry = new StringBuilder();
                 perakendeKasaOkcOdemeSekliKaydetQry.AppendLine("");
                 perakendeKasaOkcOdemeSekliKaydetQry.AppendLine("delete tbkct_tortevia_perakendeKasaOkcOdemeSekilleri where kasaKodu=@kasaKodu and odemeSekliKodu=@odemeSekliKodu");
