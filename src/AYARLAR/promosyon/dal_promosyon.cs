@@ -324,9 +324,9 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                     if (dt3.Rows.Count > 0)
                         if (cspromosyon.promosyonTipiId == 0)
                         {
-                            decimal _miktar;
+                            decimal _satisMiktar;
                             decimal _tutar = decimal.Parse(dt3.Compute("Sum([Brüt Tutar])", string.Empty).ToString());
-                            if (decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString()) >= (_miktar = cspromosyon.satisMiktar))
+                            if (decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString()) >= (_satisMiktar = cspromosyon.satisMiktar))
                             {
 
                                 // Sets are whole multiples of satisMiktar over the matched
@@ -334,13 +334,13 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                 // 3) / 3 = 2 sets. int.Parse works only because the division
                                 // leaves no fraction, though the decimal may print a trailing ".0"
                                 // scale.
-                                int _toplamSetSayisi = int.Parse(((decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString()) - (decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString()) % _miktar)) / _miktar).ToString());
+                                int _toplamSetSayisi = int.Parse(((decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString()) - (decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString()) % _satisMiktar)) / _satisMiktar).ToString());
                                 decimal _iskontoOrani;
 
                                 // Matched rows are marked until their units make up the complete
                                 // sets. Because dt3 is sorted by price, the cheapest rows come first.
                                 decimal _isaretlenenMiktar = 0;
-                                for (int i = 0; _isaretlenenMiktar < _toplamSetSayisi * _miktar; _isaretlenenMiktar += Convert.ToDecimal(dt3.Rows[i++]["Miktar"]))
+                                for (int i = 0; _isaretlenenMiktar < _toplamSetSayisi * _satisMiktar; _isaretlenenMiktar += Convert.ToDecimal(dt3.Rows[i++]["Miktar"]))
                                 {
                                     cs_metodDonen temizleDonen = this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
                                     {
@@ -358,12 +358,12 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                 // For example, uygulanacakUrunSayisi 1 with satisMiktar 3 gives 1
                                 // / 3 * 100 = 33.33% on each marked line.
                                 _iskontoOrani = cspromosyon.uygulanacakUrunSayisi / cspromosyon.satisMiktar * 100;
-                                cs_metodDonen islemAdim2 = this.StokFisiDetayPerakendeTemp_PromosyonUygula_0(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
+                                cs_metodDonen uygulaDonen = this.StokFisiDetayPerakendeTemp_PromosyonUygula(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
                                 // A failure while writing discounts returns at once with that
                                 // result. Lines already updated keep their discount until the next
                                 // cleanup.
-                                if (!islemAdim2.durum)
-                                    return islemAdim2;
+                                if (!uygulaDonen.durum)
+                                    return uygulaDonen;
                             }
                         }
                         else if (cspromosyon.promosyonTipiId == 1)
@@ -394,9 +394,9 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                     });
                                 }
                                 _iskontoOrani = _indirimYuzdesi = cspromosyon.indirimOran;
-                                cs_metodDonen islemAdim2 = this.StokFisiDetayPerakendeTemp_PromosyonUygula_0(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
-                                if (!islemAdim2.durum)
-                                    return islemAdim2;
+                                cs_metodDonen uygulaDonen = this.StokFisiDetayPerakendeTemp_PromosyonUygula(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
+                                if (!uygulaDonen.durum)
+                                    return uygulaDonen;
                             }
                         }
                         else if (cspromosyon.promosyonTipiId == 2)
@@ -426,9 +426,9 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                 // For example, indirimTutar 20 on a matched total of 200 gives 20
                                 // / 200 * 100 = 10% on every marked line.
                                 decimal _iskontoOrani = cspromosyon.indirimTutar / _tutar * 100;
-                                cs_metodDonen islemAdim2 = this.StokFisiDetayPerakendeTemp_PromosyonUygula_0(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
-                                if (!islemAdim2.durum)
-                                    return islemAdim2;
+                                cs_metodDonen uygulaDonen = this.StokFisiDetayPerakendeTemp_PromosyonUygula(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
+                                if (!uygulaDonen.durum)
+                                    return uygulaDonen;
                             }
                         }
                         else if (cspromosyon.promosyonTipiId == 3)
@@ -455,9 +455,9 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                     });
                                 }
                                 decimal _iskontoOrani = _indirimYuzdesi = cspromosyon.indirimOran;
-                                cs_metodDonen islemAdim2 = this.StokFisiDetayPerakendeTemp_PromosyonUygula_0(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
-                                if (!islemAdim2.durum)
-                                    return islemAdim2;
+                                cs_metodDonen uygulaDonen = this.StokFisiDetayPerakendeTemp_PromosyonUygula(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
+                                if (!uygulaDonen.durum)
+                                    return uygulaDonen;
                             }
                         }
                         else if (cspromosyon.promosyonTipiId == 4)
@@ -489,9 +489,9 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                 // all matched lines.
                                 decimal _iskontoOrani = _toplamSetSayisi * cspromosyon.indirimTutar / _tutar * 100;
 
-                                cs_metodDonen islemAdim2 = this.StokFisiDetayPerakendeTemp_PromosyonUygula_0(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
-                                if (!islemAdim2.durum)
-                                    return islemAdim2;
+                                cs_metodDonen uygulaDonen = this.StokFisiDetayPerakendeTemp_PromosyonUygula(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
+                                if (!uygulaDonen.durum)
+                                    return uygulaDonen;
                             }
                         }
                 }
@@ -511,7 +511,7 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
         /// writes it to both the promotion temp row and the sale temp line. The percentage is
         /// scaled by 0.01, so 10 means 10%.
         /// </summary>
-        public cs_metodDonen StokFisiDetayPerakendeTemp_PromosyonUygula_0(Guid _promosyonId, string _referansNo, decimal _satirIskontoYuzdesi)
+        public cs_metodDonen StokFisiDetayPerakendeTemp_PromosyonUygula(Guid _promosyonId, string _referansNo, decimal _satirIskontoYuzdesi)
         {
             cs_metodDonen donen = new cs_metodDonen();
             try
