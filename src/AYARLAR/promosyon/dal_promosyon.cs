@@ -342,7 +342,7 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                 decimal _isaretlenenMiktar = 0;
                                 for (int i = 0; _isaretlenenMiktar < _toplamSetSayisi * _satisMiktar; _isaretlenenMiktar += Convert.ToDecimal(dt3.Rows[i++]["Miktar"]))
                                 {
-                                    cs_metodDonen temizleDonen = this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
+                                    this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
                                     {
                                         brutTutar = 0,
                                         GuncelleyenKullanici = UYGULAMALAR.dal_perakende.KasiyerAdSoyad,
@@ -372,7 +372,6 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                             // the stored percentage indirimOran rather than a derived one.
                             decimal _miktar = decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString());
                             decimal _satisMiktar;
-                            decimal _indirimYuzdesi;
                             if (_miktar >= (_satisMiktar = cspromosyon.satisMiktar))
                             {
 
@@ -381,7 +380,7 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                 decimal _isaretlenenMiktar = 0;
                                 for (int i = 0; _isaretlenenMiktar < _toplamSetSayisi * _satisMiktar; _isaretlenenMiktar += Convert.ToDecimal(dt3.Rows[i++]["Miktar"]))
                                 {
-                                    cs_metodDonen temizleDonen = this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
+                                    this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
                                     {
                                         brutTutar = 0,
                                         GuncelleyenKullanici = UYGULAMALAR.dal_perakende.KasiyerAdSoyad,
@@ -393,7 +392,7 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                         referansNo = _referansNo
                                     });
                                 }
-                                _iskontoOrani = _indirimYuzdesi = cspromosyon.indirimOran;
+                                _iskontoOrani = cspromosyon.indirimOran;
                                 cs_metodDonen uygulaDonen = this.StokFisiDetayPerakendeTemp_PromosyonUygula(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
                                 if (!uygulaDonen.durum)
                                     return uygulaDonen;
@@ -405,13 +404,11 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                             // the fixed indirimTutar is turned into one percentage of the matched
                             // gross total.
                             decimal _tutar = decimal.Parse(dt3.Compute("Sum([Brüt Tutar])", string.Empty).ToString());
-                            decimal _satisTutar;
-                            decimal _indirimTutar;
-                            if (_tutar >= (_satisTutar = cspromosyon.satisTutar))
+                            if (_tutar >= cspromosyon.satisTutar)
                             {
                                 for (int i = 0; i < dt3.Rows.Count; i++)
                                 {
-                                    cs_metodDonen temizleDonen = this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
+                                    this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
                                     {
                                         brutTutar = 0,
                                         GuncelleyenKullanici = UYGULAMALAR.dal_perakende.KasiyerAdSoyad,
@@ -436,13 +433,11 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                             // Type 3 has an amount threshold. Once it is reached, every matched
                             // line gets the stored percentage indirimOran.
                             decimal _tutar = decimal.Parse(dt3.Compute("Sum([Brüt Tutar])", string.Empty).ToString());
-                            decimal _satisTutar;
-                            decimal _indirimYuzdesi;
-                            if (_tutar >= (_satisTutar = cspromosyon.satisTutar))
+                            if (_tutar >= cspromosyon.satisTutar)
                             {
                                 for (int i = 0; i < dt3.Rows.Count; i++)
                                 {
-                                    cs_metodDonen temizleDonen = this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
+                                    this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
                                     {
                                         brutTutar = 0,
                                         GuncelleyenKullanici = UYGULAMALAR.dal_perakende.KasiyerAdSoyad,
@@ -454,7 +449,7 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                         referansNo = _referansNo
                                     });
                                 }
-                                decimal _iskontoOrani = _indirimYuzdesi = cspromosyon.indirimOran;
+                                decimal _iskontoOrani = cspromosyon.indirimOran;
                                 cs_metodDonen uygulaDonen = this.StokFisiDetayPerakendeTemp_PromosyonUygula(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
                                 if (!uygulaDonen.durum)
                                     return uygulaDonen;
@@ -464,7 +459,6 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                         {
                             decimal _tutar = decimal.Parse(dt3.Compute("Sum([Brüt Tutar])", string.Empty).ToString());
                             decimal _satisTutar;
-                            decimal _indirimTutar;
                             if (_tutar >= (_satisTutar = cspromosyon.satisTutar))
                             {
 
@@ -472,7 +466,7 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                 int _toplamSetSayisi = int.Parse(((_tutar - (_tutar % _satisTutar)) / _satisTutar).ToString());
                                 for (int i = 0; i < dt3.Rows.Count; i++)
                                 {
-                                    cs_metodDonen temizleDonen = this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
+                                    this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
                                     {
                                         brutTutar = 0,
                                         GuncelleyenKullanici = UYGULAMALAR.dal_perakende.KasiyerAdSoyad,
