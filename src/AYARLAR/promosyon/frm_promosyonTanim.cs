@@ -591,19 +591,19 @@ namespace TORTEVIA.AYARLAR.promosyon
 
             if (metodDonen.durum == true)
             {
-                cs_RaporAlani raporEkFitreAlani = metodDonen.deger as cs_RaporAlani;
+                cs_RaporAlani raporEkFiltreAlani = metodDonen.deger as cs_RaporAlani;
 
-                if (raporEkFitreAlani.AramaEkraniFormAdi != string.Empty)
+                if (raporEkFiltreAlani.AramaEkraniFormAdi != string.Empty)
                 {
                     // The name must be a full type name in this assembly, or nothing opens. The
                     // form's constructor must accept a cs_winformAcilisParametresi.
-                    Type TipAramaEkran = Assembly.GetExecutingAssembly().GetType(raporEkFitreAlani.AramaEkraniFormAdi);
+                    Type TipAramaEkran = Assembly.GetExecutingAssembly().GetType(raporEkFiltreAlani.AramaEkraniFormAdi);
 
                     if (TipAramaEkran != null)
                     {
                         cs_winformAcilisParametresi WinformParametre = new cs_winformAcilisParametresi();
-                        WinformParametre.aramaEkraniIstenenField = raporEkFitreAlani.AramaEkranindanIstenenBaslikAciklama;
-                        WinformParametre.gelenDeger = raporEkFitreAlani.VarsayilanDeger;
+                        WinformParametre.aramaEkraniIstenenField = raporEkFiltreAlani.AramaEkranindanIstenenBaslikAciklama;
+                        WinformParametre.gelenDeger = raporEkFiltreAlani.VarsayilanDeger;
 
                         Form _aramaEkran = Activator.CreateInstance(Type.GetType(TipAramaEkran.FullName), WinformParametre) as Form;
                         _aramaEkran.WindowState = FormWindowState.Normal;
