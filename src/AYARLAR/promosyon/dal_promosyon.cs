@@ -324,9 +324,9 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                     if (dt3.Rows.Count > 0)
                         if (cspromosyon.promosyonTipiId == 0)
                         {
-                            decimal _miktar;
+                            decimal _satisMiktar;
                             decimal _tutar = decimal.Parse(dt3.Compute("Sum([Brüt Tutar])", string.Empty).ToString());
-                            if (decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString()) >= (_miktar = cspromosyon.satisMiktar))
+                            if (decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString()) >= (_satisMiktar = cspromosyon.satisMiktar))
                             {
 
                                 // Sets are whole multiples of satisMiktar over the matched
@@ -334,15 +334,15 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                 // 3) / 3 = 2 sets. int.Parse works only because the division
                                 // leaves no fraction, though the decimal may print a trailing ".0"
                                 // scale.
-                                int _toplamSetSayisi = int.Parse(((decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString()) - (decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString()) % _miktar)) / _miktar).ToString());
+                                int _toplamSetSayisi = int.Parse(((decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString()) - (decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString()) % _satisMiktar)) / _satisMiktar).ToString());
                                 decimal _iskontoOrani;
 
                                 // Matched rows are marked until their units make up the complete
                                 // sets. Because dt3 is sorted by price, the cheapest rows come first.
                                 decimal _isaretlenenMiktar = 0;
-                                for (int i = 0; _isaretlenenMiktar < _toplamSetSayisi * _miktar; _isaretlenenMiktar += Convert.ToDecimal(dt3.Rows[i++]["Miktar"]))
+                                for (int i = 0; _isaretlenenMiktar < _toplamSetSayisi * _satisMiktar; _isaretlenenMiktar += Convert.ToDecimal(dt3.Rows[i++]["Miktar"]))
                                 {
-                                    cs_metodDonen temizleDonen = this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
+                                    this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
                                     {
                                         brutTutar = 0,
                                         GuncelleyenKullanici = UYGULAMALAR.dal_perakende.KasiyerAdSoyad,
@@ -358,12 +358,12 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                 // For example, uygulanacakUrunSayisi 1 with satisMiktar 3 gives 1
                                 // / 3 * 100 = 33.33% on each marked line.
                                 _iskontoOrani = cspromosyon.uygulanacakUrunSayisi / cspromosyon.satisMiktar * 100;
-                                cs_metodDonen islemAdim2 = this.StokFisiDetayPerakendeTemp_PromosyonUygula_0(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
+                                cs_metodDonen uygulaDonen = this.StokFisiDetayPerakendeTemp_PromosyonUygula(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
                                 // A failure while writing discounts returns at once with that
                                 // result. Lines already updated keep their discount until the next
                                 // cleanup.
-                                if (!islemAdim2.durum)
-                                    return islemAdim2;
+                                if (!uygulaDonen.durum)
+                                    return uygulaDonen;
                             }
                         }
                         else if (cspromosyon.promosyonTipiId == 1)
@@ -372,7 +372,6 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                             // the stored percentage indirimOran rather than a derived one.
                             decimal _miktar = decimal.Parse(dt3.Compute("Sum([Miktar])", string.Empty).ToString());
                             decimal _satisMiktar;
-                            decimal _indirimYuzdesi;
                             if (_miktar >= (_satisMiktar = cspromosyon.satisMiktar))
                             {
 
@@ -381,7 +380,7 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                 decimal _isaretlenenMiktar = 0;
                                 for (int i = 0; _isaretlenenMiktar < _toplamSetSayisi * _satisMiktar; _isaretlenenMiktar += Convert.ToDecimal(dt3.Rows[i++]["Miktar"]))
                                 {
-                                    cs_metodDonen temizleDonen = this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
+                                    this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
                                     {
                                         brutTutar = 0,
                                         GuncelleyenKullanici = UYGULAMALAR.dal_perakende.KasiyerAdSoyad,
@@ -393,10 +392,10 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                         referansNo = _referansNo
                                     });
                                 }
-                                _iskontoOrani = _indirimYuzdesi = cspromosyon.indirimOran;
-                                cs_metodDonen islemAdim2 = this.StokFisiDetayPerakendeTemp_PromosyonUygula_0(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
-                                if (!islemAdim2.durum)
-                                    return islemAdim2;
+                                _iskontoOrani = cspromosyon.indirimOran;
+                                cs_metodDonen uygulaDonen = this.StokFisiDetayPerakendeTemp_PromosyonUygula(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
+                                if (!uygulaDonen.durum)
+                                    return uygulaDonen;
                             }
                         }
                         else if (cspromosyon.promosyonTipiId == 2)
@@ -405,13 +404,11 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                             // the fixed indirimTutar is turned into one percentage of the matched
                             // gross total.
                             decimal _tutar = decimal.Parse(dt3.Compute("Sum([Brüt Tutar])", string.Empty).ToString());
-                            decimal _satisTutar;
-                            decimal _indirimTutar;
-                            if (_tutar >= (_satisTutar = cspromosyon.satisTutar))
+                            if (_tutar >= cspromosyon.satisTutar)
                             {
                                 for (int i = 0; i < dt3.Rows.Count; i++)
                                 {
-                                    cs_metodDonen temizleDonen = this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
+                                    this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
                                     {
                                         brutTutar = 0,
                                         GuncelleyenKullanici = UYGULAMALAR.dal_perakende.KasiyerAdSoyad,
@@ -426,9 +423,9 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                 // For example, indirimTutar 20 on a matched total of 200 gives 20
                                 // / 200 * 100 = 10% on every marked line.
                                 decimal _iskontoOrani = cspromosyon.indirimTutar / _tutar * 100;
-                                cs_metodDonen islemAdim2 = this.StokFisiDetayPerakendeTemp_PromosyonUygula_0(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
-                                if (!islemAdim2.durum)
-                                    return islemAdim2;
+                                cs_metodDonen uygulaDonen = this.StokFisiDetayPerakendeTemp_PromosyonUygula(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
+                                if (!uygulaDonen.durum)
+                                    return uygulaDonen;
                             }
                         }
                         else if (cspromosyon.promosyonTipiId == 3)
@@ -436,13 +433,11 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                             // Type 3 has an amount threshold. Once it is reached, every matched
                             // line gets the stored percentage indirimOran.
                             decimal _tutar = decimal.Parse(dt3.Compute("Sum([Brüt Tutar])", string.Empty).ToString());
-                            decimal _satisTutar;
-                            decimal _indirimYuzdesi;
-                            if (_tutar >= (_satisTutar = cspromosyon.satisTutar))
+                            if (_tutar >= cspromosyon.satisTutar)
                             {
                                 for (int i = 0; i < dt3.Rows.Count; i++)
                                 {
-                                    cs_metodDonen temizleDonen = this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
+                                    this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
                                     {
                                         brutTutar = 0,
                                         GuncelleyenKullanici = UYGULAMALAR.dal_perakende.KasiyerAdSoyad,
@@ -454,17 +449,16 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                         referansNo = _referansNo
                                     });
                                 }
-                                decimal _iskontoOrani = _indirimYuzdesi = cspromosyon.indirimOran;
-                                cs_metodDonen islemAdim2 = this.StokFisiDetayPerakendeTemp_PromosyonUygula_0(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
-                                if (!islemAdim2.durum)
-                                    return islemAdim2;
+                                decimal _iskontoOrani = cspromosyon.indirimOran;
+                                cs_metodDonen uygulaDonen = this.StokFisiDetayPerakendeTemp_PromosyonUygula(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
+                                if (!uygulaDonen.durum)
+                                    return uygulaDonen;
                             }
                         }
                         else if (cspromosyon.promosyonTipiId == 4)
                         {
                             decimal _tutar = decimal.Parse(dt3.Compute("Sum([Brüt Tutar])", string.Empty).ToString());
                             decimal _satisTutar;
-                            decimal _indirimTutar;
                             if (_tutar >= (_satisTutar = cspromosyon.satisTutar))
                             {
 
@@ -472,7 +466,7 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                 int _toplamSetSayisi = int.Parse(((_tutar - (_tutar % _satisTutar)) / _satisTutar).ToString());
                                 for (int i = 0; i < dt3.Rows.Count; i++)
                                 {
-                                    cs_metodDonen temizleDonen = this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
+                                    this.StokFisiPromosyonPerakendeTemp_KaydetGuncelle(new cs_StokFisiPromosyon
                                     {
                                         brutTutar = 0,
                                         GuncelleyenKullanici = UYGULAMALAR.dal_perakende.KasiyerAdSoyad,
@@ -489,9 +483,9 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
                                 // all matched lines.
                                 decimal _iskontoOrani = _toplamSetSayisi * cspromosyon.indirimTutar / _tutar * 100;
 
-                                cs_metodDonen islemAdim2 = this.StokFisiDetayPerakendeTemp_PromosyonUygula_0(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
-                                if (!islemAdim2.durum)
-                                    return islemAdim2;
+                                cs_metodDonen uygulaDonen = this.StokFisiDetayPerakendeTemp_PromosyonUygula(cspromosyon.promosyonId, _referansNo, _iskontoOrani);
+                                if (!uygulaDonen.durum)
+                                    return uygulaDonen;
                             }
                         }
                 }
@@ -511,7 +505,7 @@ Select * from fnkct_tortevia_promosyonUrunDetay(@referansNo)", Baglanti);
         /// writes it to both the promotion temp row and the sale temp line. The percentage is
         /// scaled by 0.01, so 10 means 10%.
         /// </summary>
-        public cs_metodDonen StokFisiDetayPerakendeTemp_PromosyonUygula_0(Guid _promosyonId, string _referansNo, decimal _satirIskontoYuzdesi)
+        public cs_metodDonen StokFisiDetayPerakendeTemp_PromosyonUygula(Guid _promosyonId, string _referansNo, decimal _satirIskontoYuzdesi)
         {
             cs_metodDonen donen = new cs_metodDonen();
             try
