@@ -157,7 +157,7 @@ namespace TORTEVIA.GENEL
 
                 // A failed save stops the loop, and subreports saved before it stay in the
                 // database.
-                if ((bool)sonuc.durum)
+                if (sonuc.durum)
                 {
                 }
                 else
@@ -197,7 +197,7 @@ namespace TORTEVIA.GENEL
 
                 var sonuc = dalGenel.tasarimDosyasiKaydetGuncelle(csTasarimDosyasi);
 
-                if ((bool)sonuc.durum)
+                if (sonuc.durum)
                 {
                     return true;
                 }
