@@ -58,15 +58,15 @@ namespace TORTEVIA.GENEL
         /// </summary>
         internal static XtraReport raporHazirla(string _dosyaYolu, CustomSqlQuery _sorgu)
         {
-            XtraReport x = new XtraReport();
-            x.LoadLayout(_dosyaYolu);
-            if (x.DataSource == null)
+            XtraReport rapor = new XtraReport();
+            rapor.LoadLayout(_dosyaYolu);
+            if (rapor.DataSource == null)
             {
-                x.DataSource = new SqlDataSource(new CustomStringConnectionParameters(Properties.Settings.Default.Baglanti));
+                rapor.DataSource = new SqlDataSource(new CustomStringConnectionParameters(Properties.Settings.Default.Baglanti));
             }
-            SqlDataSource sds = (SqlDataSource)x.DataSource;
+            SqlDataSource sds = (SqlDataSource)rapor.DataSource;
             sds.Connection.ConnectionString = Properties.Settings.Default.Baglanti;
-            foreach (XRSubreport subReport in x.AllControls<XRSubreport>())
+            foreach (XRSubreport subReport in rapor.AllControls<XRSubreport>())
             {
                 if (subReport.ReportSource != null && subReport.ReportSource.DataSource is SqlDataSource altKaynak)
                     altKaynak.Connection.ConnectionString = Properties.Settings.Default.Baglanti;
@@ -74,7 +74,7 @@ namespace TORTEVIA.GENEL
             if (sds.Queries.Count > 0) sds.Queries[0] = _sorgu;
             else sds.Queries.Add(_sorgu);
             sds.Fill();
-            return x;
+            return rapor;
         }
 
         private void btn_tasarla_ItemClick(object sender, ItemClickEventArgs e)

@@ -37,27 +37,27 @@ namespace TORTEVIA.GENEL
             {
                 try
                 {
-                    XtraReport x = new XtraReport();
-                    x.LoadLayout(formDosyaYolu);
+                    XtraReport rapor = new XtraReport();
+                    rapor.LoadLayout(formDosyaYolu);
 
                     var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
 
                     // An existing data source is assumed to be a SqlDataSource; any other type
                     // makes the cast throw, and the catch below shows the message instead of
                     // opening the designer.
-                    if (x.DataSource != null)
+                    if (rapor.DataSource != null)
                     {
-                        ((SqlDataSource)x.DataSource).Connection.ConnectionString = config.ConnectionStrings.ConnectionStrings["TORTEVIA.Properties.Settings.Baglanti"].ConnectionString;
+                        ((SqlDataSource)rapor.DataSource).Connection.ConnectionString = config.ConnectionStrings.ConnectionStrings["TORTEVIA.Properties.Settings.Baglanti"].ConnectionString;
                     }
                     else
                     {
-                        CustomStringConnectionParameters cpart = new CustomStringConnectionParameters(config.ConnectionStrings.ConnectionStrings["TORTEVIA.Properties.Settings.Baglanti"].ConnectionString);
-                        SqlDataSource sds = new SqlDataSource(cpart);
-                        x.DataSource = sds;
+                        CustomStringConnectionParameters baglantiParametreleri = new CustomStringConnectionParameters(config.ConnectionStrings.ConnectionStrings["TORTEVIA.Properties.Settings.Baglanti"].ConnectionString);
+                        SqlDataSource sds = new SqlDataSource(baglantiParametreleri);
+                        rapor.DataSource = sds;
                     }
                     // Every subreport must already carry a SqlDataSource; a subreport with no data
                     // source or another type throws here and the designer never opens.
-                    foreach (XRSubreport subReport in x.AllControls<XRSubreport>())
+                    foreach (XRSubreport subReport in rapor.AllControls<XRSubreport>())
                     {
                         ((SqlDataSource)subReport.ReportSource.DataSource).Connection.ConnectionString = config.ConnectionStrings.ConnectionStrings["TORTEVIA.Properties.Settings.Baglanti"].ConnectionString;
                     }
@@ -74,16 +74,16 @@ namespace TORTEVIA.GENEL
                             // Replaces only the first query, so any other queries in the layout
                             // keep their saved SQL; with none, the custom query becomes the only
                             // one.
-                            if (((SqlDataSource)x.DataSource).Queries.Count > 0)
-                            ((SqlDataSource)x.DataSource).Queries[0] = sqlQuery;
-                            else ((SqlDataSource)x.DataSource).Queries.Add(sqlQuery);
+                            if (((SqlDataSource)rapor.DataSource).Queries.Count > 0)
+                            ((SqlDataSource)rapor.DataSource).Queries[0] = sqlQuery;
+                            else ((SqlDataSource)rapor.DataSource).Queries.Add(sqlQuery);
                         }
                     }
 
-                    ((SqlDataSource)x.DataSource).RebuildResultSchema();
-                    ((SqlDataSource)x.DataSource).Fill();
+                    ((SqlDataSource)rapor.DataSource).RebuildResultSchema();
+                    ((SqlDataSource)rapor.DataSource).Fill();
 
-                    reportDesigner1.OpenReport(x);
+                    reportDesigner1.OpenReport(rapor);
                     // Keeps the panel's file name equal to the source path so raporuDatabaseKaydet
                     // can take the folder and name from it.
                     reportDesigner1.ActiveDesignPanel.FileName = formDosyaYolu;
