@@ -45,10 +45,10 @@ namespace TORTEVIA.INGENICO
 
         private System.ComponentModel.IContainer components = null;
 
-        public frm_okcOdemeKaydet(string _referanNo,string _kasaKodu)
+        public frm_okcOdemeKaydet(string _referansNo,string _kasaKodu)
         {
             InitializeComponent();
-            this.referansNo = _referanNo;
+            this.referansNo = _referansNo;
             this.kasaKodu = _kasaKodu;
         }
 
@@ -234,7 +234,7 @@ namespace TORTEVIA.INGENICO
                 if (ret != 0)
                 {
                     HandleErrorCode(ret);
-                    OnBnClickedButtonVoidAll();
+                    VoidAllAndClose();
                     return false;
                 }
                 //pairing
@@ -251,7 +251,7 @@ namespace TORTEVIA.INGENICO
                 ret = GMPSmartDLL.FP3_GetCurrentHandle(CurrentInterface, ref hTrx, uniqueID, uniqueID.Length, 10000);
                 if (hTrx != 0)
                 {
-                    OnBnClickedButtonVoidAll();
+                    VoidAllAndClose();
                     Invoke((MethodInvoker)(() => this.DialogResult = DialogResult.Abort));
                     Close();
                 }
@@ -385,7 +385,7 @@ namespace TORTEVIA.INGENICO
         /// succeed, but errors go through HandleErrorCode and the device code is returned. A zero
         /// result is also reported, under the name FP3_VoidAll.
         /// </summary>
-        private UInt32 OnBnClickedButtonVoidAll()
+        private UInt32 VoidAllAndClose()
         {
             UInt32 ret = 0;
 
@@ -583,7 +583,7 @@ namespace TORTEVIA.INGENICO
                 }
                 else
                 {
-                    OnBnClickedButtonVoidAll();
+                    VoidAllAndClose();
                 }
 
             }
@@ -763,23 +763,23 @@ namespace TORTEVIA.INGENICO
                     currency = 949;
                 else if (currency != 949)
                 {
-                    uint xflag = 0;
+                    uint ret = 0;
 
-                    ST_TICKET XTstvpk = new ST_TICKET();
+                    ST_TICKET stTicket = new ST_TICKET();
                     ulong TransactionFlags = 0;
                     int current = Environment.TickCount;
-                    xflag = GMPSmartDLL.FP3_OptionFlags(CurrentInterface, GetTransactionHandle(CurrentInterface), ref TransactionFlags, 0, 0, 10000);
+                    ret = GMPSmartDLL.FP3_OptionFlags(CurrentInterface, GetTransactionHandle(CurrentInterface), ref TransactionFlags, 0, 0, 10000);
 
-                    if (xflag != 0)
+                    if (ret != 0)
                         return false;
 
                     current = Environment.TickCount;
-                    xflag = Json_GMPSmartDLL.FP3_GetTicket(CurrentInterface, GetTransactionHandle(CurrentInterface), ref XTstvpk, 10000);
+                    ret = Json_GMPSmartDLL.FP3_GetTicket(CurrentInterface, GetTransactionHandle(CurrentInterface), ref stTicket, 10000);
 
-                    if (xflag != 0)
+                    if (ret != 0)
                         return false;
 
-                    if (XTstvpk.CurrencyProfileIndex == 0xFF)
+                    if (stTicket.CurrencyProfileIndex == 0xFF)
                     {
                         MessageBox.Show("Lütfen kur profili seçiniz", "HATA");
                         return false;
