@@ -492,7 +492,7 @@ namespace TORTEVIA.INGENICO
         private ulong GetTransactionHandle(uint InterfaceHandle)
         {
 
-            return (ulong)ActiveTransactionHandle;
+            return ActiveTransactionHandle;
         }
 
         /// <summary>
