@@ -509,9 +509,7 @@ namespace TORTEVIA.INGENICO
         #region GetDefaultFlags
         private ulong GetDefaultFlags()
         {
-            ulong new_flags = 7;
-
-            return new_flags;
+            return 7;
         }
         #endregion
         #region getAmount
@@ -528,13 +526,11 @@ namespace TORTEVIA.INGENICO
             {
                 if (textAmount.Contains("X"))
                 {
-                    UInt32 tmp = Convert.ToUInt32(textAmount.Substring(textAmount.IndexOf('X') + 1));
-                    Amount = tmp;
+                    Amount = Convert.ToUInt32(textAmount.Substring(textAmount.IndexOf('X') + 1));
                 }
                 else
                 {
-                    UInt32 tmp = Convert.ToUInt32(textAmount);
-                    Amount = tmp;
+                    Amount = Convert.ToUInt32(textAmount);
                 }
             }
             return Amount;
@@ -927,8 +923,7 @@ namespace TORTEVIA.INGENICO
         {
             byte[] uniqueID = new byte[17];
             GMPSmartDLL.GenerateUniqueID(uniqueID);
-            string strUniqueID = GMP_Tools.GetStringFromBytes(uniqueID);
-            return strUniqueID;
+            return GMP_Tools.GetStringFromBytes(uniqueID);
         }
 
         #region GetPayment
