@@ -677,7 +677,7 @@ namespace TORTEVIA.INGENICO
         private bool DepartmentSale(int deptIndex, string _urunAciklama, string _brutFiyat)
         {
             uint result;
-            ushort currency = 949;
+            ushort currency = (ushort)ECurrency.CURRENCY_TL;
             uint count = 1;
             byte unitType = 0;
             byte countDigits = 0;
@@ -751,13 +751,13 @@ namespace TORTEVIA.INGENICO
             {
                 uint Amount = 0;
 
-                ushort currency = 949;
+                ushort currency = (ushort)ECurrency.CURRENCY_TL;
                 ST_PAYMENT_REQUEST[] stPaymentRequest = new ST_PAYMENT_REQUEST[1];
                 ST_EXCHANGE_PROFILE[] stExchangeProfile = new ST_EXCHANGE_PROFILE[4];
 
                 if (currency == 0)
-                    currency = 949;
-                else if (currency != 949)
+                    currency = (ushort)ECurrency.CURRENCY_TL;
+                else if (currency != (ushort)ECurrency.CURRENCY_TL)
                 {
                     uint ret = 0;
 
@@ -813,7 +813,7 @@ namespace TORTEVIA.INGENICO
                 byte numberOfApp = 0;
                 byte numberOfAppReturned = 0;
                 ST_PAYMENT_APPLICATION_INFO[] applications = new ST_PAYMENT_APPLICATION_INFO[24];
-                ushort currency = 949;
+                ushort currency = (ushort)ECurrency.CURRENCY_TL;
 
                 int currentTime = Environment.TickCount;
                 var ret = Json_GMPSmartDLL.FP3_GetPaymentApplicationInfo(CurrentInterface, ref numberOfApp, ref numberOfAppReturned, ref applications, 24);
@@ -837,7 +837,7 @@ namespace TORTEVIA.INGENICO
                         return false;
 
                     if (currency == 0)
-                        currency = 949;
+                        currency = (ushort)ECurrency.CURRENCY_TL;
 
                     UInt32 Amount = 0;
                     Amount = getAmount(_tutar);
