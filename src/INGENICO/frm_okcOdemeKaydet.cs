@@ -45,10 +45,10 @@ namespace TORTEVIA.INGENICO
 
         private System.ComponentModel.IContainer components = null;
 
-        public frm_okcOdemeKaydet(string _referanNo,string _kasaKodu)
+        public frm_okcOdemeKaydet(string _referansNo,string _kasaKodu)
         {
             InitializeComponent();
-            this.referansNo = _referanNo;
+            this.referansNo = _referansNo;
             this.kasaKodu = _kasaKodu;
         }
 
@@ -234,7 +234,7 @@ namespace TORTEVIA.INGENICO
                 if (ret != 0)
                 {
                     HandleErrorCode(ret);
-                    OnBnClickedButtonVoidAll();
+                    VoidAllAndClose();
                     return false;
                 }
                 //pairing
@@ -251,7 +251,7 @@ namespace TORTEVIA.INGENICO
                 ret = GMPSmartDLL.FP3_GetCurrentHandle(CurrentInterface, ref hTrx, uniqueID, uniqueID.Length, 10000);
                 if (hTrx != 0)
                 {
-                    OnBnClickedButtonVoidAll();
+                    VoidAllAndClose();
                     Invoke((MethodInvoker)(() => this.DialogResult = DialogResult.Abort));
                     Close();
                 }
@@ -385,7 +385,7 @@ namespace TORTEVIA.INGENICO
         /// succeed, but errors go through HandleErrorCode and the device code is returned. A zero
         /// result is also reported, under the name FP3_VoidAll.
         /// </summary>
-        private UInt32 OnBnClickedButtonVoidAll()
+        private UInt32 VoidAllAndClose()
         {
             UInt32 ret = 0;
 
@@ -492,7 +492,7 @@ namespace TORTEVIA.INGENICO
         private ulong GetTransactionHandle(uint InterfaceHandle)
         {
 
-            return (ulong)ActiveTransactionHandle;
+            return ActiveTransactionHandle;
         }
 
         /// <summary>
@@ -509,9 +509,7 @@ namespace TORTEVIA.INGENICO
         #region GetDefaultFlags
         private ulong GetDefaultFlags()
         {
-            ulong new_flags = 7;
-
-            return new_flags;
+            return 7;
         }
         #endregion
         #region getAmount
@@ -528,13 +526,11 @@ namespace TORTEVIA.INGENICO
             {
                 if (textAmount.Contains("X"))
                 {
-                    UInt32 tmp = Convert.ToUInt32(textAmount.Substring(textAmount.IndexOf('X') + 1));
-                    Amount = tmp;
+                    Amount = Convert.ToUInt32(textAmount.Substring(textAmount.IndexOf('X') + 1));
                 }
                 else
                 {
-                    UInt32 tmp = Convert.ToUInt32(textAmount);
-                    Amount = tmp;
+                    Amount = Convert.ToUInt32(textAmount);
                 }
             }
             return Amount;
@@ -583,7 +579,7 @@ namespace TORTEVIA.INGENICO
                 }
                 else
                 {
-                    OnBnClickedButtonVoidAll();
+                    VoidAllAndClose();
                 }
 
             }
@@ -681,7 +677,7 @@ namespace TORTEVIA.INGENICO
         private bool DepartmentSale(int deptIndex, string _urunAciklama, string _brutFiyat)
         {
             uint result;
-            ushort currency = 949;
+            ushort currency = (ushort)ECurrency.CURRENCY_TL;
             uint count = 1;
             byte unitType = 0;
             byte countDigits = 0;
@@ -755,31 +751,31 @@ namespace TORTEVIA.INGENICO
             {
                 uint Amount = 0;
 
-                ushort currency = 949;
+                ushort currency = (ushort)ECurrency.CURRENCY_TL;
                 ST_PAYMENT_REQUEST[] stPaymentRequest = new ST_PAYMENT_REQUEST[1];
                 ST_EXCHANGE_PROFILE[] stExchangeProfile = new ST_EXCHANGE_PROFILE[4];
 
                 if (currency == 0)
-                    currency = 949;
-                else if (currency != 949)
+                    currency = (ushort)ECurrency.CURRENCY_TL;
+                else if (currency != (ushort)ECurrency.CURRENCY_TL)
                 {
-                    uint xflag = 0;
+                    uint ret = 0;
 
-                    ST_TICKET XTstvpk = new ST_TICKET();
+                    ST_TICKET stTicket = new ST_TICKET();
                     ulong TransactionFlags = 0;
                     int current = Environment.TickCount;
-                    xflag = GMPSmartDLL.FP3_OptionFlags(CurrentInterface, GetTransactionHandle(CurrentInterface), ref TransactionFlags, 0, 0, 10000);
+                    ret = GMPSmartDLL.FP3_OptionFlags(CurrentInterface, GetTransactionHandle(CurrentInterface), ref TransactionFlags, 0, 0, 10000);
 
-                    if (xflag != 0)
+                    if (ret != 0)
                         return false;
 
                     current = Environment.TickCount;
-                    xflag = Json_GMPSmartDLL.FP3_GetTicket(CurrentInterface, GetTransactionHandle(CurrentInterface), ref XTstvpk, 10000);
+                    ret = Json_GMPSmartDLL.FP3_GetTicket(CurrentInterface, GetTransactionHandle(CurrentInterface), ref stTicket, 10000);
 
-                    if (xflag != 0)
+                    if (ret != 0)
                         return false;
 
-                    if (XTstvpk.CurrencyProfileIndex == 0xFF)
+                    if (stTicket.CurrencyProfileIndex == 0xFF)
                     {
                         MessageBox.Show("Lütfen kur profili seçiniz", "HATA");
                         return false;
@@ -817,7 +813,7 @@ namespace TORTEVIA.INGENICO
                 byte numberOfApp = 0;
                 byte numberOfAppReturned = 0;
                 ST_PAYMENT_APPLICATION_INFO[] applications = new ST_PAYMENT_APPLICATION_INFO[24];
-                ushort currency = 949;
+                ushort currency = (ushort)ECurrency.CURRENCY_TL;
 
                 int currentTime = Environment.TickCount;
                 var ret = Json_GMPSmartDLL.FP3_GetPaymentApplicationInfo(CurrentInterface, ref numberOfApp, ref numberOfAppReturned, ref applications, 24);
@@ -841,7 +837,7 @@ namespace TORTEVIA.INGENICO
                         return false;
 
                     if (currency == 0)
-                        currency = 949;
+                        currency = (ushort)ECurrency.CURRENCY_TL;
 
                     UInt32 Amount = 0;
                     Amount = getAmount(_tutar);
@@ -927,8 +923,7 @@ namespace TORTEVIA.INGENICO
         {
             byte[] uniqueID = new byte[17];
             GMPSmartDLL.GenerateUniqueID(uniqueID);
-            string strUniqueID = GMP_Tools.GetStringFromBytes(uniqueID);
-            return strUniqueID;
+            return GMP_Tools.GetStringFromBytes(uniqueID);
         }
 
         #region GetPayment
