@@ -15,7 +15,7 @@ namespace TORTEVIA.UYGULAMALAR
     /// </summary>
     public partial class frm_pesinSatisIadeSecenekleri : XtraForm
     {
-        dal_perakende D = new dal_perakende();
+        dal_perakende dalPerakende = new dal_perakende();
         decimal kalan;
         public frm_pesinSatisIadeSecenekleri()
         {
@@ -30,8 +30,8 @@ namespace TORTEVIA.UYGULAMALAR
         /// <summary>What is still to be paid back: the return's net total less its refund lines so far.</summary>
         private void kalanHesapla()
         {
-            cs_metodDonen odenen = D.StokFisiOdemeToplamOdenenTutarGetir(dal_perakende.ReferansNo);
-            cs_metodDonen toplam = D.StokFisiTempDipToplamGetir(dal_perakende.ReferansNo);
+            cs_metodDonen odenen = dalPerakende.StokFisiOdemeToplamOdenenTutarGetir(dal_perakende.ReferansNo);
+            cs_metodDonen toplam = dalPerakende.StokFisiTempDipToplamGetir(dal_perakende.ReferansNo);
             if (odenen.durum && toplam.durum)
             {
                 kalan = ((cs_FisDipToplam)toplam.deger).netTutar - decimal.Parse(odenen.deger.ToString());
@@ -78,7 +78,7 @@ namespace TORTEVIA.UYGULAMALAR
                 return;
             // A try that failed after this step left its refund line; then nothing remains to add.
             kalanHesapla();
-            cs_metodDonen temp = kalan == 0 ? new cs_metodDonen { durum = true } : D.StokFisiTempOdemeKaydetGuncelle(new cs_OdemeSatiriTemp
+            cs_metodDonen temp = kalan == 0 ? new cs_metodDonen { durum = true } : dalPerakende.StokFisiTempOdemeKaydetGuncelle(new cs_OdemeSatiriTemp
             {
                 Id = "-1",
                 ReferansNo = dal_perakende.ReferansNo,
@@ -97,8 +97,8 @@ namespace TORTEVIA.UYGULAMALAR
             }
             Func<cs_metodDonen> iadeCekiKaydet = () =>
             {
-                DataTable odemeler = (DataTable)D.StokFisiTempOdemeleriGetir(dal_perakende.ReferansNo).deger;
-                return D.IadeCekiKaydet(new cs_iadeCeki
+                DataTable odemeler = (DataTable)dalPerakende.StokFisiTempOdemeleriGetir(dal_perakende.ReferansNo).deger;
+                return dalPerakende.IadeCekiKaydet(new cs_iadeCeki
                 {
                     id = Guid.NewGuid().ToString(),
                     referansNo = dal_perakende.ReferansNo,
@@ -108,16 +108,16 @@ namespace TORTEVIA.UYGULAMALAR
                     kasaKodu = dal_perakende.KasaKodu,
                 });
             };
-            cs_metodDonen kayit = D.fisiKaydet(true, "IadeCekiKaydet", _isIadeCeki ? iadeCekiKaydet : null);
+            cs_metodDonen kayit = dalPerakende.fisiKaydet(true, "IadeCekiKaydet", _isIadeCeki ? iadeCekiKaydet : null);
             if (!kayit.durum)
             {
                 XtraMessageBox.Show(kayit.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             string AlisverisID = kayit.deger.ToString();
-            D.IadeCekiKullanildiYap(dal_perakende.ReferansNo, AlisverisID);
+            dalPerakende.IadeCekiKullanildiYap(dal_perakende.ReferansNo, AlisverisID);
             string iadeReferansNo = dal_perakende.ReferansNo;
-            D.StokFisiTempTumunuSil(dal_perakende.ReferansNo);
+            dalPerakende.StokFisiTempTumunuSil(dal_perakende.ReferansNo);
 
             frm_pesinSatis pesinSatisForm = Application.OpenForms["frm_pesinSatis"] as frm_pesinSatis;
             if (pesinSatisForm != null)

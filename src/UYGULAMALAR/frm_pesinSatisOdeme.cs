@@ -15,7 +15,7 @@ namespace TORTEVIA.UYGULAMALAR
     /// </summary>
     public partial class frm_pesinSatisOdeme : XtraForm
     {
-        dal_perakende D = new dal_perakende();
+        dal_perakende dalPerakende = new dal_perakende();
         decimal kalan;
         public frm_pesinSatisOdeme()
         {
@@ -35,10 +35,10 @@ namespace TORTEVIA.UYGULAMALAR
         /// <summary>Net total (less the return of an exchange), what is paid, what remains, and the payment lines.</summary>
         private void tutarlariHesapla()
         {
-            cs_metodDonen fis = D.StokFisiTempDipToplamGetir(dal_perakende.ReferansNo);
-            cs_metodDonen odenen = D.StokFisiOdemeToplamOdenenTutarGetir(dal_perakende.ReferansNo);
-            cs_metodDonen odemeler = D.StokFisiTempOdemeleriGetir(dal_perakende.ReferansNo);
-            cs_metodDonen iade = dal_perakende.IadeReferansNo != string.Empty ? D.StokFisiTempDipToplamGetir(dal_perakende.IadeReferansNo) : fis;
+            cs_metodDonen fis = dalPerakende.StokFisiTempDipToplamGetir(dal_perakende.ReferansNo);
+            cs_metodDonen odenen = dalPerakende.StokFisiOdemeToplamOdenenTutarGetir(dal_perakende.ReferansNo);
+            cs_metodDonen odemeler = dalPerakende.StokFisiTempOdemeleriGetir(dal_perakende.ReferansNo);
+            cs_metodDonen iade = dal_perakende.IadeReferansNo != string.Empty ? dalPerakende.StokFisiTempDipToplamGetir(dal_perakende.IadeReferansNo) : fis;
             if (!fis.durum || !odenen.durum || !odemeler.durum || !iade.durum)
             {
                 XtraMessageBox.Show(new[] { fis, odenen, odemeler, iade }.First(m => !m.durum).deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -58,7 +58,7 @@ namespace TORTEVIA.UYGULAMALAR
 
         private void odemeSatiriKaydet(string _odemeSekli, decimal _tutar, string _iadeCekiReferansNo)
         {
-            cs_metodDonen kayit = D.StokFisiTempOdemeKaydetGuncelle(new cs_OdemeSatiriTemp
+            cs_metodDonen kayit = dalPerakende.StokFisiTempOdemeKaydetGuncelle(new cs_OdemeSatiriTemp
             {
                 Id = "-1",
                 ReferansNo = dal_perakende.ReferansNo,
@@ -91,7 +91,7 @@ namespace TORTEVIA.UYGULAMALAR
         /// <summary>A return voucher pays its whole amount once: unknown, used, already on this receipt or worth more than what remains is refused.</summary>
         private void btn_iadeCekiEkle_Click(object sender, EventArgs e)
         {
-            cs_metodDonen cek = D.IadeCekiGetir(txt_iadeCekiNo.Text.Trim());
+            cs_metodDonen cek = dalPerakende.IadeCekiGetir(txt_iadeCekiNo.Text.Trim());
             cs_iadeCeki csIadeCeki = cek.deger as cs_iadeCeki;
             if (!cek.durum)
                 XtraMessageBox.Show("IadeCekiGetir() Hata:" + cek.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -112,7 +112,7 @@ namespace TORTEVIA.UYGULAMALAR
         {
             if (grd_odemeler.CurrentRow != null)
             {
-                cs_metodDonen sil = D.StokFisiTempOdemeSil(dal_perakende.ReferansNo, grd_odemeler.CurrentRow.Cells["Id"].Value.ToString());
+                cs_metodDonen sil = dalPerakende.StokFisiTempOdemeSil(dal_perakende.ReferansNo, grd_odemeler.CurrentRow.Cells["Id"].Value.ToString());
                 if (!sil.durum)
                     XtraMessageBox.Show("StokFisiTempOdemeSil() Hata:" + sil.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 tutarlariHesapla();
@@ -137,17 +137,17 @@ namespace TORTEVIA.UYGULAMALAR
                 if (okc.ShowDialog() != DialogResult.OK)
                     return;
             }
-            cs_metodDonen kayit = D.fisiKaydet(false);
+            cs_metodDonen kayit = dalPerakende.fisiKaydet(false);
             if (!kayit.durum)
             {
                 XtraMessageBox.Show(kayit.deger.ToString(), "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             string AlisverisID = kayit.deger.ToString();
-            D.IadeCekiKullanildiYap(dal_perakende.ReferansNo, AlisverisID);
-            D.StokFisiTempTumunuSil(dal_perakende.ReferansNo);
+            dalPerakende.IadeCekiKullanildiYap(dal_perakende.ReferansNo, AlisverisID);
+            dalPerakende.StokFisiTempTumunuSil(dal_perakende.ReferansNo);
             if (dal_perakende.IadeReferansNo != string.Empty)
-                D.StokFisiTempTumunuSil(dal_perakende.IadeReferansNo);
+                dalPerakende.StokFisiTempTumunuSil(dal_perakende.IadeReferansNo);
 
             frm_pesinSatis pesinSatisForm = Application.OpenForms["frm_pesinSatis"] as frm_pesinSatis;
             if (pesinSatisForm != null)
