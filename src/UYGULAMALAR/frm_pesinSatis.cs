@@ -717,8 +717,8 @@ namespace TORTEVIA.UYGULAMALAR
         {
             if (e.Column.Name == "colMiktar")
             {
-                cs_metodDonen meti = dalPerakende.StokFisiTempMiktarDegistir(gw_FisDetayi.GetFocusedRowCellValue(colId).ToString(), e.Value.ToString());
-                if (meti.durum == true)
+                cs_metodDonen met = dalPerakende.StokFisiTempMiktarDegistir(gw_FisDetayi.GetFocusedRowCellValue(colId).ToString(), e.Value.ToString());
+                if (met.durum == true)
                 {
                     tbFisSatirlariTempAdapter.Fill(ds_FisSatirlari.tbFisSatirlariTemp, dal_perakende.ReferansNo);
                 }
@@ -731,8 +731,8 @@ namespace TORTEVIA.UYGULAMALAR
             // is not editable.
             if (e.Column.Name == "colFiyat")
             {
-                cs_metodDonen eti = dalPerakende.StokFisiTempFiyatDegistir(gw_FisDetayi.GetFocusedRowCellValue(colId).ToString(), e.Value.ToString());
-                if (eti.durum == true)
+                cs_metodDonen met = dalPerakende.StokFisiTempFiyatDegistir(gw_FisDetayi.GetFocusedRowCellValue(colId).ToString(), e.Value.ToString());
+                if (met.durum == true)
                 {
                     tbFisSatirlariTempAdapter.Fill(ds_FisSatirlari.tbFisSatirlariTemp, dal_perakende.ReferansNo);
                 }
@@ -1312,13 +1312,13 @@ namespace TORTEVIA.UYGULAMALAR
                 }
                 if (!erp_hataKontrolMusteri.HasErrors)
                 {
-                    cs_metodDonen cevap0 = dalPerakende.perakendeMusteriKontrol(txt_gsm.Text);
-                    if (cevap0.durum)
+                    cs_metodDonen kayitliMusteri = dalPerakende.perakendeMusteriKontrol(txt_gsm.Text);
+                    if (kayitliMusteri.durum)
                     {
                         DialogResult dr = XtraMessageBox.Show("Bu GSM numarası ile kayıtlı bir müşteri var. Bu müşteri ile devam edilsin mi?", "Soru", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (dr == DialogResult.Yes)
                         {
-                            musteriKodundanMusteriGetir(cevap0.deger.ToString());
+                            musteriKodundanMusteriGetir(kayitliMusteri.deger.ToString());
                             return;
                         }
 
