@@ -239,10 +239,10 @@ namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi
                 }
                 return true;
             }
-            catch (Exception x)
+            catch (Exception ex)
             {
 
-                DevExpress.XtraEditors.XtraMessageBox.Show("stokFisiDetayGetir" + x.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show("stokFisiDetayGetir" + ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }                        
 
@@ -305,7 +305,7 @@ namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi
 
                     // Quantity-screen entries are sent with isModelBirlestir set to true, while
                     // barcode entries in fisDetayKaydet send false.
-                    if (fisDetayKaydetBarkod(liste) == true)
+                    if (fisDetayKaydetMiktarEkranindan(liste) == true)
                     {
 
                     }
@@ -382,7 +382,7 @@ namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi
             return true;
         }
 
-        private bool fisDetayKaydetBarkod(List<cs_urunMiktarRBKDonen> _listcsurunMiktarRBKDonen)
+        private bool fisDetayKaydetMiktarEkranindan(List<cs_urunMiktarRBKDonen> _listcsurunMiktarRBKDonen)
         {
             foreach (cs_urunMiktarRBKDonen csUrunMiktarRBKDonen in _listcsurunMiktarRBKDonen)
             {
