@@ -506,7 +506,7 @@ else
         /// references (IadeReferansNo of its lines). A line whose GirisCikis differs from the receipt's
         /// counts against it, so an exchange's net is the new purchase less the return.
         /// </summary>
-        const string postaSatirlari = @"
+        const string kaydedilecekSatirlar = @"
 declare @iadeReferansNo nvarchar(50), @girisCikis int
 select @iadeReferansNo=isnull(max(IadeReferansNo),''), @girisCikis=max(GirisCikis) from tbkct_tortevia_perakendeSatisTemp where ReferansNo=@referansNo
 if @girisCikis is null
@@ -521,7 +521,7 @@ from tbkct_tortevia_perakendeSatisTemp where ReferansNo=@referansNo or (Referans
         /// <summary>The purchase header in the store's purchase table, its totals and VAT groups summed from the lines.</summary>
         public cs_metodDonen tbAlisverisKaydet(DateTime _fisTarihi, string _referansNo, string _faturaNo, string _alisverisId, string _hareketTipi)
         {
-            return komutCalistir(postaSatirlari + @"
+            return komutCalistir(kaydedilecekSatirlar + @"
 select KdvOrani, [tutar]=sum(isaret*(NetTutar-DipIskontoTutari)) into #kdvToplam from #satir group by KdvOrani
 select [sira]=(select count(*) from #kdvToplam t2 where t2.KdvOrani<=t.KdvOrani), KdvOrani, tutar, [kdv]=round(tutar*KdvOrani/(100+KdvOrani),2)
 into #kdv from #kdvToplam t
@@ -557,7 +557,7 @@ if @@TRANCOUNT>0 rollback tran", false,
         /// </summary>
         public cs_metodDonen tbStokFisiDetayiKaydet(DateTime _fisTarihi, string _referansNo, string _faturaNo, string _alisverisId)
         {
-            return komutCalistir(postaSatirlari + @"
+            return komutCalistir(kaydedilecekSatirlar + @"
 begin tran
 declare @stokFisiId int
 select @stokFisiId=isnull(max(nStokFisiID),0)+1 from tbStokFisiMaster
