@@ -781,8 +781,7 @@ namespace TORTEVIA.UYGULAMALAR
                 DialogResult dr = f.ShowDialog();
                 if (dr == DialogResult.OK)
                 {
-                    string deger = f.Deger;
-                    if (deger != string.Empty)
+                    if (f.Deger != string.Empty)
                         gw_FisDetayi.SetFocusedRowCellValue(colFiyat, f.Deger);
                 }
 

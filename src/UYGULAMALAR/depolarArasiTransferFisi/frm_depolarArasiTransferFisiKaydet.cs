@@ -376,7 +376,7 @@ namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi
                 }
                 else
                 {
-                    cs_metodDonen donenSil = dalStokTransfer.stokTransferFisiMiktarSifirSatirSil(fisTipi,dtp_fisTarihi.DateTime, txt_fisNumarasi.Text, csUrunMiktarRBKDonen.urunKodu,csUrunMiktarRBKDonen.renkKodu,csUrunMiktarRBKDonen.beden);
+                    dalStokTransfer.stokTransferFisiMiktarSifirSatirSil(fisTipi,dtp_fisTarihi.DateTime, txt_fisNumarasi.Text, csUrunMiktarRBKDonen.urunKodu,csUrunMiktarRBKDonen.renkKodu,csUrunMiktarRBKDonen.beden);
                 }
             }
             return true;
@@ -436,7 +436,7 @@ namespace TORTEVIA.UYGULAMALAR.depolarArasiTransferFisi
                 }
                 else
                 {
-                    cs_metodDonen donenSil = dalStokTransfer.stokTransferFisiMiktarSifirSatirSil(fisTipi, dtp_fisTarihi.DateTime, txt_fisNumarasi.Text, csUrunMiktarRBKDonen.urunKodu, csUrunMiktarRBKDonen.renkKodu, csUrunMiktarRBKDonen.beden);
+                    dalStokTransfer.stokTransferFisiMiktarSifirSatirSil(fisTipi, dtp_fisTarihi.DateTime, txt_fisNumarasi.Text, csUrunMiktarRBKDonen.urunKodu, csUrunMiktarRBKDonen.renkKodu, csUrunMiktarRBKDonen.beden);
                 }
             }
             return true;
