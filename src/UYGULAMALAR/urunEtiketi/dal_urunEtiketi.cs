@@ -126,7 +126,7 @@ else
                         cmd_tortevia.Parameters.AddWithValue("@beden", r.beden);
                         cmd_tortevia.Parameters.AddWithValue("@miktar", r.miktar);
                         cmd_tortevia.Parameters.AddWithValue("@satirAciklama", r.satirAciklama);
-                        cmd_tortevia.Parameters.AddWithValue("@fiyatTespitTarihi", Convert.ToDateTime(r.fiyatTespitTarihi));
+                        cmd_tortevia.Parameters.AddWithValue("@fiyatTespitTarihi", r.fiyatTespitTarihi);
                         // The queue owner comes from the current cashier, not from a parameter, so
                         // rows are always saved under the logged-in user.
                         cmd_tortevia.Parameters.AddWithValue("@kayitEdenKullanici", dal_perakende.KasiyerAdSoyad);
